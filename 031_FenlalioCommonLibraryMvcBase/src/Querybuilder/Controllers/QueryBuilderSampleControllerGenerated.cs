@@ -254,7 +254,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     builder.AppendLine("      <On>");
                     builder.AppendLine("        <AND>");
                     builder.AppendLine("          <Equals>");
-                    builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.KeyName.Value, leftBom.Alias.Value));
+                    builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.KeyName.Value, leftBom.GetBomAlias(path.Substring(0, path.LastIndexOf('.')))));
                     builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"bridge{1}\"/>", relationAttr.BridgeKeyName.Value, currentBridgeNumber));
                     builder.AppendLine("          </Equals>");
                     builder.AppendLine("        </AND>");
@@ -290,7 +290,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                     builder.AppendLine("      <On>");
                     builder.AppendLine("        <AND>");
                     builder.AppendLine("          <Equals>");
-                    builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.KeyName.Value, leftBom.Alias.Value));
+                    builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.KeyName.Value, leftBom.GetBomAlias(path.Substring(0, path.LastIndexOf('.')))));
                     builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.RelatedKeyName.Value, rightBom.GetBomAlias(path)));
                     builder.AppendLine("          </Equals>");
                     builder.AppendLine("        </AND>");
@@ -310,7 +310,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
                 builder.AppendLine("      <On>");
                 builder.AppendLine("        <AND>");
                 builder.AppendLine("          <Equals>");
-                builder.AppendLine(string.Format("            <Attribute Name=\"Id\" Alias=\"{0}\"/>", leftBom.Alias.Value));
+                builder.AppendLine(string.Format("            <Attribute Name=\"Id\" Alias=\"{0}\"/>", leftBom.GetBomAlias(path.Substring(0, path.LastIndexOf('.')))));
                 builder.AppendLine(string.Format("            <Attribute Name=\"{0}\" Alias=\"{1}\"/>", relationAttr.RelatedKeyName.Value, rightBom.GetBomAlias(path)));
                 builder.AppendLine("          </Equals>");
                 builder.AppendLine("        </AND>");
