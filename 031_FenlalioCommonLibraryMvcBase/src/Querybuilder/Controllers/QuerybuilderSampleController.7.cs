@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
         {
             string applicationForExecution = GetApplicationName(true);
 
-            if (!applicationForExecution.Equals(CommonSettings.CurrentReleaseName))
+            if (!applicationForExecution.Equals(CommonSettings.CurrentReleaseName.ToString()))
             {
                 if (applicationForExecution.StartsWith("Marketplace"))
                 {
