@@ -188,9 +188,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
 				clone.DefaultColumns.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
 				foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode item_DefaultColumns in this.DefaultColumns.Value)
 				{
-					// Default column nodes are added as they are, not copied, so source and clone
-					// share the same string nodes.
-					clone.DefaultColumns.Value.AddChildNode(item_DefaultColumns);
+					// Each default column value is copied into a new string node, so edits to the
+					// clone do not reach the source.
+					Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode copy_DefaultColumns = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+					copy_DefaultColumns.Value = item_DefaultColumns.Value;
+					clone.DefaultColumns.Value.AddChildNode(copy_DefaultColumns);
 				}
 			}
 			clone.Alias.Value = this.Alias.Value;
