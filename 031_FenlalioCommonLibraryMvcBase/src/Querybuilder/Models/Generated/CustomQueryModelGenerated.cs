@@ -343,6 +343,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
         public virtual CustomQueryModel Clone(bool markAsNew)
         {
             CustomQueryModel copy = new CustomQueryModel();
+            copy.Id.Value = this.Id.Value;
             copy.Name.Value = this.Name.Value;
             copy.Description.Value = this.Description.Value;
             copy.QueryNQL.Value = this.QueryNQL.Value;
@@ -392,9 +393,33 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
             if (markAsNew)
             {
                 copy.MarkNew();
-                // The random Id replaces the copied one. Children added above already took the
-                // source Id, and replacing the Id node does not update them.
+                // The random Id replaces the copied one; the children are linked to it below.
                 copy.Id = MVCEntityModelBase.GenerateRandomId();
+                if (copy.SelectedColumns.HasValue)
+                {
+                    foreach (SelectedColumnModelValueNode childNode in copy.SelectedColumns.Value)
+                    {
+                        childNode.Value.CustomQuerySelectedColumnsId.Value = copy.Id.Value;
+                    }
+                }
+                if (copy.ResultColumns.HasValue)
+                {
+                    foreach (QueryResultColumnModelValueNode childNode in copy.ResultColumns.Value)
+                    {
+                        childNode.Value.CustomQueryResultColumnsId.Value = copy.Id.Value;
+                    }
+                }
+                if (copy.Rules.HasValue)
+                {
+                    foreach (WhereClauseModelValueNode childNode in copy.Rules.Value)
+                    {
+                        childNode.Value.CustomQueryRulesId.Value = copy.Id.Value;
+                    }
+                }
+                if (copy.OrderBy.HasValue)
+                {
+                    copy.OrderBy.Value.CustomQueryOrderById.Value = copy.Id.Value;
+                }
             }
             return copy;
         }
