@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcBase
     {
         private static DirectoryInfo repository = new DirectoryInfo(ConfigurationManager.AppSettings["MagicBucket"]);
 
+        private static readonly object appendLock = new object();
+
         /// <summary>
         /// The handler keeps no per-request state, so one instance can serve many requests.
         /// </summary>
@@ -47,22 +49,26 @@ namespace Fenlalio.CommonLibrary.MvcBase
             FileInfo file = new FileInfo(repository.FullName + @"\" + fileId);
             if (IsInsideRepository(file) && file.Exists)
             {
-                // The chunk expected next follows from the bytes already stored. For example, with
-                // a chunk size of 1000 and a 2500-byte file, it is ceiling of 2.5, which is 3.
-                // This only holds if every chunk but the last is exactly ChunkSize bytes.
-                neededChunkNumber = Convert.ToInt64(Math.Ceiling(file.Length / Convert.ToDouble(CommonSettings.ChunkSize)));
-                // Any other chunk number, such as a resend or one out of order, is ignored and the
-                // client is told which chunk to send. This keeps a repeat from being appended
-                // twice.
-                if (chunkNumber == neededChunkNumber)
+                lock (appendLock)
                 {
-                    byte[] chunkData = Convert.FromBase64String(context.Request["VB_hdnBase64Data"]);
-                    // FileShare.None keeps two concurrent appends from interleaving within the
-                    // file.
-                    using (FileStream stream = new FileStream(file.FullName, FileMode.Append, FileAccess.Write, FileShare.None, CommonSettings.ChunkSize))
-                        stream.Write(chunkData, 0, chunkData.Length);
+                    file.Refresh();
+                    // The chunk expected next follows from the bytes already stored. For example, with
+                    // a chunk size of 1000 and a 2500-byte file, it is ceiling of 2.5, which is 3.
+                    // This only holds if every chunk but the last is exactly ChunkSize bytes.
+                    neededChunkNumber = Convert.ToInt64(Math.Ceiling(file.Length / Convert.ToDouble(CommonSettings.ChunkSize)));
+                    // Any other chunk number, such as a resend or one out of order, is ignored and the
+                    // client is told which chunk to send. This keeps a repeat from being appended
+                    // twice.
+                    if (chunkNumber == neededChunkNumber)
+                    {
+                        byte[] chunkData = Convert.FromBase64String(context.Request["VB_hdnBase64Data"]);
+                        // FileShare.None keeps two concurrent appends from interleaving within the
+                        // file.
+                        using (FileStream stream = new FileStream(file.FullName, FileMode.Append, FileAccess.Write, FileShare.None, CommonSettings.ChunkSize))
+                            stream.Write(chunkData, 0, chunkData.Length);
 
-                    neededChunkNumber++;
+                        neededChunkNumber++;
+                    }
                 }
             }
 
