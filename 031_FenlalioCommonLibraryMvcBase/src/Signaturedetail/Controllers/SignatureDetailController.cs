@@ -298,10 +298,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
 
                 StringBuilder userNameBuilder = new StringBuilder();
                 userNameBuilder.Append("<span id=\"signatureDetailUserName\" class=\"ResumeUserLink\">");
-                userNameBuilder.Append(CertificateHelper.GetSubjectDN(this.signatureData.QueryResult.BusinessCertificate.Subject, CertificateHelper.DomainNames.CN));
+                userNameBuilder.Append(HttpUtility.HtmlEncode(CertificateHelper.GetSubjectDN(this.signatureData.QueryResult.BusinessCertificate.Subject, CertificateHelper.DomainNames.CN)));
                 userNameBuilder.Append("</span>, ");
                 userNameBuilder.Append(CommonLibrarySentences.SignatureDetailMessages.SignatureDetailUsingCertificateIssuedBy.Value);
-                userNameBuilder.Append(this.sigDetail.CertificateIssuer);
+                userNameBuilder.Append(HttpUtility.HtmlEncode(this.sigDetail.CertificateIssuer));
 
                 this.Model.ResumeSignedBy.Value = userNameBuilder.ToString();
                 this.Model.ValidationHeader.Value = CommonLibrarySentences.SignatureDetailMessages.SignatureDetailLastValidationResume.Value;
@@ -397,8 +397,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                 this.Model.SignatureData.Value = this.sigDetail.SignatureData;
                 this.Model.CertificateData.Value = this.sigDetail.CertificateData;
 
-                this.Model.CertificateInformationIssuedTo.Value = this.sigDetail.CertificateIssuedTo;
-                this.Model.CertificateInformationIssuer.Value = this.sigDetail.CertificateIssuer;
+                this.Model.CertificateInformationIssuedTo.Value = HttpUtility.HtmlEncode(this.sigDetail.CertificateIssuedTo);
+                this.Model.CertificateInformationIssuer.Value = HttpUtility.HtmlEncode(this.sigDetail.CertificateIssuer);
                 this.Model.CertificateInformationSerialNumber.Value = this.sigDetail.CertificateSerialNumber;
                 this.Model.CertificateInformationValidFrom.Value = this.sigDetail.CertificateValidFrom.ToString("dd/MM/yyyy HH:mm:ss");
                 this.Model.CertificateInformationValidUntil.Value = this.sigDetail.CertificateValidUntil.ToString("dd/MM/yyyy HH:mm:ss");
@@ -838,7 +838,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                         }
                         else
                         {
-                            this.BuildSignatureDetailFull(response.SignedBy, response.SignedOn, response.SignedUsing, response.FileId, signatureId.Value, response.CertificateValidity, true, documentId, ProcessCodeBuyer, ProcessCodeSupplier, true);
+                            this.BuildSignatureDetailFull(response.SignedBy, response.SignedOn, response.SignedUsing, response.FileId, signatureId.Value, response.CertificateValidity, false, documentId, ProcessCodeBuyer, ProcessCodeSupplier, true);
                         }
                     }
                     else
@@ -882,7 +882,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                         }
                         else
                         {
-                            this.BuildSignatureDetailFull(response.SignedBy, response.SignedOn, response.SignedUsing, response.FileId, signatureId.Value, response.CertificateValidity, true, documentId, ProcessCodeBuyer, ProcessCodeSupplier);
+                            this.BuildSignatureDetailFull(response.SignedBy, response.SignedOn, response.SignedUsing, response.FileId, signatureId.Value, response.CertificateValidity, false, documentId, ProcessCodeBuyer, ProcessCodeSupplier);
                         }
                     }
                     else
@@ -987,7 +987,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                 divMain.ChildElements.Add(spnSignatureHeader1);
                 // Signed By value
                 MVCViewSpan spnSignatureHash1 = new MVCViewSpan();
-                spnSignatureHash1.Text = new StringValueWrapper(signedBy + " ");
+                spnSignatureHash1.Text = new StringValueWrapper(HttpUtility.HtmlEncode(signedBy) + " ");
                 spnSignatureHash1.FontColor = "#0074E8";
                 divMain.ChildElements.Add(spnSignatureHash1);
 
@@ -1013,7 +1013,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Signaturedetail.Controllers
                         divMain.ChildElements.Add(spnSignatureHash3);
 
                         MVCViewLink linkDetail = new MVCViewLink();
-                        linkDetail.Text = new StringValueWrapper(signedUsing);
+                        linkDetail.Text = new StringValueWrapper(HttpUtility.HtmlEncode(signedUsing));
                         linkDetail.OnClick.Add(new MVCViewElementOpenPageInModalDialogBoxTrigger()
                         {
                             AreaName = "Signaturedetail",
