@@ -314,8 +314,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements
                     }
                     else
                     {
-                        // The empty message cell spans all header columns, counting hidden ones
-                        // too, because headers are made for every definition.
+                        // The empty message cell spans all header columns, which are made only
+                        // for visible definitions.
                         writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                         writer.AddAttribute(HtmlTextWriterAttribute.Colspan, this._headerColumns.Count.ToString());
                         writer.AddAttribute(HtmlTextWriterAttribute.Class, "FenlalioGridEmptyResult");
@@ -447,6 +447,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements
             this.HeaderColumns = new MVCViewGridHeaderColumnCollection();
             foreach (var columnDef in this.ColumnDefinitions)
             {
+                if (columnDef.IsVisible.HasValue)
+                    if (!columnDef.IsVisible.Value.Value)
+                    {
+                        continue;
+                    }
+
                 MVCViewGridHeaderColumn headerColumn = new MVCViewGridHeaderColumn();
 
                 headerColumn.Id = GetHeaderId(columnDef);
