@@ -993,7 +993,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 MVCViewElementRedirectToUrlTrigger Trigger = new MVCViewElementRedirectToUrlTrigger()
                 {
                     Url = this.Controller.GetScreenLink(scopeItem.SubItems.ExistingEntities.Items[1].ScreenCode,
-                        string.IsNullOrEmpty(scopeItem.ActionName) ? "Index" : scopeItem.SubItems.ExistingEntities.Items[1].ActionName,
+                        string.IsNullOrEmpty(scopeItem.SubItems.ExistingEntities.Items[1].ActionName) ? "Index" : scopeItem.SubItems.ExistingEntities.Items[1].ActionName,
                         !string.IsNullOrWhiteSpace(scopeItem.SubItems.ExistingEntities.Items[1].ReleaseName) ? (ApplicationNamesEnum?)Enum.Parse(typeof(ApplicationNamesEnum), scopeItem.SubItems.ExistingEntities.Items[1].ReleaseName) : null),
                     IsAbsoluteUrl = true,
 
