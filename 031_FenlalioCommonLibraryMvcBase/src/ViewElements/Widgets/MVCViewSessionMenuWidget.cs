@@ -192,7 +192,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
             {
                 Controller = this.Controller,
                 CssClass = "SecondDescription",
-                Text = new StringValueWrapper(this.Controller.CurrentUserContext.DisplayName)
+                Text = new StringValueWrapper(HttpUtility.HtmlEncode(this.Controller.CurrentUserContext.DisplayName))
             };
 
             var profileSettingsCat = new MVCViewSpan()
