@@ -169,6 +169,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
                 newNode.MarkNew();
                 newNode.Id = GenerateRandomId();
             }
+            if (newNode.Documents.HasValue)
+            {
+                foreach (var childNode in newNode.Documents.Value)
+                {
+                    childNode.Value.EnvelopeDocumentsId.Value = newNode.Id.Value;
+                }
+            }
             return newNode;
         }
         #endregion
