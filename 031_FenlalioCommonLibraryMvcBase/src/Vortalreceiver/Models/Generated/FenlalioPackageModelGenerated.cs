@@ -561,7 +561,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 			newObject.SubmissionDateTime.Value = SubmissionDateTime.Value;
 			newObject.ProviderName.Value = ProviderName.Value;
 			// The Id is copied after the children are assigned, so the children's back-references
-			// get the Id the new object held at that moment, not this one.
+			// are set again below once the final Id is known.
 			newObject.Id.Value = Id.Value;
 
 			// With markAsNew the copy is flagged new and given a fresh random Id. The copied Id
@@ -572,6 +572,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 				// This replaces the Id node itself rather than its value.
 				newObject.Id = GenerateRandomId();
 			}
+
+			if(newObject.From.HasValue)
+				newObject.From.Value.FenlalioPackageFromId.Value = newObject.Id.Value;
+			if(newObject.DeliverTo.HasValue)
+				newObject.DeliverTo.Value.FenlalioPackageDeliverToId.Value = newObject.Id.Value;
+			if(newObject.Receipt.HasValue)
+				newObject.Receipt.Value.FenlalioPackageReceiptId.Value = newObject.Id.Value;
 
 			return newObject;
 		}
