@@ -327,16 +327,23 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 					clone.Signatures.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode(cloneChildNode.Value.Clone(markAsNew)));
 				}
 			}
-			// The Id is copied after the signatures, so signatures added above took the clone's
-			// earlier Id rather than this one.
+			// The Id is copied after the signatures, so their links are set again below once the
+			// clone's final Id is known.
 			clone.Id.Value = this.Id.Value;
 			clone.FenlalioReceiptAttachmentsId.Value = this.FenlalioReceiptAttachmentsId.Value;
 			// When markAsNew is set, the copy is marked new and given a random Id, replacing the
-			// one copied above; the signatures keep the link value they took when they were added.
+			// one copied above; the signatures are then linked to the clone's final Id.
 			if (markAsNew)
 			{
 				clone.MarkNew();
 				clone.Id = GenerateRandomId();
+			}
+			if (clone.Signatures.HasValue)
+			{
+				foreach (var signatureNode in clone.Signatures.Value)
+				{
+					signatureNode.Value.FenlalioReceiptAttachmentSignaturesId.Value = clone.Id.Value;
+				}
 			}
 			return clone;
 		}
