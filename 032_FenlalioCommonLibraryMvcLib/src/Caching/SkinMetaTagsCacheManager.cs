@@ -46,7 +46,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
             // When there are no tags, the result is an empty string.
             foreach (SkinMetaTag tag in metaTags)
             {
-                outputTags.Append( FormatMetaTag.FormatWith( cacheKey, tag.Name, tag.Content));
+                outputTags.Append( FormatMetaTag.FormatWith( tag.Name, tag.Content));
             }
             return outputTags.ToString();
         }
