@@ -94,7 +94,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                                     // is missing, this throws KeyNotFoundException.
                                     if (menuGroupFastAccess[menuGroupKey].ParentItemId == menuAreaFastAccess[key].Id)
                                     {
-                                        staticMenuGroup = existMenuArea.MenuGroups.FirstOrDefault(x => x.Name == menuGroupKey);
+                                        staticMenuGroup = existMenuArea.MenuGroups.FirstOrDefault(x => string.Format("{0}.{1}", key, x.Name) == menuGroupKey);
                                         if (staticMenuGroup == null)
                                         {
                                             if (menuGroupFastAccess.ContainsKey(menuGroupKey))
@@ -174,22 +174,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
 
                 if (element.ApplicationProfileItems.Widgets != null)
                 {
-                    foreach (WidgetElement widget in element.ApplicationProfileItems.Widgets)
+                    // Like the menu areas, only the widgets the profile lists are kept.
+                    foreach (string widgetKey in new List<string>(widgets.Keys))
                     {
-                        if (!widgets.ContainsKey(widget.Name.ToString()))
+                        if (!element.ApplicationProfileItems.Widgets.Any(widget => widget.Name.ToString() == widgetKey))
                         {
-                            widgets.Remove(widget.Name.ToString());
+                            widgets.Remove(widgetKey);
                         }
                     }
                 }
 
                 if (element.ApplicationProfileItems.QuickAcessAreas != null)
                 {
-                    foreach (QuickAccessAreaElement area in element.ApplicationProfileItems.QuickAcessAreas)
+                    foreach (string areaKey in new List<string>(quickAccessArea.Keys))
                     {
-                        if (!quickAccessArea.ContainsKey(area.Name))
+                        if (!element.ApplicationProfileItems.QuickAcessAreas.Any(area => area.Name == areaKey))
                         {
-                            quickAccessArea.Remove(area.Name);
+                            quickAccessArea.Remove(areaKey);
                         }
 
                     }
@@ -197,11 +198,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
 
                 if (element.ApplicationProfileItems.QuickAcessLinks != null)
                 {
-                    foreach (QuickAccessLinkElement link in element.ApplicationProfileItems.QuickAcessLinks)
+                    foreach (string linkKey in new List<string>(QuickAccessLinks.Keys))
                     {
-                        if (!QuickAccessLinks.ContainsKey(link.Name))
+                        if (!element.ApplicationProfileItems.QuickAcessLinks.Any(link => link.Name == linkKey))
                         {
-                            QuickAccessLinks.Remove(link.Name);
+                            QuickAccessLinks.Remove(linkKey);
                         }
                     }
                 }
