@@ -701,8 +701,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers {
         {
             using (HtmlTextWriter writer = this.CreateHtmlTextWriter()) {
                 char separator = '&';
-                // Always uses '&' and does not check CallBackUrl for a value, so the callback URL
-                // must already have a query string.
+                if (!string.IsNullOrEmpty(this.Model.CallBackUrl.Value) && this.Model.CallBackUrl.Value.IndexOf("?") < 0)
+                {
+                    separator = '?';
+                }
+                // Does not check CallBackUrl for a value; '?' is used only when the callback URL
+                // has no query string.
                 writer.Write("<script language=\"javascript\">window.opener.getAction('{0}" + separator + "{1}={2}');", HttpUtility.JavaScriptStringEncode(this.Model.CallBackUrl.Value), POPUP_MODEL_KEY_URL_QUERY_STRING_KEY, HttpUtility.JavaScriptStringEncode(this.Model.ModelKey.Value));
             }
             return new EmptyResult();
