@@ -145,9 +145,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 failed = false;
             }
             catch (Exception ex) {
-                // The exception is logged and not rethrown, so the framework never sees the
+                // The exception is logged and rethrown, so the framework still handles the
                 // failure from this controller.
                 LogHelper.Instance.Error(ex);
+                throw;
             }
             finally
             {
