@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        public DoubleValueWrapper(double value)
+            :
+                base(value)
+        {
+        }
+
         #region INumericValueWrapper Members
 
         public string ToNumericString(IFormatProvider provider)
