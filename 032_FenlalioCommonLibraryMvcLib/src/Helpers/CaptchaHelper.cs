@@ -24,12 +24,38 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 	        AlphaNumeric
 	    }
 
-	    public static string CaptchaText { get; set; }
+	    private const string CaptchaSessionKey = "CaptchaHelper.CaptchaText";
+	    private static string captchaText;
+
+	    public static string CaptchaText
+	    {
+	        get
+	        {
+	            HttpSessionStateBase session = GetSession();
+	            return session != null ? session[CaptchaSessionKey] as string : captchaText;
+	        }
+	        set
+	        {
+	            HttpSessionStateBase session = GetSession();
+	            if (session != null)
+	                session[CaptchaSessionKey] = value;
+	            else
+	                captchaText = value;
+	        }
+	    }
+
+	    private static HttpSessionStateBase GetSession()
+	    {
+	        if (HttpContext.Current == null || HttpContext.Current.Session == null)
+	            return null;
+	        return new HttpSessionStateWrapper(HttpContext.Current.Session);
+	    }
 	    public static CharTypeEnum CharType { get; set; }
 
 	    public static bool IsValidCaptcha(string value)
 	    {
-	        return CaptchaText.Equals(value, StringComparison.InvariantCultureIgnoreCase);
+	        string text = CaptchaText;
+	        return text != null && text.Equals(value, StringComparison.InvariantCultureIgnoreCase);
 	    }
 
 	    public static byte[] GetImage(int width, int height, int maxChars)
