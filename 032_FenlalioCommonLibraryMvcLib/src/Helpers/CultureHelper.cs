@@ -72,10 +72,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     List<string> lstReturn = new List<string>();
                     if (!string.IsNullOrEmpty(allowedLanguages))
                     {
-                        // This assigns an empty list while the field is still unfilled. After
-                        // that, AllowedLanguages no longer reads the setting and stays empty until
-                        // LoadAllowedLanguages runs.
-                        _allowedLanguages = new Fenlalio.CommonLibrary.Entities.PagedList<System.Globalization.CultureInfo>();
                         lstReturn = allowedLanguages.ToString().Split(",".ToCharArray()).ToList();
                     }
                     return lstReturn.ToArray();
@@ -438,7 +434,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
             // Unlike the overload without a culture, the integer groups come first and the
             // fraction goes after the decimal separator, for example "999,999,999.9999".
-            return string.Format("{3}{0}{2}{0}{2}{1}{2}", cult.NumberFormat.NumberGroupSeparator, cult.NumberFormat.NumberDecimalSeparator, _, sharp);
+            return string.Format("{2}{0}{2}{0}{2}{1}{3}", cult.NumberFormat.NumberGroupSeparator, cult.NumberFormat.NumberDecimalSeparator, _, sharp);
         }
 
         /// <summary>
@@ -507,8 +503,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         /// <summary>
         /// Groups the digits in threes from the right. The string is reversed, the first three
         /// chunks are taken, and the result is reversed back. Everything past nine characters stays
-        /// together on the left. For example "12345678901" becomes "12 345 678 901". Lengths that
-        /// are not multiples of 3 lose characters: "12345" gives "345".
+        /// together on the left. For example "12345678901" becomes "12 345 678 901". Shorter
+        /// leading groups keep their digits: "12345" gives "12 345".
         /// </summary>
         public static string GetCurrentPhoneNumberFormat(string value)
         {
@@ -516,9 +512,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
             value = InvertString(value);
                  
-            return InvertString(String.Format("{0} {1} {2} {3}", value.Length >= 3 ? value.Substring(0, 3) : string.Empty,
-                                          value.Length >= 6 ? value.Substring(3,3) : string.Empty,
-                                          value.Length >= 9 ? value.Substring(6,3) : string.Empty,
+            return InvertString(String.Format("{0} {1} {2} {3}", value.Substring(0, Math.Min(3, value.Length)),
+                                          value.Length > 3 ? value.Substring(3, Math.Min(3, value.Length - 3)) : string.Empty,
+                                          value.Length > 6 ? value.Substring(6, Math.Min(3, value.Length - 6)) : string.Empty,
                                           value.Length > 9 ? value.Substring(9,value.Length-9) : string.Empty).Trim());
         }
     }
@@ -552,17 +548,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     }
                 case MVCViewDataFormatEnum.DOUBLE:
                     {
-                        float val = float.Parse(value);
+                        double val = double.Parse(value);
                         return val.ToString(CultureHelper.GetCurrentDoubleFormat(decimalDigits));
                     }
                 case MVCViewDataFormatEnum.DECIMAL:
                     {
-                        float val = float.Parse(value);
+                        decimal val = decimal.Parse(value, NumberStyles.Float | NumberStyles.AllowThousands);
                         return val.ToString(CultureHelper.GetCurrentDecimalFormat(decimalDigits));
                     }
                 case MVCViewDataFormatEnum.CURRENCY:
                     {
-                        float val = float.Parse(value);
+                        decimal val = decimal.Parse(value, NumberStyles.Float | NumberStyles.AllowThousands);
                         return val.ToString(CultureHelper.GetCurrentCurrencyFormat(decimalDigits));
                     }
                 case MVCViewDataFormatEnum.DATE:
