@@ -150,8 +150,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>
-        /// The returned value is always baseDate plus nDays. The working-day loop only changes the
-        /// local baseDate and never affects the result.
+        /// Without working-day mode the returned value is baseDate plus nDays. In working-day mode,
+        /// Saturdays and Sundays are skipped when counting days.
         /// </summary>
         public static DateTime AddDaysToDate(DateTime baseDate, double nDays, bool WorkingDays = false)
         {
@@ -162,13 +162,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             {
                 while (actualNumberOfDaysAdded < nDays)
                 {
+                    baseDate = baseDate.AddDays(1);
                     if (baseDate.DayOfWeek != DayOfWeek.Saturday && baseDate.DayOfWeek != DayOfWeek.Sunday)
                     {
                         actualNumberOfDaysAdded = actualNumberOfDaysAdded + 1;
                     }
-                    baseDate = baseDate.AddDays(1);
                 }
                 baseDate = baseDate.AddDays(nDays - actualNumberOfDaysAdded);
+                result = baseDate;
             }
             return result;         
         }
