@@ -920,6 +920,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 bool first = true;
                 foreach (MVCViewArgument arg in args)
                 {
+                    if (arg.Value == null)
+                    {
+                        continue;
+                    }
                     if (first)
                     {
                         first = false;
@@ -1292,7 +1296,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     // With no resolver, external entities and DTDs referenced by the file are not
                     // fetched.
                     xmldoc.XmlResolver = null;
-                    using (FileStream fs = new FileStream(xmlPath, FileMode.Open))
+                    using (FileStream fs = new FileStream(xmlPath, FileMode.Open, FileAccess.Read))
                     {
                         xmldoc.Load(fs);
                     }
