@@ -85,9 +85,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                     var reg = new Regex(wd.BrowserPattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
                     if (reg.IsMatch(browser))
                     {
-                        // Names were already checked against SkinDTD.DTDs when the manifest was
-                        // loaded, so this lookup holds for entries loaded through LoadSkinDTDs.
-                        return SkinDTD.DTDs[wd.Name];
+                        // A name that is not a key of SkinDTD.DTDs gives the default DTD.
+                        return SkinDTD.DTDs.ContainsKey(wd.Name) ? SkinDTD.DTDs[wd.Name] : SkinDTD.GetDefault();
                     }
                 }
             }
@@ -129,7 +128,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         /// <returns>The <see cref="bool"/></returns>
         public static bool LoadSkinManifestFromManifest(string imageAbsoluteSource, string imageHCAbsoluteSource) {
             if (UserContext.CurrentUserContext == null || UserContext.CurrentUserContext.OriginalSkinCode == null || UserContext.CurrentUserContext.OriginalSkinCode == null) {
-                LogHelper.Instance.Error(string.Format("Error loading UserContext Skin: CurrentUserContext.CurrentSkinCode:{0} CurrentUserContext.CurrentSkinFolder:{1}", UserContext.CurrentUserContext.OriginalSkinCode, UserContext.CurrentUserContext.OriginalSkinCode));
+                LogHelper.Instance.Error(string.Format("Error loading UserContext Skin: CurrentUserContext.CurrentSkinCode:{0} CurrentUserContext.CurrentSkinFolder:{1}", UserContext.CurrentUserContext == null ? null : UserContext.CurrentUserContext.OriginalSkinCode, UserContext.CurrentUserContext == null ? null : UserContext.CurrentUserContext.OriginalSkinCode));
                 return false;
             }
 
@@ -152,14 +151,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                         XmlDocument skinManifest = new XmlDocument();
                         skinManifest.Load(pathSr);
                         // LoadSkinManifest never returns null. If the manifest has no LogoWidget
-                        // element, SkinLogoWidget stays unset and the logo assignments below need
-                        // it to be set.
+                        // element, SkinLogoWidget stays unset and the logo assignments below are
+                        // skipped.
                         var skinItem = LoadSkinManifest(skinManifest);
-                        if (imageAbsoluteSource != null) {
+                        if (imageAbsoluteSource != null && skinItem != null && skinItem.SkinLogoWidget != null) {
                             skinItem.SkinLogoWidget.ImageAbsoluteSource = imageAbsoluteSource;
                         }
 
-                        if (imageHCAbsoluteSource != null) {
+                        if (imageHCAbsoluteSource != null && skinItem != null && skinItem.SkinLogoWidget != null) {
                             skinItem.SkinLogoWidget.ImageHCAbsoluteSource = imageHCAbsoluteSource;
                         }
 
@@ -182,11 +181,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 } else {
                     // If the skin is already cached, only the logo sources are updated, on the
                     // shared instance that every user of this skin code sees.
-                    if (imageAbsoluteSource != null) {
+                    if (imageAbsoluteSource != null && ApplicationContext.Skins[UserContext.CurrentUserContext.OriginalSkinCode].SkinLogoWidget != null) {
                         ApplicationContext.Skins[UserContext.CurrentUserContext.OriginalSkinCode].SkinLogoWidget.ImageAbsoluteSource = imageAbsoluteSource;
                     }
 
-                    if (imageHCAbsoluteSource != null) {
+                    if (imageHCAbsoluteSource != null && ApplicationContext.Skins[UserContext.CurrentUserContext.OriginalSkinCode].SkinLogoWidget != null) {
                         ApplicationContext.Skins[UserContext.CurrentUserContext.OriginalSkinCode].SkinLogoWidget.ImageHCAbsoluteSource = imageHCAbsoluteSource;
                     }
                 }
@@ -339,7 +338,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                             SkinDTD dtdItem = new SkinDTD();
                             dtdItem.BrowserPattern = child.Attributes["browserPattern"].InnerText;
                             // An unknown DTD name falls back to SkinDTD.GetDefault(). That value
-                            // is stored as Name, and GetDTD later uses Name as a key into DTDs.
+                            // is stored as Name, and GetDTD gives the default DTD for it.
                             dtdItem.Name = SkinDTD.DTDs.ContainsKey(child.Attributes["name"].InnerText) ? child.Attributes["name"].InnerText : SkinDTD.GetDefault();
                             skinItem.SkinDTDs.Add(dtdItem);
                         }
