@@ -216,7 +216,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AutoNumeric
         protected void GenerateThousandsSeparatorProperty() {
             // An empty aSep turns digit grouping off in the plugin.
             if ((FormatOptions & NumberFormatOptions.Grouping) == NumberFormatOptions.Grouping)
-                initObjectProperties.Add(string.Format("aSep: '{0}'", cultureInfo.NumberFormat.NumberGroupSeparator));
+                initObjectProperties.Add(string.Format("aSep: '{0}'", cultureInfo.NumberFormat.NumberGroupSeparator.Replace("\\", "\\\\").Replace("'", "\\'")));
             else
                 initObjectProperties.Add("aSep: ''");
         }
