@@ -17,8 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 public class CascadeModelPersister : IModelPersister, IDisposable
 {
     /// <summary>
-    /// Instrumentation is keyed by the hash code of the model type; reads happen outside the lock,
-    /// only insertion is locked.
+    /// Instrumentation is keyed by the hash code of the model type; lookups and insertion happen
+    /// under the lock.
     /// </summary>
     private Dictionary<int, CascadeModelPersisterInstrumentation> _instrumentation = new Dictionary<int, CascadeModelPersisterInstrumentation>();
 
@@ -172,6 +172,9 @@ public class CascadeModelPersister : IModelPersister, IDisposable
             {
                 level.Persister.Remove(key);
             }
+
+            CascadeModelPersisterModelInfo removed;
+            _infos.TryRemove(key, out removed);
         }
     }
 
@@ -230,18 +233,15 @@ public class CascadeModelPersister : IModelPersister, IDisposable
         CascadeModelPersisterInstrumentation data = null;
         int hashCode = modelType.GetHashCode();
 
-        if (!_instrumentation.TryGetValue(hashCode, out data))
+        lock (_instrumentation)
         {
-            lock (_instrumentation)
+            // Checked inside the lock so two threads do not both add the same type.
+            if (!_instrumentation.TryGetValue(hashCode, out data))
             {
-                // Checked again inside the lock so two threads do not both add the same type.
-                if (!_instrumentation.TryGetValue(hashCode, out data))
-                {
-                    data = new CascadeModelPersisterInstrumentation();
-                    data.ModelType = modelType;
+                data = new CascadeModelPersisterInstrumentation();
+                data.ModelType = modelType;
 
-                    _instrumentation.Add(hashCode, data);
-                }
+                _instrumentation.Add(hashCode, data);
             }
         }
 
