@@ -130,10 +130,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
             string fullKey = null;
             try
             {
-                ModelStorageSessionInfo sessionInfo = this.GetSessionInfo(sessionId, false);
+                ModelStorageSessionInfo sessionInfo = this.GetSessionInfo(sessionId, true);
 
-                // With no session info for this login, nothing is stored, yet success is still
-                // set. A caller gets no error in that case.
+                // With no session info for this login, GetSessionInfo throws and nothing is
+                // stored, so the caller gets an error in that case.
                 if (sessionInfo != null)
                 {
                     var sw = new Stopwatch();
@@ -187,20 +187,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
         private CascadeModelPersisterInstrumentation GetInstrumentationData(Type modelType)
         {
             CascadeModelPersisterInstrumentation instrData = null;
-            // Instrumentation is keyed by the type's hash code. Reads happen outside the lock, and
-            // the second lookup inside the lock keeps two threads from adding the same entry
-            // twice.
+            // Instrumentation is keyed by the type's hash code. The lookup and the add run under
+            // the lock, so two threads do not add the same entry twice.
             var typeCode = modelType.GetHashCode();
-            if (!_instrumentation.TryGetValue(typeCode, out instrData))
+            lock (_instrumentation)
             {
-                lock (_instrumentation)
+                if (!_instrumentation.TryGetValue(typeCode, out instrData))
                 {
-                    if (!_instrumentation.TryGetValue(typeCode, out instrData))
-                    {
-                        instrData = new CascadeModelPersisterInstrumentation();
-                        instrData.ModelType = modelType;
-                        _instrumentation.Add(typeCode, instrData);
-                    }
+                    instrData = new CascadeModelPersisterInstrumentation();
+                    instrData.ModelType = modelType;
+                    _instrumentation.Add(typeCode, instrData);
                 }
             }
             return instrData;
@@ -712,9 +708,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
 
             lock (_garbageCollector)
             {
-                // The indexer assumes the GUID has a garbage manager. A session that was loaded at
-                // construction without one makes this throw.
-                _garbageCollector[loginGUID].AddSession(sessionID);
+                // A session that was loaded at construction without a garbage manager gets one
+                // here.
+                _garbageCollector.GetOrAdd(loginGUID, g => new ModelStorageGarbageManager(g, userName, userCode)).AddSession(sessionID);
             }
         }
 
