@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Serialization;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
 {
     /// <summary>
-    /// Serializable, but the session ID list is NonSerialized, so after deserialization it comes
-    /// back null unless reassigned; the field initializer does not run then.
+    /// Serializable, but the session ID list is NonSerialized and the field initializer does not
+    /// run on deserialization, so OnDeserialized gives it a new empty list.
     /// </summary>
     [Serializable]
     public class ModelStorageGarbageManager
@@ -39,6 +40,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
         /// </summary>
         [NonSerialized]
         private List<string> _sessionIDs = new List<string>();
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            this._sessionIDs = new List<string>();
+        }
 
         public int NumberOfModels
         {
