@@ -14,8 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
         #region Fields
 
         /// <summary>
-        /// The outer dictionary is written only under its own lock; inner dictionaries are locked
-        /// on themselves for writes.
+        /// The outer dictionary is read and written only under its own lock; inner dictionaries are
+        /// locked on themselves.
         /// </summary>
         private Dictionary<string, Dictionary<string, MVCInstanceModelBase>> _models = new Dictionary<string, Dictionary<string, MVCInstanceModelBase>>();
         #endregion
@@ -45,9 +45,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
 
             MVCInstanceModelBase value = null;
 
-            // Reads without the lock; a missing key returns null. A lookup by a new session ID
-            // creates an empty dictionary for it as a side effect.
-            sessionDictionary.TryGetValue(keyParts[1], out value);
+            // Reads under the session dictionary's lock; a missing key returns null. A lookup by a
+            // new session ID creates an empty dictionary for it as a side effect.
+            lock (sessionDictionary)
+            {
+                sessionDictionary.TryGetValue(keyParts[1], out value);
+            }
 
             return value;
         }
@@ -80,22 +83,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelStorage
         #endregion
 
         /// <summary>
-        /// Double-checked creation: the second lookup inside the lock stops two threads from both
-        /// adding the same session ID, which Add would reject with an exception.
+        /// The lookup and the creation run under one lock, so two threads cannot both add the same
+        /// session ID, which Add would reject with an exception.
         /// </summary>
         private Dictionary<string, MVCInstanceModelBase> GetSessionDictionary(string sessionId)
         {
             Dictionary<string, MVCInstanceModelBase> dictionary = null;
 
-            if (!this._models.TryGetValue(sessionId, out dictionary))
+            lock (this._models)
             {
-                lock (this._models)
+                if (!this._models.TryGetValue(sessionId, out dictionary))
                 {
-                    if (!this._models.TryGetValue(sessionId, out dictionary))
-                    {
-                        dictionary = new Dictionary<string, MVCInstanceModelBase>();
-                        this._models.Add(sessionId, dictionary);
-                    }
+                    dictionary = new Dictionary<string, MVCInstanceModelBase>();
+                    this._models.Add(sessionId, dictionary);
                 }
             }
 
