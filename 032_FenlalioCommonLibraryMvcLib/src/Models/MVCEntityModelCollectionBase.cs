@@ -168,7 +168,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         private void OnAddedItem(T childNode)
         {
             // A re-added item is taken off the removed list, so it is not deleted afterwards.
-            if (_removedIds.Count > 0)
+            if (_removedIds.Count > 0 && childNode.HasValue && childNode.Value.IsNew == false)
             {
                 this._removedIds.Remove(childNode.Value.Id.Value.Value);
             }
