@@ -168,7 +168,7 @@ public class MVCStep
 
         // Each node is made visible and enabled so hidden or disabled fields still get validated,
         // then its earlier state is restored.
-        foreach (var node in Nodes)
+        foreach (var node in Nodes ?? Enumerable.Empty<INode>())
         {
             bool oldVisibilityValue = node.IsVisible;
             bool oldEnablementValue = node.IsEnabled;//enable nodes before validation
