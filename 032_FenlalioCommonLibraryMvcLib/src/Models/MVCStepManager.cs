@@ -102,7 +102,7 @@ public class MVCStepManager
                 _steps.Remove(step);
                 // If the removed step was current, the first remaining step becomes current even
                 // when it is hidden, or null when none remain.
-                if (_currentStep.Id.Equals(stepId))
+                if (_currentStep != null && _currentStep.Id.Equals(stepId))
                 {//current step removed
                     if (_steps.Count > 0)
                     {
