@@ -166,7 +166,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                     return;
                 }
 
-                fs = new FileStream(zipPath, FileMode.Open);
+                fs = new FileStream(zipPath, FileMode.Open, FileAccess.Read);
                 using (ZipFile zip = ZipFile.Read(fs))
                 {
                     zip.ExtractAll((new FileInfo(zipPath).Directory).ToString(), action);

@@ -73,10 +73,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         throw new Exception("Wrong SignerThreadId.");
                     }
 
-                    // The "error" check runs before the empty check, so a null Hash would throw
-                    // here; the archive is expected to send an empty string, not null, while the
-                    // hash is still being computed.
-                    if (pdfResp.Hash.ToLower().CompareTo("error") == 0)
+                    // The "error" check runs before the empty check; a null Hash, like an empty
+                    // one, means the hash is still being computed.
+                    if (pdfResp.Hash != null && pdfResp.Hash.ToLower().CompareTo("error") == 0)
                     {
                         throw new Exception("PDF read error.");
                     }

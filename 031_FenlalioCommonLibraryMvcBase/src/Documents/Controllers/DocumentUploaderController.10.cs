@@ -61,7 +61,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                                         {
                                             throw new Exception("Wrong SignerThreadId.");
                                         }
-                                        if (pdfResp.Hash.ToLower().CompareTo("error") == 0)
+                                        if (pdfResp.Hash != null && pdfResp.Hash.ToLower().CompareTo("error") == 0)
                                         {
                                             throw new Exception("PDF read error.");
                                         }

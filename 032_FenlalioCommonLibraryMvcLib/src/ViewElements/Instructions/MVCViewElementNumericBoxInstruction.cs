@@ -151,7 +151,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions
             if (NumericBoxElement.UseThousandSeparator.Value.Value)
             {
                 ThousandsSeparatorConfiguration = new StringValueWrapper(String.Format("aSep: '{0}'",
-                    MvcCultureHelper.Current.NumberFormat.NumberGroupSeparator));
+                    MvcCultureHelper.Current.NumberFormat.NumberGroupSeparator.Replace("\\", "\\\\").Replace("'", "\\'")));
             }
             else
             {

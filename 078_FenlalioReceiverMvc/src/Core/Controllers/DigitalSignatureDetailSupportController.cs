@@ -50,8 +50,8 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers
                 this.Model.SignatureData.Value = signatureContent;
                 X509Certificate2 cert = SignatureHelper.GetCertificate(signatureContent);
                 this.Model.CertificateData.Value = cert.GetRawCertData();
-                this.Model.CertificateInformationIssuedTo.Value = CertificateHelper.GetSubjectDN(cert, CertificateHelper.DomainNames.OU);
-                this.Model.CertificateInformationIssuer.Value = CertificateHelper.GetIssuerDN(cert, CertificateHelper.DomainNames.OU);
+                this.Model.CertificateInformationIssuedTo.Value = HttpUtility.HtmlEncode(CertificateHelper.GetSubjectDN(cert, CertificateHelper.DomainNames.OU));
+                this.Model.CertificateInformationIssuer.Value = HttpUtility.HtmlEncode(CertificateHelper.GetIssuerDN(cert, CertificateHelper.DomainNames.OU));
                 this.Model.CertificateInformationSerialNumber.Value = CertificateHelper.GetSerialNumber(cert);
                 this.Model.CertificateInformationValidFrom.Value = CertificateHelper.GetValidFromString(cert, false);
                 this.Model.CertificateInformationValidUntil.Value = CertificateHelper.GetValidToString(cert, false);

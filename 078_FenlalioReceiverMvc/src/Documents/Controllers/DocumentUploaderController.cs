@@ -501,7 +501,7 @@ namespace Fenlalio.Receiver.Mvc.Documents.Controllers
             {
                 var path = sigModel.Value.Hash.Value + Fenlalio.Receiver.Entities.Helpers.FileFactory.GetMd5HashFromName(sigModel.Value.Name.Value);
                 Fenlalio.Receiver.Entities.Helpers.FileFactory.MoveFileFromBucketToRepository(path);
-                inputFile = new FileStream(ConfigurationManager.AppSettings["Repository"] + "\\" + path, FileMode.Open);
+                inputFile = new FileStream(ConfigurationManager.AppSettings["Repository"] + "\\" + path, FileMode.Open, FileAccess.Read);
                 sha1 = SHA1.Create();
                 // Compute hash from file content
                 sigModel.Value.HashSha1.Value = Convert.ToBase64String(sha1.ComputeHash(inputFile));

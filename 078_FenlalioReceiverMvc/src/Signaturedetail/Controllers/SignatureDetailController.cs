@@ -50,8 +50,8 @@ namespace Fenlalio.Receiver.Mvc.Signaturedetail.Controllers {
 	            Model.SignatureData.Value = data;
 	            System.Security.Cryptography.X509Certificates.X509Certificate2 cert = Fenlalio.CommonLibrary.Helpers.SignatureHelper.GetCertificate(data);
 	            Model.CertificateData.Value    = cert.GetRawCertData();
-	            Model.CertificateInformationIssuedTo.Value = Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetSubjectDN(cert, Fenlalio.CommonLibrary.Helpers.CertificateHelper.DomainNames.CN);
-	            Model.CertificateInformationIssuer.Value = Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetIssuerDN(cert, Fenlalio.CommonLibrary.Helpers.CertificateHelper.DomainNames.CN);
+	            Model.CertificateInformationIssuedTo.Value = HttpUtility.HtmlEncode(Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetSubjectDN(cert, Fenlalio.CommonLibrary.Helpers.CertificateHelper.DomainNames.CN));
+	            Model.CertificateInformationIssuer.Value = HttpUtility.HtmlEncode(Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetIssuerDN(cert, Fenlalio.CommonLibrary.Helpers.CertificateHelper.DomainNames.CN));
 	            Model.CertificateInformationSerialNumber.Value = Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetSerialNumber(cert);
 	            Model.CertificateInformationValidFrom.Value = Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetValidFromString(cert, false);
 	            Model.CertificateInformationValidUntil.Value = Fenlalio.CommonLibrary.Helpers.CertificateHelper.GetValidToString(cert, false);

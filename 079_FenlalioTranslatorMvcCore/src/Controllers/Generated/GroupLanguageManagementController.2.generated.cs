@@ -35,10 +35,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid CustomQueryResultGrid = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid("Translator.Core.GroupLanguageManagement.grdCustomQueryResultGrid"){Controller = this, Id = "grdCustomQueryResultGrid", ValueNode = () => base.Model.CustomQueryResult, IsVisible = new DelegateValueWrapper<global::System.Nullable<bool>>(() => (global::System.Nullable<bool>)base.Model.CustomSearchMode.Value.Value), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText = helpText, Title = helpText};
 				// The column and row lists are copied out of the model's nodes once, here, and do
 				// not follow later changes to CustomQueryColumns or CustomQueryResult.
-				CustomQueryResultGrid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				// This Select runs before the null check below, so a null CustomQueryResult.Value
-				// throws here before the check is reached.
-				CustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				CustomQueryResultGrid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : base.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+				// A null CustomQueryColumns.Value or CustomQueryResult.Value gives an empty column or
+				// row list.
+				CustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : base.Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				// The field is assigned before the pagers are created because they take it as
 				// their target, and the paging-style link uses it as its parent element.
 				_grdCustomQueryResultGrid = CustomQueryResultGrid;

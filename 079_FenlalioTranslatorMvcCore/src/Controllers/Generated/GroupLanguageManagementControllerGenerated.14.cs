@@ -52,7 +52,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
       if( this.Model.LanguageCode .HasValue)
       {
         sb.Append(firstParamAppended? '?' : '&');
-        sb.AppendFormat("LanguageCode={0}", this.Model.LanguageCode);
+        sb.AppendFormat("LanguageCode={0}", Uri.EscapeDataString(this.Model.LanguageCode.Value ?? string.Empty));
         firstParamAppended = false;
       }
 
@@ -62,7 +62,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
       if( this.Model.SearchCriteria .HasValue && this.Model.SearchCriteria.Value.AllWords2Search .HasValue)
       {
         sb.Append(firstParamAppended? '?' : '&');
-        sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+        sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
         firstParamAppended = false;
       }
 
@@ -118,7 +118,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
       if( this.Model.SearchCriteria .HasValue && this.Model.SearchCriteria.Value.Code .HasValue)
       {
         sb.Append(firstParamAppended? '?' : '&');
-        sb.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+        sb.AppendFormat("Code={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty));
         firstParamAppended = false;
       }
 

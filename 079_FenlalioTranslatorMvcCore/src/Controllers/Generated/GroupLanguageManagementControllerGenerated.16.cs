@@ -419,10 +419,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
         /// Implementation of the ToggleAdvancedSearch functionality.
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal() {
-            // A null DisplayAdvancedParams stays null, so the .Value.Value read a few lines below
-            // throws InvalidOperationException in that case; only a stored true or false is
-            // flipped.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value == null ? default(bool?) : ((bool)(this.Model.DisplayAdvancedParams.Value == false)));
+            // Flips the advanced-search flag. A null DisplayAdvancedParams becomes true, so
+            // advanced search is shown.
+            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value == null ? true : ((bool)(this.Model.DisplayAdvancedParams.Value == false)));
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // The search widget is re-initialized first so that ShowAdvancedSearch is set on a
             // fresh element that matches the new toggle state before it is written out.

@@ -107,22 +107,22 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // the loaded child nodes and past a single page. Example: page size 20, EndIdx 40,
             // ChildNodesCount 20 gives 40 > 20 and 40 > 20, so the search runs again. A null
             // EndIdx makes both lifted comparisons false, so only a null result forces the search.
-            if (Model.MatchingResult.Value == null || ((currentPageEndIdx > Model.MatchingResult.Value.ChildNodesCount) && (currentPageEndIdx > pageSize)))
+            if (Model.CustomQueryResult.Value == null || ((currentPageEndIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (currentPageEndIdx > pageSize)))
             {
                 // The explicit cast of a null StartIdx throws InvalidOperationException, so the
                 // search criteria must carry both indices before this branch runs. The new window
                 // is shifted one position past the stored start.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 
-                // currentPageEndIdx is known to be non-null here only when MatchingResult was not
+                // currentPageEndIdx is known to be non-null here only when CustomQueryResult was not
                 // null; with a null result and a null EndIdx, .Value throws.
                 Model.EndIndex.Value = (int)currentPageEndIdx.Value + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
             //  Refresh grid UI
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }

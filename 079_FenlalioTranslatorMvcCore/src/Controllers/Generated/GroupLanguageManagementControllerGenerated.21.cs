@@ -159,9 +159,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
                 ExecuteQueryResponseMessage response = client.ExecuteQuery(request);
                 
-                // Fills the existing CustomQueryResult in place, so that model value must already
-                // exist.
-                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+                // The list returned by the adapter is stored as the CustomQueryResult value.
+                this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
 

@@ -257,8 +257,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         
         /// <summary>
         /// Rebuilds the Activate URL from the current model, so the search, paging and ordering
-        /// state can be reopened. Values are written with their default string form and are not
-        /// URL-encoded.
+        /// state can be reopened. The search texts are URL-encoded; the other values are written
+        /// with their default string form.
         /// </summary>
         protected virtual string GetActivateHyperLink()
         {
@@ -274,7 +274,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 actionUrlBuilder.Append(isFirstParam ? '?' : '&');
-                actionUrlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                actionUrlBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 isFirstParam = false;
             }
             
@@ -330,14 +330,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 actionUrlBuilder.Append(isFirstParam ? '?' : '&');
-                actionUrlBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                actionUrlBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty));
                 isFirstParam = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 actionUrlBuilder.Append(isFirstParam ? '?' : '&');
-                actionUrlBuilder.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+                actionUrlBuilder.AppendFormat("Code={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 isFirstParam = false;
             }
             

@@ -109,7 +109,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append((isFirst ? '?' : '&'));
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 isFirst = false;
             }
             if (Model.PageNumber.HasValue)
@@ -157,13 +157,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLink.Append((isFirst ? '?' : '&'));
-                hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 hyperLink.Append((isFirst ? '?' : '&'));
-                hyperLink.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+                hyperLink.AppendFormat("Code={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)

@@ -55,7 +55,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)))
             {
                 links.Append((firstQuery ? '?' : '&'));
-                links.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                links.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 firstQuery = false;
             }
             if ((this.Model.PageNumber.HasValue))
@@ -103,13 +103,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)))
             {
                 links.Append((firstQuery ? '?' : '&'));
-                links.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                links.AppendFormat("Name={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Name.Value ?? string.Empty));
                 firstQuery = false;
             }
             if (((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue)))
             {
                 links.Append((firstQuery ? '?' : '&'));
-                links.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                links.AppendFormat("Code={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 firstQuery = false;
             }
             if (((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)))

@@ -472,13 +472,17 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // The quick-search title is cleared so that only the advanced title shows.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
             
+            UpdateSearchWidget();
+            
+            WriteFieldsPartial();
+            
             return new EmptyResult();
         }
         
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // The flag is flipped when it has a value. A null flag stays null.
-            Model.DisplayAdvancedParams.Value = (Model.DisplayAdvancedParams.Value == null)? (bool?)null : !Model.DisplayAdvancedParams.Value.Value;
+            // The flag is flipped when it has a value. A null flag becomes true.
+            Model.DisplayAdvancedParams.Value = (Model.DisplayAdvancedParams.Value == null)? true : !Model.DisplayAdvancedParams.Value.Value;
             
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             

@@ -53,8 +53,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 };
 
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(
-                    Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                    Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 if (Model.CustomQueryResult.Value != null)
                 {

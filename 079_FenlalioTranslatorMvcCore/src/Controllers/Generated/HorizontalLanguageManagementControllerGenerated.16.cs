@@ -293,7 +293,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				if (Model.SearchCriteria.Value.AllWords2Search.HasValue)
 				{
 					builder.Append((addSeparator) ? '?' : '&');
-					builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+					builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
 					addSeparator = false;
 				}
 			}
@@ -353,7 +353,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				if (Model.SearchCriteria.Value.Name.HasValue)
 				{
 					builder.Append((addSeparator) ? '?' : '&');
-					builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+					builder.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty));
 					addSeparator = false;
 				}
 			}
@@ -362,7 +362,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 				if (Model.SearchCriteria.Value.Code.HasValue)
 				{
 					builder.Append((addSeparator) ? '?' : '&');
-					builder.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+					builder.AppendFormat("Code={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Code.Value ?? string.Empty));
 					addSeparator = false;
 				}
 			}

@@ -390,9 +390,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Negating a nullable Boolean keeps null as null. The widget assignment below reads
-            // .Value, so DisplayAdvancedParams must already hold true or false.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
             // The search widget is rebuilt before ShowAdvancedSearch is set, so the new flag
             // applies to the current element and is then written out.
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();

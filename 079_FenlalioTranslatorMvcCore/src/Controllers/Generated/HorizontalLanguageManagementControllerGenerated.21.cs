@@ -139,14 +139,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
 			// Same paging rule as ResultListGoToPageInternal, applied to the custom query grid.
 			System.Nullable<long> endIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			if (((Model.MatchingResult.Value == null) 
-						|| ((endIdx > Model.MatchingResult.Value.ChildNodesCount) 
+			if (((Model.CustomQueryResult.Value == null) 
+						|| ((endIdx > Model.CustomQueryResult.Value.ChildNodesCount) 
 						&& (endIdx > pageSize)))) {
 				Model.StartIndex.Value = ((int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1);
 				Model.EndIndex.Value = ((int)endIdx.Value + 1);
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new System.Web.Mvc.EmptyResult();
 		}
 		

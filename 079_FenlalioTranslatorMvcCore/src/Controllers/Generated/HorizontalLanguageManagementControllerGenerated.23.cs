@@ -90,9 +90,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             req.EndIndex = this.Model.EndIndex.Value.Value;
             var response = client.ExecuteQuery(req);
 
-            // The adapter fills the existing CustomQueryResult object in place, so that object
-            // must already exist.
-            CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+            // The list returned by the adapter is stored as the CustomQueryResult value.
+            this.Model.CustomQueryResult.Value = CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
         }
     }
 		    /// <summary>

@@ -226,8 +226,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// Builds the relative link that reopens the Activate screen with the current filters and
         /// paging. Perspective is always written first with "?", so every later parameter starts
         /// with "&amp;". Each value is written only when it has a value; for SearchCriteria fields
-        /// the criteria object must have a value too. Values go in as formatted text with no URL
-        /// encoding, so a Name such as "a&amp;b" would split into two parameters.
+        /// the criteria object must have a value too. Text values are URL-encoded, so a Name such
+        /// as "a&amp;b" stays one parameter.
         /// </summary>
         protected virtual string GetActivateHyperLink()
         {
@@ -250,11 +250,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 {
                     stringBuilder.Append('&');
                 }
-                // Only the wrapper is formatted here, so the text in the link is whatever its
-                // ToString gives. With AllWords2Search "de" and PageNumber 2, the link ends
-                // "?Perspective=Activate&AllWords2Search=de&PageNumber=2" if the wrappers print
-                // their inner value.
-                stringBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // The search text is URL-encoded. With AllWords2Search "de" and PageNumber 2, the
+                // link ends "?Perspective=Activate&AllWords2Search=de&PageNumber=2".
+                stringBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 addAsQuestionMark = false;
             }
             if ((this.Model.PageNumber.HasValue == true))
@@ -362,7 +360,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 {
                     stringBuilder.Append('&');
                 }
-                stringBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                stringBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Name.Value ?? string.Empty));
                 addAsQuestionMark = false;
             }
             if (((this.Model.SearchCriteria.HasValue == true) 
@@ -376,7 +374,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 {
                     stringBuilder.Append('&');
                 }
-                stringBuilder.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                stringBuilder.AppendFormat("Code={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 addAsQuestionMark = false;
             }
             if (((this.Model.SearchCriteria.HasValue == true) 

@@ -60,7 +60,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 queryString.Append(isFirstParam ? '?' : '&');
                 // Values are written with their default string form, so the link carries them
                 // exactly as that formatting renders them.
-                queryString.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                queryString.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 isFirstParam = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -108,13 +108,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 queryString.Append(isFirstParam ? '?' : '&');
-                queryString.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                queryString.AppendFormat("Name={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Name.Value ?? string.Empty));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue)
             {
                 queryString.Append(isFirstParam ? '?' : '&');
-                queryString.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                queryString.AppendFormat("Code={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)

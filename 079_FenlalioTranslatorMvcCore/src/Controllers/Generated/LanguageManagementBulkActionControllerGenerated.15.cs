@@ -48,7 +48,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			    && Model.SearchCriteria.Value.AllWords2Search.HasValue == true)
 			{
 				sb.Append(flagstartQuestion == true ? '?' : '&');
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
 				flagstartQuestion = false;
 			} // End of the '<c>if</c>' statement
 			
@@ -108,7 +108,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			    && Model.SearchCriteria.Value.Name.HasValue == true)
 			{
 				sb.Append(flagstartQuestion == true ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty));
 				flagstartQuestion = false;
 			} // End of the '<c>if</c>' statement
 			
@@ -116,7 +116,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			    && Model.SearchCriteria.Value.Code.HasValue == true)
 			{
 				sb.Append(flagstartQuestion == true ? '?' : '&');
-				sb.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+				sb.AppendFormat("Code={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Code.Value ?? string.Empty));
 				flagstartQuestion = false;
 			} // End of the '<c>if</c>' statement
 			

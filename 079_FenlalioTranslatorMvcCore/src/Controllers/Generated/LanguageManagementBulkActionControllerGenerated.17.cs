@@ -249,12 +249,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
 
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;

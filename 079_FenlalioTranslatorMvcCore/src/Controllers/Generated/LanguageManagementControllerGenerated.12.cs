@@ -50,11 +50,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             grid.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
             grid.HelpText = tooltipValueWrapper;
             grid.Title = tooltipValueWrapper;
-            grid.ColumnDefinitions = new CustomList<QueryResultColumnModel>((base.Model.CustomQueryColumns.Value.Select(delegate (QueryResultColumnModelValueNode vn)
+            grid.ColumnDefinitions = new CustomList<QueryResultColumnModel>((base.Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : base.Model.CustomQueryColumns.Value.Select(delegate (QueryResultColumnModelValueNode vn)
             {
                 return vn.Value;
             })));
-            grid.RowData = new CustomList<QueryResultRowModel>((base.Model.CustomQueryResult.Value.Select(delegate (QueryResultRowModelValueNode vn)
+            grid.RowData = new CustomList<QueryResultRowModel>((base.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : base.Model.CustomQueryResult.Value.Select(delegate (QueryResultRowModelValueNode vn)
             {
                 return vn.Value;
             })));

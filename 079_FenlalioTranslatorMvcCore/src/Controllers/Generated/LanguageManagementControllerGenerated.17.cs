@@ -35,7 +35,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isFirstParameter ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search); isFirstParameter = false;
+                sb.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty)); isFirstParameter = false;
             }
 
             if (this.Model.PageNumber.HasValue)
@@ -83,13 +83,13 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(isFirstParameter ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name); isFirstParameter = false;
+                sb.AppendFormat("Name={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.Name.Value ?? string.Empty)); isFirstParameter = false;
             }
 
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue)
             {
                 sb.Append(isFirstParameter ? '?' : '&');
-                sb.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code); isFirstParameter = false;
+                sb.AppendFormat("Code={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty)); isFirstParameter = false;
             }
 
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)

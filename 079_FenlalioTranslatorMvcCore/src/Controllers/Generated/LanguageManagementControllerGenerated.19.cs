@@ -275,9 +275,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Flips whether the advanced parameters are shown. The search widget is then rebuilt
-            // and written out, so only that widget is refreshed.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // Flips whether the advanced parameters are shown; a null flag becomes true. The
+            // search widget is then rebuilt and written out, so only that widget is refreshed.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             WriteSearchWidget();

@@ -117,15 +117,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             int currentPageSize = Model.EndIndex.HasValue
                 ? Model.EndIndex.Value.Value
                 : int.Parse(ConfigurationManager.AppSettings[@"DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || (currentEndIndex > Model.MatchingResult.Value.ChildNodesCount
+            if (Model.CustomQueryResult.Value == null || (currentEndIndex > Model.CustomQueryResult.Value.ChildNodesCount
                                                   && currentEndIndex > currentPageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)currentEndIndex + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 

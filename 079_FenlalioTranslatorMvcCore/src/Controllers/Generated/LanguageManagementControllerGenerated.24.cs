@@ -75,9 +75,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         message.StartIndex = Model.StartIndex.Value.Value;
         message.EndIndex = Model.EndIndex.Value.Value;
         ExecuteQueryResponseMessage ret = client.ExecuteQuery(message);
-        // The adapter fills the existing CustomQueryResult object instead of assigning a new one,
-        // so that object must already exist.
-        Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, ret.QueryResult);
+        // The list returned by the adapter is stored as the CustomQueryResult value.
+        Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, ret.QueryResult);
       }
     }
     

@@ -33,7 +33,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		{
 		    var                msg = new MVCViewSpan(null);    
 			msg.Controller         = this;
-			msg.Id                 = string.Format("lkpFallBackSentence_acplautoComp_spnFallBackSentenceCode", rowIdxautoComp);
+			msg.Id                 = string.Format("lkpFallBackSentence_acplautoComp_spnFallBackSentenceCode_{0}", rowIdxautoComp);
 			// Read lazily through a delegate, like the other value nodes.
 			msg.ValueNode          = () => item.Value.Code;
 			msg.ParentElement      = parent;
@@ -63,7 +63,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
 			{
 				 MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.Code);
-				 nodeId.Name = string.Format("lkpFallBackSentence_acplautoComp_spnFallBackSentenceCode", rowIdxautoComp);
+				 nodeId.Name = string.Format("lkpFallBackSentence_acplautoComp_spnFallBackSentenceCode_{0}", rowIdxautoComp);
 				 item.Value.Code.NodeId = nodeId;
 			}
 		    return msg;

@@ -51,14 +51,14 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(hasParameters  ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
 				hasParameters  = false;
 			}
 			if (Model.PageNumber.HasValue)
 			{
 				sb.Append(hasParameters  ? '?' : '&');
-				// Values are written with their default string formatting and are not URL-encoded,
-				// so free text such as AllWords2Search goes into the link as it is.
+				// Values are written with their default string formatting; free text such as
+				// AllWords2Search is URL-encoded.
 				sb.AppendFormat("{0}={1}", "PageNumber", Model.PageNumber);
 				hasParameters  = false;
 			}
@@ -101,7 +101,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
 			{
 				sb.Append(hasParameters  ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "Code", Model.SearchCriteria.Value.Code);
+				sb.AppendFormat("{0}={1}", "Code", Uri.EscapeDataString(Model.SearchCriteria.Value.Code.Value ?? string.Empty));
 				hasParameters  = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.GroupType.HasValue)

@@ -221,9 +221,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Null stays null and is not turned into true or false. The .Value read below then
-            // throws InvalidOperationException, so the flag must already be set.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? (bool?)null : !Model.DisplayAdvancedParams.Value;
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? true : !Model.DisplayAdvancedParams.Value;
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             

@@ -239,16 +239,15 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
             long? endIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
             int currentEndIdx = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // Same rule as the result list paging, but it checks MatchingResult and runs
-            // PerformSearch rather than the custom query result, so custom query paging relies on
-            // the regular result set.
-            if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > currentEndIdx)) {
+            // Same rule as the result list paging, applied to the custom query result and the
+            // custom search grid.
+            if (this.Model.CustomQueryResult.Value == null || (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > currentEndIdx)) {
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int)endIdx.Value + 1;
-                this.PerformSearch(ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
 

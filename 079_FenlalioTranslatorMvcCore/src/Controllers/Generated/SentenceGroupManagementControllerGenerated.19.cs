@@ -76,9 +76,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 request.StartIndex = this.Model.StartIndex.Value.Value;
                 request.EndIndex = this.Model.EndIndex.Value.Value;
                 Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage response = client.ExecuteQuery(request);
-                // The return value is not used, so the response has to be written into the
-                // existing CustomQueryResult object. That object must already exist.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+                // The list returned by the adapter is stored as the CustomQueryResult value.
+                this.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
         

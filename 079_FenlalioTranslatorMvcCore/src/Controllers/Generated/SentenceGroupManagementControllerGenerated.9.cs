@@ -227,13 +227,13 @@ this._grdCustomQueryResultGrid = new MVCViewDynamicGrid("Translator.Core.Sentenc
 	HelpText = titlefd74119c,
 	Title = titlefd74119c,
 	ColumnDefinitions = new CustomList<QueryResultColumnModel>(
-		this.Model.CustomQueryColumns.Value.Select(vn =>
+		this.Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : this.Model.CustomQueryColumns.Value.Select(vn =>
 		{
 			return vn.Value;
 		})
 	),
 	RowData = new CustomList<QueryResultRowModel>(
-		this.Model.CustomQueryResult.Value.Select(vn =>
+		this.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : this.Model.CustomQueryResult.Value.Select(vn =>
 		{
 			return vn.Value;
 		})

@@ -54,7 +54,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 builder.Append(isFirstParameter ? '?' : '&');
-                builder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 isFirstParameter = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -102,7 +102,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue)
             {
                 builder.Append(isFirstParameter ? '?' : '&');
-                builder.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                builder.AppendFormat("Code={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Code.Value ?? string.Empty));
                 isFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.SentenceType.HasValue)
@@ -114,19 +114,19 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ValueToSearch.HasValue)
             {
                 builder.Append(isFirstParameter ? '?' : '&');
-                builder.AppendFormat("ValueToSearch={0}", this.Model.SearchCriteria.Value.ValueToSearch);
+                builder.AppendFormat("ValueToSearch={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.ValueToSearch.Value ?? string.Empty));
                 isFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AvailableTranslation.HasValue)
             {
                 builder.Append(isFirstParameter ? '?' : '&');
-                builder.AppendFormat("AvailableTranslation={0}", this.Model.SearchCriteria.Value.AvailableTranslation);
+                builder.AppendFormat("AvailableTranslation={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AvailableTranslation.Value ?? string.Empty));
                 isFirstParameter = false;
             }
             if (this.Model.AvailableTranslationText.HasValue)
             {
                 builder.Append(isFirstParameter ? '?' : '&');
-                builder.AppendFormat("AvailableTranslationText={0}", this.Model.AvailableTranslationText);
+                builder.AppendFormat("AvailableTranslationText={0}", Uri.EscapeDataString(this.Model.AvailableTranslationText.Value ?? string.Empty));
                 isFirstParameter = false;
             }
 

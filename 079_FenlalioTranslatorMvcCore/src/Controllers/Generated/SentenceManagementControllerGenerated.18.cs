@@ -433,10 +433,9 @@
 			
 			protected virtual ActionResult ToggleAdvancedSearchInternal()
             { 
-                // A null value stays null. DisplayAdvancedParams must already hold a value,
-                // because the widget assignment reads .Value.Value and throws
-                // InvalidOperationException when it is null.
-                Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != null ? ! Model.DisplayAdvancedParams.Value.Value : default(bool?);                
+                // Flips the advanced-search flag. A null value becomes true, so advanced search
+                // is shown.
+                Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != null ? ! Model.DisplayAdvancedParams.Value.Value : true;                
                 // The search widget element is initialized again so that only the widget is
                 // rewritten with the new visibility, not the whole view.
                 InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();

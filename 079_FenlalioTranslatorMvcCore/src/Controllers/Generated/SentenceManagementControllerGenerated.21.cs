@@ -191,9 +191,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         {
             var endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var offset = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // Same rule as the result list: only fetch again when no rows are cached or the
-            // requested end index exceeds both the cached row count and the current window size.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount
+            // Same rule as the result list, applied to the custom query result: only fetch again
+            // when no rows are cached or the requested end index exceeds both the cached row count
+            // and the current window size.
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
                                                    && endIdx > offset))
             {
                 // Zero-based criteria indexes become the one-based window, for example 40 to 59
@@ -201,10 +202,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)endIdx + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 

@@ -171,9 +171,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 
 				ExecuteQueryResponseMessage response = client.ExecuteQuery(reqMsg);
 
-				// The response is transformed into the existing CustomQueryResult object, which
-				// must already exist.
-				QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+				// The list returned by the adapter is stored as the CustomQueryResult value.
+				this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
 			}
 		}
 		#endregion

@@ -41,8 +41,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                     HelpText = stringEmptyExpression,
                     Title = stringEmptyExpression,
-                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value)),
                 };
                 
                 // Paginators and the paging-style link are added only when there is a result

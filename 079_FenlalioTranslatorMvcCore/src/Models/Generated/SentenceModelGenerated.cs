@@ -353,8 +353,15 @@ namespace Fenlalio.Translator.Mvc.Core.Models.Generated
             { 
                 clone.MarkNew(); 
                 // With markAsNew the new random Id is set after the values were added, so they
-                // still carry the original SentenceId from the copied Id.
+                // are linked to it again.
                 clone.Id = MVCEntityModelBase.GenerateRandomId(); 
+            }
+            if (clone.Values.HasValue)
+            {
+                foreach (SentenceValueModelValueNode childNode in clone.Values.Value)
+                {
+                    childNode.Value.SentenceId.Value = clone.Id.Value;
+                }
             }
             return clone;
         }

@@ -383,7 +383,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated
                     newObject.SmsRecipients.Value.AddChildNode(new AlertGroupRecipientModelValueNode(currentSmsRecipients.Value.Clone(markAsNew)));
                 }
             }
-            // The Id is copied first so a plain clone refers to the same stored group.
+            // The Id is copied so a plain clone refers to the same stored group.
             newObject.Id.Value = this.Id.Value;
             newObject.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
 
@@ -391,9 +391,24 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated
             {
                 newObject.MarkNew();
 
-                // A new copy gets a random Id so it does not collide with the source when saved;
-                // recipients added earlier still carry the source Id.
+                // A new copy gets a random Id so it does not collide with the source when saved.
                 newObject.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
+            }
+
+            // The recipients were stamped before the copy's Id was set, so they are linked again.
+            if (newObject.EmailRecipients.HasValue)
+            {
+                foreach (AlertGroupRecipientModelValueNode childNode in newObject.EmailRecipients.Value)
+                {
+                    childNode.Value.AlertGroupEmailRecipientsId.Value = newObject.Id.Value;
+                }
+            }
+            if (newObject.SmsRecipients.HasValue)
+            {
+                foreach (AlertGroupRecipientModelValueNode childNode in newObject.SmsRecipients.Value)
+                {
+                    childNode.Value.AlertGroupSmsRecipientsId.Value = newObject.Id.Value;
+                }
             }
 
             return newObject;

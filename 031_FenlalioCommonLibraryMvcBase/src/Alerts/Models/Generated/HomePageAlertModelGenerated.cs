@@ -191,6 +191,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Alerts.Models.Generated
 				clone.Id = GenerateRandomId();
 			}
 
+			// The owners were stamped before the copy's Id was set, so they are linked again.
+			if (clone.Owners.HasValue)
+			{
+				foreach (var node in clone.Owners.Value)
+				{
+					node.Value.HomePageAlertOwnersId.Value = clone.Id.Value;
+				}
+			}
+
 			return clone;
 		}
 	}

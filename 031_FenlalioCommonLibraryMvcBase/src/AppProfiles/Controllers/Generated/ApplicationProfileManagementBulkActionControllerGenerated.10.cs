@@ -151,16 +151,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 							Name = @"sort",
 							Value = new MVCViewLiteralArgumentValue { Value = "Description" + this.SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) }
 						});
-				// Descriptions are sorted by name: NameAsc shows the ascending arrow, NameDesc the
-				// descending arrow, and any other order shows the neutral button.
+				// DescriptionASC shows the ascending arrow, DescriptionDESC the descending arrow,
+				// and any other order shows the neutral button.
 				switch (Model.SearchCriteria.Value.OrderParam.Value)
 				{
-					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameASC):
+					case (ApplicationUserProfileSearchOrderParamDataContract.DescriptionASC):
 						{
 							descriptionColHeaderColumn.OrderByButton.CssClass = "OrderByButtonASC";
 							break;
 						}
-					case (ApplicationUserProfileSearchOrderParamDataContract.MainApplicationProfileNameDESC):
+					case (ApplicationUserProfileSearchOrderParamDataContract.DescriptionDESC):
 						{
 							descriptionColHeaderColumn.OrderByButton.CssClass = "OrderByButtonDESC";
 							break;
@@ -175,7 +175,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 				mainTemplateNameHeaderColumn.OrderByButton.OnClick.OfType<MVCViewElementCallActionTrigger>().First().Arguments.Add(new MVCViewArgument
 						{
 							Name = @"sort",
-							Value = new MVCViewLiteralArgumentValue { Value = "Description" + this.SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) }
+							Value = new MVCViewLiteralArgumentValue { Value = "MainApplicationProfileName" + this.SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) }
 						});
 				switch (Model.SearchCriteria.Value.OrderParam.Value)
 				{

@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(firstParamIsApplied ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 firstParamIsApplied = false;
             }
             if (Model.PageNumber.HasValue)
@@ -83,25 +83,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 result.Append(firstParamIsApplied ? '?' : '&');
-                result.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                result.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
                 firstParamIsApplied = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserOwnerCode.HasValue)
             {
                 result.Append(firstParamIsApplied ? '?' : '&');
-                result.AppendFormat("UserOwnerCode={0}", Model.SearchCriteria.Value.UserOwnerCode);
+                result.AppendFormat("UserOwnerCode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.UserOwnerCode.ToString()));
                 firstParamIsApplied = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BUOwnerCode.HasValue)
             {
                 result.Append(firstParamIsApplied ? '?' : '&');
-                result.AppendFormat("BUOwnerCode={0}", Model.SearchCriteria.Value.BUOwnerCode);
+                result.AppendFormat("BUOwnerCode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.BUOwnerCode.ToString()));
                 firstParamIsApplied = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainApplicationProfileName.HasValue)
             {
                 result.Append(firstParamIsApplied ? '?' : '&');
-                result.AppendFormat("MainApplicationProfileName={0}", Model.SearchCriteria.Value.MainApplicationProfileName);
+                result.AppendFormat("MainApplicationProfileName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.MainApplicationProfileName.ToString()));
                 firstParamIsApplied = false;
             }
             // Example: with only PageNumber set to 3, the link ends with

@@ -234,15 +234,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
             // This mirrors the quick search: the quick-search title is cleared so only the
             // advanced-search title shows.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             
 			return new EmptyResult();
         }  
         
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Toggling a null value leaves it null. The .Value.Value read below then throws, so
-            // DisplayAdvancedParams is expected to be set before this runs.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
             
             // The search widget is rebuilt before ShowAdvancedSearch is set, so the new flag is
             // not overwritten by initialization.

@@ -327,9 +327,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 				if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     builder.Append(hasURLParameters ? '?' : '&');
-                    // The value is written with its default string form, exactly as AppendFormat
-                    // produces it.
-                    builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    // Free-text values are URL-encoded so they cannot split the query string.
+                    builder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                     hasURLParameters =false;
                 }
 			
@@ -385,28 +384,28 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 				if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
                 {
                     builder.Append(hasURLParameters ? '?' : '&');
-                    builder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                    builder.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
                     hasURLParameters =false;
                 }
 			
 				if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserOwnerCode.HasValue)
                 {
                     builder.Append(hasURLParameters ? '?' : '&');
-                    builder.AppendFormat("UserOwnerCode={0}", Model.SearchCriteria.Value.UserOwnerCode);
+                    builder.AppendFormat("UserOwnerCode={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.UserOwnerCode.ToString()));
                     hasURLParameters =false;
                 }
 			
 				if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BUOwnerCode.HasValue)
                 {
                     builder.Append(hasURLParameters ? '?' : '&');
-                    builder.AppendFormat("BUOwnerCode={0}", Model.SearchCriteria.Value.BUOwnerCode);
+                    builder.AppendFormat("BUOwnerCode={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.BUOwnerCode.ToString()));
                     hasURLParameters =false;
                 }
 			
 				if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainApplicationProfileName.HasValue)
                 {
                     builder.Append(hasURLParameters ? '?' : '&');
-                    builder.AppendFormat("MainApplicationProfileName={0}", Model.SearchCriteria.Value.MainApplicationProfileName);
+                    builder.AppendFormat("MainApplicationProfileName={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.MainApplicationProfileName.ToString()));
                     hasURLParameters =false;
                 }
 			

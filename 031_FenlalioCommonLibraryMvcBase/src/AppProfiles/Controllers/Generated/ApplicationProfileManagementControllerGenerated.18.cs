@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
 		/// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()        
         {
-			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			// The widget is initialized again before its flag is set, so that it renders the
 			// toggled state.

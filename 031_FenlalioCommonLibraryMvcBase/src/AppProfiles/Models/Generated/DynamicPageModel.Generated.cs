@@ -148,6 +148,12 @@ public abstract class DynamicPageModelGenerated : MVCEntityModelBase {
             result.MarkNew();
             result.Id=GenerateRandomId();
         }
+        // The areas were stamped before the copy's Id was set, so they are linked again.
+        if(result.Areas.HasValue){
+            foreach(var item in result.Areas.Value){
+                item.Value.DynamicPageAreasId.Value = result.Id.Value;
+            }
+        }
         return result;
     }
     public override bool IsDirty

@@ -505,9 +505,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 				foreach (var relatedItem in this.SubItems.Value)
 				{
 					// Adding each cloned child to the copy's SubItems goes through the collection,
-					// which may raise AddedValueItem and set the child's ParentItemId to the
-					// copy's Id as it is at this point, before the Id is replaced below when
-					// markAsNew is true.
+					// which raises AddedValueItem and sets the child's ParentItemId to the copy's
+					// Id as it is at this point; the link is set again below once the final Id
+					// is known.
 					clonedInstance.SubItems.Value.AddChildNode(new MenuItemModelValueNode(relatedItem.Value.Clone(markAsNew)));
 				}
 			}
@@ -536,6 +536,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 					// The fresh Id is set after MarkNew, and only on this item; sub-items cloned
 					// above got their own ids from their own Clone calls.
 					clonedInstance.Id = MVCEntityModelBase.GenerateRandomId();
+				}
+				if (clonedInstance.SubItems.HasValue)
+				{
+					foreach (var relatedItem in clonedInstance.SubItems.Value)
+					{
+						relatedItem.Value.ParentItemId.Value = clonedInstance.Id.Value;
+					}
 				}
 			
 				return clonedInstance;

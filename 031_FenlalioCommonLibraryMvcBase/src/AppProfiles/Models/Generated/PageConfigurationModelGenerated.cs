@@ -161,9 +161,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
                     clone.Elements.Value.AddChildNode(new PageConfigurationElementModelValueNode(treeNode.Value.Clone(markAsNew)));
                 }
             }
-             // Id is copied after the elements, so cloned elements keep the
-             // PageConfigurationElementsId they had before this Id is set; with markAsNew it is
-             // replaced below.
+             // Id is copied after the elements and, with markAsNew, replaced below; the cloned
+             // elements are linked to the final Id at the end.
              clone.Id.Value = Id.Value;
              clone.ActivationState.Value = ActivationState.Value;
              clone.ApplicationUserProfilePageConfigurationsId.Value = ApplicationUserProfilePageConfigurationsId.Value;
@@ -173,6 +172,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models.Generated
 				// Assigns a new node instead of setting Id.Value, which replaces the node that was
 				// registered as a child in the constructor.
 				clone.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			if(clone.Elements.HasValue)
+			{
+				foreach(var treeNode in clone.Elements.Value)
+				{
+					treeNode.Value.PageConfigurationElementsId.Value = clone.Id.Value;
+				}
 			}
 			return clone;
 		}

@@ -49,6 +49,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
                 this.RefreshMatchingResultsGrid(0);
                 // The quick-search title is blanked once the advanced search has run.
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
+                this.UpdateSearchWidget();
+                this.WriteFieldsPartial();
                 return new System.Web.Mvc.EmptyResult();
             }
         }
@@ -60,9 +62,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal()
         {
             {
-                // This flips the flag, and then the search widget is rebuilt so the advanced part
-                // shows or hides to match.
-                this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+                // This flips the flag (a null flag becomes true), and then the search widget is
+                // rebuilt so the advanced part shows or hides to match.
+                this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value.HasValue ? !this.Model.DisplayAdvancedParams.Value.Value : true;
                 this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
                 // Every perspective currently takes the default branch and rewrites the search

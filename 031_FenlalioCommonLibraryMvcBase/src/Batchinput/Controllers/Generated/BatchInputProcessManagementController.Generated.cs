@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 				request.EndIndex = Model.EndIndex.Value.Value;
 					
 	            var result = proxy.ExecuteQuery(request);	            
-				Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, result.QueryResult);
+				Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, result.QueryResult);
 			}		
 		}		
 		#endregion

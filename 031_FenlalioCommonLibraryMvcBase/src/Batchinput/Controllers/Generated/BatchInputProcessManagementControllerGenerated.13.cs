@@ -40,13 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
           sb.Append(@"Batchinput/BatchInputProcessManagement/Index");
           // Perspective is always written first with '?', so every later parameter is joined with
           // '&'. Only values that are set appear; for example a set page number 3 and sort order
-          // give "...Index?Perspective=Default&PageNumber=3&OrderParam=...". Values are appended
-          // as they are, without URL encoding.
+          // give "...Index?Perspective=Default&PageNumber=3&OrderParam=...". Free-text values are
+          // URL-encoded.
           sb.AppendFormat(@"?{0}={1}", "Perspective", Model.CurrentPerspective); bool isFirstParam = false;
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isFirstParam? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search); isFirstParam = false;
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty)); isFirstParam = false;
             }
           if (Model.PageNumber.HasValue)
             {
@@ -86,12 +86,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(isFirstParam? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name); isFirstParam = false;
+                sb.AppendFormat("Name={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Name.Value ?? string.Empty)); isFirstParam = false;
             }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sb.Append(isFirstParam? '?' : '&');
-                sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description); isFirstParam = false;
+                sb.AppendFormat("Description={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.Description.Value ?? string.Empty)); isFirstParam = false;
             }
           return sb.ToString();
         }

@@ -300,9 +300,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Batchinput.Controllers.Generated
 
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // A null flag stays null. In that case .Value on the next line throws
-            // InvalidOperationException, so the flag must have been set before a toggle.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != null ? !Model.DisplayAdvancedParams.Value : default(bool?);
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != null ? !Model.DisplayAdvancedParams.Value : true;
 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;

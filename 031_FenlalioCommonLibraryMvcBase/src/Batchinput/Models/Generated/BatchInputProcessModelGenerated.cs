@@ -183,6 +183,14 @@ using Newtonsoft.Json;
                 // sends it as a create.
                 clone.Id = GenerateRandomId();
             }
+            // The parameters were stamped before the clone's Id was set, so they are linked again.
+            if (clone.Parameters.HasValue)
+            {
+                foreach (BatchInputProcessParameterModelValueNode collectionItem in clone.Parameters.Value)
+                {
+                    collectionItem.Value.BatchInputProcessParametersId.Value = clone.Id.Value;
+                }
+            }
             return clone;
         }
     }

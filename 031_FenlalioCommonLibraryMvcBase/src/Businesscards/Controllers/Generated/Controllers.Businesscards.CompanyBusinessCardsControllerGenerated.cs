@@ -87,14 +87,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.Generated
 		public virtual void InitializeexFavouriteCompanyIconElement()
 		{
 			if(_imgexFavouriteCompanyIcon == null) {
-				// The icon shows whenever Favourite has any value for an Other card; the content
-				// of that value is not checked.
+				// As with the habitual icon, only a Favourite value of true makes the icon visible;
+				// the flag is held as text ("True").
 				_imgexFavouriteCompanyIcon = new MVCViewImage()
 				{
 					Controller = this,
 					Id = "imgexFavouriteCompanyIcon",
 					CssClass = "BusinessCardIcon",
-					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Standard && Model.Card.Value.Favourite.HasValue; })
+					IsVisible = new DelegateValueWrapper<bool?>(delegate { return Model.CardType.Value == CardTypeDataContract.Standard && string.Equals(Model.Card.Value.Favourite.Value, bool.TrueString, System.StringComparison.OrdinalIgnoreCase); })
 					,
 					Alt = CommonLibrarySentences.CommonMessages.Favourite.DefaultValue,
 					ParentElement = _tblCardsTableTrCardTdExtra,

@@ -1501,37 +1501,37 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if (Model.BPINCode.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("BPINCode={0}", Model.BPINCode);
+				hyperLinkSB.AppendFormat("BPINCode={0}", HttpUtility.UrlEncode(Model.BPINCode.ToString()));
 				firstHyperLinkParam = false;
 			}
 			if (Model.BPINYear.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("BPINYear={0}", Model.BPINYear);
+				hyperLinkSB.AppendFormat("BPINYear={0}", HttpUtility.UrlEncode(Model.BPINYear.ToString()));
 				firstHyperLinkParam = false;
 			}
 			if (Model.ParentAreaName.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("ParentAreaName={0}", Model.ParentAreaName);
+				hyperLinkSB.AppendFormat("ParentAreaName={0}", HttpUtility.UrlEncode(Model.ParentAreaName.ToString()));
 				firstHyperLinkParam = false;
 			}
 			if (Model.ParentControllerName.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("ParentControllerName={0}", Model.ParentControllerName);
+				hyperLinkSB.AppendFormat("ParentControllerName={0}", HttpUtility.UrlEncode(Model.ParentControllerName.ToString()));
 				firstHyperLinkParam = false;
 			}
 			if (Model.ParentActionName.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("ParentActionName={0}", Model.ParentActionName);
+				hyperLinkSB.AppendFormat("ParentActionName={0}", HttpUtility.UrlEncode(Model.ParentActionName.ToString()));
 				firstHyperLinkParam = false;
 			}
 			if (Model.ParentModelKey.HasValue) // String Has Value
 			{
 				hyperLinkSB.Append(firstHyperLinkParam ? '?' : '&');
-				hyperLinkSB.AppendFormat("ParentModelKey={0}", Model.ParentModelKey);
+				hyperLinkSB.AppendFormat("ParentModelKey={0}", HttpUtility.UrlEncode(Model.ParentModelKey.ToString()));
 				firstHyperLinkParam = false;
 			}
 			

@@ -1096,7 +1096,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 
                 sb.Append(tempComparison ? "?" : "&");
 
-                sb.AppendFormat("ReturnPage={0}", Model.ReturnPage);
+                sb.AppendFormat("ReturnPage={0}", System.Web.HttpUtility.UrlEncode(Model.ReturnPage.Value));
                 tempComparison = false;
             }
 

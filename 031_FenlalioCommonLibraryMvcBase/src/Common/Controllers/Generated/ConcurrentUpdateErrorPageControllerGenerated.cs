@@ -1254,19 +1254,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if (this.Model.ReturnPage.HasValue)
 			{
 				toReturn.Append(addSlash ? '?' : '&');
-				toReturn.AppendFormat("ReturnPage={0}", (object)this.Model.ReturnPage);
+				toReturn.AppendFormat("ReturnPage={0}", (object)System.Web.HttpUtility.UrlEncode(this.Model.ReturnPage.Value));
 				addSlash = false;
 			}
 			if (this.Model.LastUpdateUserCode.HasValue)
 			{
 				toReturn.Append(addSlash ? '?' : '&');
-				toReturn.AppendFormat("LastUpdateUserCode={0}", (object)this.Model.LastUpdateUserCode);
+				toReturn.AppendFormat("LastUpdateUserCode={0}", (object)System.Web.HttpUtility.UrlEncode(this.Model.LastUpdateUserCode.Value));
 				addSlash = false;
 			}
 			if (this.Model.TableName.HasValue)
 			{
 				toReturn.Append(addSlash ? '?' : '&');
-				toReturn.AppendFormat("TableName={0}", (object)this.Model.TableName);
+				toReturn.AppendFormat("TableName={0}", (object)System.Web.HttpUtility.UrlEncode(this.Model.TableName.Value));
 				addSlash = false;
 			}
 			if (this.Model.RegisterId.HasValue)
@@ -1278,7 +1278,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			if (this.Model.LastUpdateDate.HasValue)
 			{
 				toReturn.Append(addSlash ? '?' : '&');
-				toReturn.AppendFormat("LastUpdateDate={0}", (object)this.Model.LastUpdateDate);
+				toReturn.AppendFormat("LastUpdateDate={0}", (object)System.Web.HttpUtility.UrlEncode(this.Model.LastUpdateDate.Value));
 				addSlash = false;
 			}
 			return toReturn.ToString();

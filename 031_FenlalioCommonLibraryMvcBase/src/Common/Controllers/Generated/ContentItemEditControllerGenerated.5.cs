@@ -32,9 +32,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 viewElement.ParentElement = _trDescriptionRowTdCell2;
                 viewElement.HelpText = helpTextExpr;
                 viewElement.Title = helpTextExpr;
-                // This reads ContentItemtoSave.Value before the HasValue check further down. That
-                // check guards only the node registration, not this assignment.
-                viewElement.Value = Model.ContentItemtoSave.Value.Description;
+                // Without a content item the text area starts empty.
+                viewElement.Value = Model.ContentItemtoSave.HasValue ? Model.ContentItemtoSave.Value.Description : null;
                 // The text area accepts at most 200 characters.
                 viewElement.MaxLength = 200;
                 controller._txaDescription1Gen = viewElement;
@@ -187,7 +186,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 viewElement.ParentElement = _trCodeRowTdCell2;
                 viewElement.HelpText = helpTextExpr;
                 viewElement.Title = helpTextExpr;
-                viewElement.Value = Model.ContentItemtoSave.Value.Code;
+                viewElement.Value = Model.ContentItemtoSave.HasValue ? Model.ContentItemtoSave.Value.Code : null;
                 // The code text box accepts at most 50 characters.
                 viewElement.MaxLength = 50;
                 controller._txtCode = viewElement;

@@ -67,15 +67,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 				}
 
 				// Trigger hooks for element
-				this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger { MethodName = "cleanUnsafeContent", InsertThisLiteralAsFirstArgument = false, Arguments = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Value = new MVCViewLiteralArgumentValue { Value = "txaHTMLCode" } } }) });
+				this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger { MethodName = "cleanUnsafeContent", InsertThisLiteralAsFirstArgument = false, Arguments = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Value = new MVCViewLiteralArgumentValue { Value = "rtxaHTMLCode" } } }) });
 				// The postback runs between the two script calls, so the editor content is cleaned
 				// just before the form is posted through Ajax and marked dirty again afterwards.
 				// Moving this trigger, or adding another before "cleanUnsafeContent", changes what
 				// is posted. BlockForm keeps the form blocked while the request is pending.
 				this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "SaveAsNew", UseAjax = true, BlockForm = true });
 				// This must stay after the postback trigger. Both script calls pass the literal
-				// "txaHTMLCode", so renaming that element means changing both arguments.
-				this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger { MethodName = "dirtyUnsafeContent", InsertThisLiteralAsFirstArgument = false, Arguments = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Value = new MVCViewLiteralArgumentValue { Value = "txaHTMLCode" } } }) });
+				// "rtxaHTMLCode", so renaming that element means changing both arguments.
+				this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnSaveAsNew.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger { MethodName = "dirtyUnsafeContent", InsertThisLiteralAsFirstArgument = false, Arguments = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Value = new MVCViewLiteralArgumentValue { Value = "rtxaHTMLCode" } } }) });
 
 
 				// Retrieve service actions configurations

@@ -122,9 +122,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
 
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
-            // Only the quick-search title is cleared here, and no fields partial is written,
-            // unlike the quick search.
+            // Only the quick-search title is cleared here, so only the advanced-search title shows.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+
+            WriteFieldsPartial();
+
             return new EmptyResult();
         }
 
@@ -133,9 +136,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated {
         /// </summary>
         /// <returns/>
         protected virtual ActionResult ToggleAdvancedSearchInternal() {
-            // This assumes DisplayAdvancedParams already holds a value, since .Value.Value on the
-            // next lines throws on null.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             // Every perspective takes the default branch and rewrites the search widget.

@@ -249,7 +249,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
 
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 

@@ -108,12 +108,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
 			long? searchCriteria_EndIdx_retrieveAndAssertNotNull0 = (Model.SearchCriteria.Value.EndIdx).Value;
 			int endIndex_retrieveOrGetDefault0 = (Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			if (Model.MatchingResult.Value == null || (searchCriteria_EndIdx_retrieveAndAssertNotNull0 > Model.MatchingResult.Value.ChildNodesCount && searchCriteria_EndIdx_retrieveAndAssertNotNull0 > endIndex_retrieveOrGetDefault0)) {
+			if (Model.CustomQueryResult.Value == null || (searchCriteria_EndIdx_retrieveAndAssertNotNull0 > Model.CustomQueryResult.Value.ChildNodesCount && searchCriteria_EndIdx_retrieveAndAssertNotNull0 > endIndex_retrieveOrGetDefault0)) {
 				Model.StartIndex.Value = (Int32)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (Int32)searchCriteria_EndIdx_retrieveAndAssertNotNull0 + 1;
-				PerformSearch(this.ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		

@@ -89,9 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
                 
                 Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage response = serviceClient.ExecuteQuery(request);
 
-                // The return value is discarded, so the rows must be written into the existing
-                // CustomQueryResult instance.
-                global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                // The list returned by the adapter is stored as the CustomQueryResult value.
+                Model.CustomQueryResult.Value = global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
         

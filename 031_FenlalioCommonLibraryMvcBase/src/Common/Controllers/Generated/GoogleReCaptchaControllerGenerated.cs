@@ -800,7 +800,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated
 			{
 				sb.Append(first ? '?' : '&');
 
-				sb.AppendFormat("PreviousUrl={0}", Model.PreviousUrl);
+				sb.AppendFormat("PreviousUrl={0}", HttpUtility.UrlEncode(Model.PreviousUrl.Value));
 				first = false;
 			}
 

@@ -264,8 +264,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
 				result.PageIdentification.Value = new NodeBase<PageIdentificationModelValueNode>();
 				foreach (var valueElement in this.PageIdentification.Value) {
 					// Adding each clone raises AddedValueItem, which sets the clone's
-					// back-reference to result.Id. Lists are copied before Id, so they receive the
-					// clone's default Id at that point.
+					// back-reference to result.Id. Lists are copied before Id, so the
+					// back-references are set again once the final Id is known.
 					result.PageIdentification.Value.AddChildNode(new PageIdentificationModelValueNode(valueElement.Value.Clone(markAsNew)));
 				}
 
@@ -277,8 +277,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
 				}
 
 			}
-			// Copied after the lists, so the child back-references set during the copy above are
-			// not updated to this Id.
+			// Copied after the lists; the child back-references are linked to the final Id below.
 			result.Id.Value = this.Id.Value;
 			result.ActivationState.Value = this.ActivationState.Value;
 			// A new copy is flagged new and given a random Id in place of the copied one, so it is
@@ -286,6 +285,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated {
 			if (markAsNew) {
 				result.MarkNew();
 				result.Id = GenerateRandomId();
+			}
+			if (result.PageIdentification.HasValue) {
+				foreach (var valueElement in result.PageIdentification.Value) {
+					valueElement.Value.MetaObjectContextPageIdentificationId.Value = result.Id.Value;
+				}
+			}
+			if (result.MetaUserAttribute.HasValue) {
+				foreach (var valueElement in result.MetaUserAttribute.Value) {
+					valueElement.Value.MetaObjectContextMetaUserAttributeId.Value = result.Id.Value;
+				}
 			}
 
 			return result;

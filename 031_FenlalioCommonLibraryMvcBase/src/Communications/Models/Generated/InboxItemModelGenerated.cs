@@ -499,6 +499,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models.Generated { using
 				value.MarkNew();
 				value.Id = MVCEntityModelBase.GenerateRandomId();
 			}
+			// The handlers stamped sender and recipients before the Id was set; link them to the final Id.
+			if (value.Sender.HasValue)
+			{
+				value.Sender.Value.InboxItemSenderId.Value = value.Id.Value;
+			}
+			if (value.Recipients.HasValue)
+			{
+				foreach (CommunicationAddressModelValueNode childNode in value.Recipients.Value)
+					childNode.Value.InboxItemRecipientsId.Value = value.Id.Value;
+			}
 			return value;
 		}
 	}

@@ -58,9 +58,8 @@
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    // The wrapper itself is formatted here, not its Value, so the text written is
-                    // whatever its ToString gives.
-                    _hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    // Free-text values are URL-encoded so they cannot split the query string.
+                    _hyperLink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.PageNumber.HasValue)
@@ -108,31 +107,31 @@
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FileId.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("FileId={0}", Model.SearchCriteria.Value.FileId);
+                    _hyperLink.AppendFormat("FileId={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.FileId.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocClassificationUI.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("DocClassificationUI={0}", Model.SearchCriteria.Value.DocClassificationUI);
+                    _hyperLink.AppendFormat("DocClassificationUI={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.DocClassificationUI.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.DocClassificationUIText.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("DocClassificationUIText={0}", Model.DocClassificationUIText);
+                    _hyperLink.AppendFormat("DocClassificationUIText={0}", System.Web.HttpUtility.UrlEncode(Model.DocClassificationUIText.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                    _hyperLink.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    _hyperLink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IsSigned.HasValue)
@@ -144,19 +143,19 @@
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserCode.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("UserCode={0}", Model.SearchCriteria.Value.UserCode);
+                    _hyperLink.AppendFormat("UserCode={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.UserCode.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCode.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("OwnerCode={0}", Model.SearchCriteria.Value.OwnerCode);
+                    _hyperLink.AppendFormat("OwnerCode={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.OwnerCode.ToString()));
                     _isFirst = false;
                 }                
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerType.HasValue)
                 {                                                                    
                     _hyperLink.Append(_isFirst ? '?' : '&');
-                    _hyperLink.AppendFormat("OwnerType={0}", Model.SearchCriteria.Value.OwnerType);
+                    _hyperLink.AppendFormat("OwnerType={0}", System.Web.HttpUtility.UrlEncode(Model.SearchCriteria.Value.OwnerType.ToString()));
                     _isFirst = false;
                 }                
                 return _hyperLink.ToString();

@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal()
         {
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value.HasValue ? !this.Model.DisplayAdvancedParams.Value.Value : true;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch =
                 this.Model.DisplayAdvancedParams.Value.Value;

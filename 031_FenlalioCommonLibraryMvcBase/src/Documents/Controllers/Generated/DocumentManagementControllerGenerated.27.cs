@@ -123,9 +123,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				request.StartIndex = this.Model.StartIndex.Value.Value;
 				request.EndIndex = this.Model.EndIndex.Value.Value;
 				ExecuteQueryResponseMessage response = (ExecuteQueryResponseMessage)client.ExecuteQuery( request );
-				// The response rows go into the existing CustomQueryResult object rather than a
-				// new one.
-				QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult );
+				// The list returned by the adapter is stored as the CustomQueryResult value.
+				this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult );
 			}
 		}
 		#endregion

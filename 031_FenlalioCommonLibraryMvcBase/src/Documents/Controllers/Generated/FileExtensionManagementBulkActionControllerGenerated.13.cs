@@ -33,8 +33,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         protected virtual string GetDeleteHyperLink()
         {
             // The link is relative, with no leading slash, and it always targets the Delete
-            // action. Values are appended as formatted, without URL encoding, so search text
-            // containing '&' or '=' would change the query.
+            // action. Free-text values are URL-encoded so '&' or '=' in them cannot change the
+            // query.
             StringBuilder hyperLink = new StringBuilder();
             hyperLink.Append("Documents/FileExtensionManagementBulkAction/Delete");
                 hyperLink.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                         {
                             hyperLink.Append(firstParameter ? '?' : '&');
-                            hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                            hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                             firstParameter = false;
                         }
                         if (Model.PageNumber.HasValue)
@@ -96,19 +96,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
                         {
                             hyperLink.Append(firstParameter ? '?' : '&');
-                            hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                            hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
                             firstParameter = false;
                         }
                         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Extension.HasValue)
                         {
                             hyperLink.Append(firstParameter ? '?' : '&');
-                            hyperLink.AppendFormat("Extension={0}", Model.SearchCriteria.Value.Extension);
+                            hyperLink.AppendFormat("Extension={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Extension.ToString()));
                             firstParameter = false;
                         }
                         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Icon.HasValue)
                         {
                             hyperLink.Append(firstParameter ? '?' : '&');
-                            hyperLink.AppendFormat("Icon={0}", Model.SearchCriteria.Value.Icon);
+                            hyperLink.AppendFormat("Icon={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Icon.ToString()));
                             firstParameter = false;
                         }
                         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Restricted.HasValue)

@@ -294,7 +294,7 @@ result = View(this.ViewName, this.Model);
 			// is skipped instead of dereferenced.
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 				urlBuilder.Append(concatenate ? '?' : '&');
-				urlBuilder.Append(string.Format("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search));
+				urlBuilder.Append(string.Format("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString())));
 				concatenate = false;
 			}
 			if (this.Model.PageNumber.HasValue) {
@@ -334,17 +334,17 @@ result = View(this.ViewName, this.Model);
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) {
 				urlBuilder.Append(concatenate ? '?' : '&');
-				urlBuilder.Append(string.Format("Name={0}", Model.SearchCriteria.Value.Name));
+				urlBuilder.Append(string.Format("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString())));
 				concatenate = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Extension.HasValue) {
 				urlBuilder.Append(concatenate ? '?' : '&');
-				urlBuilder.Append(string.Format("Extension={0}", Model.SearchCriteria.Value.Extension));
+				urlBuilder.Append(string.Format("Extension={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Extension.ToString())));
 				concatenate = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Icon.HasValue) {
 				urlBuilder.Append(concatenate ? '?' : '&');
-				urlBuilder.Append(string.Format("Icon={0}", Model.SearchCriteria.Value.Icon));
+				urlBuilder.Append(string.Format("Icon={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Icon.ToString())));
 				concatenate = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Restricted.HasValue) {

@@ -64,9 +64,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         /// </summary>
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal() 
         {
-            // DisplayAdvancedParams must already hold a value, since .Value.Value below throws on
-            // null.
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value; 
+            // Flips the advanced-search flag. A null flag becomes true, so advanced search is
+            // shown.
+            this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value.HasValue ? !this.Model.DisplayAdvancedParams.Value.Value : true; 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement(); 
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value; 
             WriteSearchWidget();

@@ -119,21 +119,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
             int endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             bool loadPage = true;
-            if (Model.MatchingResult.Value != null)
+            if (Model.CustomQueryResult.Value != null)
             {
                 // Same rule as the result list: fetch only past both the held rows and the current
                 // page end.
-                loadPage = endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex;
+                loadPage = endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > endIndex;
             }
 
             if (loadPage)
             {
                 Model.StartIndex.Value = (Int32)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (Int32)endIdx.Value + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         #endregion

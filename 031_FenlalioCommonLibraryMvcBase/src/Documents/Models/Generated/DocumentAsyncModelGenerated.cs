@@ -279,8 +279,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
                 clone.DocumentUniqueIdentifier.Value = DocumentUniqueIdentifier.Value;
                 clone.OwnerCompanyCode.Value = OwnerCompanyCode.Value;
                 // Setting this value fires the clone's handler, so the copied document's
-                // back-reference takes the clone's Id at that moment. That is the copied Id here,
-                // before any markAsNew replacement.
+                // back-reference takes the clone's Id at that moment, before the Id is copied; it is
+                // set again below once the final Id is known.
                 clone.DocumentGenerated.Value = DocumentGenerated.HasValue ? DocumentGenerated.Value.Clone(markAsNew) : null;
                 clone.ToDelete.Value = ToDelete.Value;
                 clone.Id.Value = Id.Value;
@@ -288,9 +288,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
             if (markAsNew)
             {               
                 clone.MarkNew();
-                // This replaces the Id after the document link was made, so the document keeps the
-                // earlier Id.
                 clone.Id = GenerateRandomId();
+            }
+            if (clone.DocumentGenerated.HasValue)
+            {
+                clone.DocumentGenerated.Value.DocumentAsyncDocumentGeneratedId.Value = clone.Id.Value;
             }
 
             return clone;

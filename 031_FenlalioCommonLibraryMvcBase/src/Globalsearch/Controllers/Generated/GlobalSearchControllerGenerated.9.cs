@@ -424,7 +424,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Globalsearch.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLinkBuffer.Append(isFirstArgument ? '?' : '&');
-                hyperLinkBuffer.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperLinkBuffer.AppendFormat("{0}={1}", "AllWords2Search", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.Value ?? string.Empty));
                 isFirstArgument = false;
             }
 

@@ -55,10 +55,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated {
                 this._grdMappingsGrid.Title = basicGridActionsHelpText;
                 this._grdMappingsGrid.TableCssClass = "FenlalioGrid";
                 this._grdMappingsGrid.IsSelectable = false;
-                // This check reads ImpExpConfigInEdition.Value without testing HasValue first,
-                // unlike the check further down, so it relies on the config value already being
-                // present when the grid is built.
-                if ((this.Model.ImpExpConfigInEdition.Value.Mappings.Value != null)) {
+                // Like the check further down, this tests HasValue before reading
+                // ImpExpConfigInEdition.Value, so a missing config value leaves the grid unpaged.
+                if ((this.Model.ImpExpConfigInEdition.HasValue && this.Model.ImpExpConfigInEdition.Value.Mappings != null && this.Model.ImpExpConfigInEdition.Value.Mappings.Value != null)) {
                     // Paging is attached only when the mapping collection has a value; with no
                     // value the grid has no paginator and ActivePaginator stays unset. The
                     // paginator is sized from ChildNodesCount and HasMoreChildNodes, so it

@@ -43,7 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             // and every optional parameter is joined with '&'. Each one is added only when its
             // wrapper has a value.
             resultUrlBuilder.Append(firstParam ? '?' : '&');
-            resultUrlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+            resultUrlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
             firstParam = false;
         }
         if (Model.PageNumber.HasValue)
@@ -91,13 +91,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ObjectName.HasValue)
         {
             resultUrlBuilder.Append(firstParam ? '?' : '&');
-            resultUrlBuilder.AppendFormat("ObjectName={0}", Model.SearchCriteria.Value.ObjectName);
+            resultUrlBuilder.AppendFormat("ObjectName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ObjectName.ToString()));
             firstParam = false;
         }
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.KeyOwner.HasValue)
         {
             resultUrlBuilder.Append(firstParam ? '?' : '&');
-            resultUrlBuilder.AppendFormat("KeyOwner={0}", Model.SearchCriteria.Value.KeyOwner);
+            resultUrlBuilder.AppendFormat("KeyOwner={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.KeyOwner.ToString()));
             firstParam = false;
         }
         return resultUrlBuilder.ToString();

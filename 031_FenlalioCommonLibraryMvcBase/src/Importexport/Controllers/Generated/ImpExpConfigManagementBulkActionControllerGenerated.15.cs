@@ -48,14 +48,14 @@ if(!ValidateSearchModel())
                     
 // The quick-search title is cleared after the grid refresh, because the advanced criteria now
 // apply instead of the quick search.
-PerformSearch(false);InitializeFieldsPartial();RefreshMatchingResultsGrid(0);_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = (StringValueWrapper)new StringValueWrapper( );return new EmptyResult();
+PerformSearch(false);InitializeFieldsPartial();RefreshMatchingResultsGrid(0);_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = (StringValueWrapper)new StringValueWrapper( );UpdateSearchWidget();WriteFieldsPartial();return new EmptyResult();
 		}
 
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal()
 		{
                         // Flips the flag and copies the new value onto the search widget before it
-                        // is written. Value.Value throws if the flag was null before the flip.
-                        Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value ;
+                        // is written. A null flag becomes true, so advanced search is shown.
+                        Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value ;
 WriteSearchWidget();
 
                 return new EmptyResult();

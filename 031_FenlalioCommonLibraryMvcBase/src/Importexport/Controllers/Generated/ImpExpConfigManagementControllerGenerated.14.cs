@@ -81,7 +81,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperlinkBuilder.Append((firstParameter ? '?' : '&'));
-                hyperlinkBuilder.AppendFormat(@"AllWords2Search={0}", (Model.SearchCriteria.Value.AllWords2Search as object));
+                hyperlinkBuilder.AppendFormat(@"AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 firstParameter = false;
             }
             if (Model.PageNumber.HasValue)
@@ -129,16 +129,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ObjectName.HasValue)
             {
                 hyperlinkBuilder.Append((firstParameter ? '?' : '&'));
-                hyperlinkBuilder.AppendFormat(@"ObjectName={0}", (Model.SearchCriteria.Value.ObjectName as object));
+                hyperlinkBuilder.AppendFormat(@"ObjectName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ObjectName.ToString()));
                 firstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.KeyOwner.HasValue)
             {
                 hyperlinkBuilder.Append((firstParameter ? '?' : '&'));
-                hyperlinkBuilder.AppendFormat(@"KeyOwner={0}", (Model.SearchCriteria.Value.KeyOwner as object));
+                hyperlinkBuilder.AppendFormat(@"KeyOwner={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.KeyOwner.ToString()));
                 firstParameter = false;
             }
-            // The values are inserted through their string form exactly as they stand.
+            // Free-text values are URL-encoded so they cannot split the query string.
             return hyperlinkBuilder.ToString();
         }
         /// <summary>

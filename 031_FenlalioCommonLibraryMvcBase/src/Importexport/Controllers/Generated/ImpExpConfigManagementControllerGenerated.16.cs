@@ -266,7 +266,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
         {
             // Flips the stored flag first, because the widget is rebuilt from the model and then
             // told the same value before it is written.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value.Value : true;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();

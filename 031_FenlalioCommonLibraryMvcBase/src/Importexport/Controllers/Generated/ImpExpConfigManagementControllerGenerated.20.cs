@@ -112,9 +112,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 
                 ExecuteQueryResponseMessage response = proxy.ExecuteQuery(prms);
 
-                // The result is written into the existing CustomQueryResult value, which must
-                // already be set.
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                // The list returned by the adapter is stored as the CustomQueryResult value.
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
 

@@ -339,6 +339,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Indexing.Models.Generated
 				// share an id.
 				result.Id = GenerateRandomId();
 			}
+			// The nested info was stamped before the clone's Id was set, so it is linked again.
+			if (result.AdditionalIndexInfo.HasValue)
+			{
+				result.AdditionalIndexInfo.Value.AdditionalIndexInfoId.Value = result.Id.Value;
+			}
 			
 			return result;
 		}

@@ -45,8 +45,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers.Generated
                     ParentElement = _fdsMainFieldSetP2Gen,
                     HelpText = sVWEmpty,
                     Title = sVWEmpty,
-                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQuery.Value.ResultColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.QueryResult.Value.Select(vn => vn.Value)),
+                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQuery.Value.ResultColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : Model.CustomQuery.Value.ResultColumns.Value.Select(vn => vn.Value)),
+                    RowData = new CustomList<QueryResultRowModel>(Model.QueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.QueryResult.Value.Select(vn => vn.Value)),
                     OrderByClause = Model.CustomQuery.Value.OrderBy
                 };
 

@@ -195,6 +195,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
                 // clash with the source.
                 clone.Id = GenerateRandomId();
             }
+            // The document was linked to the clone's Id as it was when assigned, so the link is
+            // set again to its final Id.
+            if (clone.Document.HasValue)
+                clone.Document.Value.DocumentReceiverDocumentId.Value = clone.Id.Value;
         
             return clone;
         }

@@ -1059,6 +1059,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated
 	            clone.MarkNew();
 				clone.Id = MVCEntityModelBase.GenerateRandomId();
 	        }
+	        // The children were linked to the clone's Id as it was when they were added, so the
+	        // links are set again to its final Id.
+	        if (clone.Attachments.HasValue) foreach (var item in clone.Attachments.Value) item.Value.FenlalioReceiptAttachmentsId.Value = clone.Id.Value;
+	        if (clone.Documents.HasValue) foreach (var item in clone.Documents.Value) item.Value.FenlalioReceiptDocumentsId.Value = clone.Id.Value;
+	        if (clone.ReceiptOwners.HasValue) foreach (var item in clone.ReceiptOwners.Value) item.Value.FenlalioReceiptReceiptOwnersId.Value = clone.Id.Value;
+	        if (clone.ReceiptRecipients.HasValue) foreach (var item in clone.ReceiptRecipients.Value) item.Value.FenlalioReceiptReceiptRecipientsId.Value = clone.Id.Value;
 	        return clone;
 		}
 		

@@ -178,10 +178,9 @@ namespace Fenlalio.Receiver.Mvc.Certificatekb.Models.Generated
                 clone.ParentIssuerList.Value = new NodeBase<StringValueNode>();
                 foreach (var item in this.ParentIssuerList.Value)
                 {
-                    // The same item node objects are added to the new container; no new
-                    // StringValueNode is created per entry. For example, a source with three
-                    // issuers yields a clone container holding those three item nodes.
-                    clone.ParentIssuerList.Value.AddChildNode(item);
+                    // Each entry is copied into a new StringValueNode, so the clone's list does
+                    // not share its item nodes with the source.
+                    clone.ParentIssuerList.Value.AddChildNode(new StringValueNode(item.Value));
                 }
             }
             // The Id is copied after the list, and it is replaced below when markAsNew is true.

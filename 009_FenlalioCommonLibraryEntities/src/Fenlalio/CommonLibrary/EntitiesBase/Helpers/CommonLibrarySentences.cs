@@ -1699,7 +1699,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             /// labels the time as UTC, so the time supplied must be a UTC value or the message
             /// misstates it.
             /// </summary>
-            public static string MessagePrintSignature_DefaultValue = "Signed by {0} {1} on (UTC) using {2} ({3})";
+            public static string MessagePrintSignature_DefaultValue = "Signed by {0} on (UTC) {1} using {2} ({3})";
         }
         /// <summary>
         /// The area segment is Querybuilder, with a lower-case b. New keys here copy that casing.
