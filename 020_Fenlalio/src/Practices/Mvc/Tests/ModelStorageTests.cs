@@ -681,6 +681,24 @@ namespace Fenlalio.Practices.Mvc.Tests
         }
         #endregion
 
+        #region OnSignIn
+        /// <summary>
+        /// A login whose session info was loaded when the storage was built (the persisted sessions
+        /// of an earlier run) signs in again: its session is tracked like a new login's.
+        /// </summary>
+        [Test]
+        public void OnSignIn_SessionLoadedAtConstruction_TracksTheSession()
+        {
+            var existing = new[] { new KeyValuePair<string, ModelStorageSessionInfo>("LoginGUID", new ModelStorageSessionInfo()) };
+            using (ModelStorage man = new ModelStorage(new Mock<IModelPersister>().Object, existing))
+            {
+                man.OnSignIn("LoginGUID", "SessionId", "user", "code");
+
+                CollectionAssert.Contains(man.GetGarbageCollectorDetail()["LoginGUID"].SessionIDs, "SessionId");
+            }
+        }
+        #endregion
+
         #region OnSessionStart
         /// <summary>
         /// Tests if the OnSessionStart method adds the info about the session.
