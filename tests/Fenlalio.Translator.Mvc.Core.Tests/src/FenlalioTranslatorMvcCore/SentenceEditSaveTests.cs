@@ -65,6 +65,7 @@ namespace Fenlalio.Translator.Mvc.Core.Tests
             saved.Add(new SentenceDataContract { Id = 1, Code = "Hand.Hello", GroupId = 1 });
             _services.Core.Setup(s => s.CUDSentence(It.IsAny<CUDSentenceRequestMessage>()))
                 .Callback((CUDSentenceRequestMessage r) => sent = r).Returns(new CUDSentenceResponseMessage { UpdatedEntities = saved });
+            _services.Core.Setup(s => s.GetAllSentencesByFallbackSentenceId(It.IsAny<GetAllSentencesByFallbackSentenceIdRequestMessage>())).Returns(new GetAllSentencesByFallbackSentenceIdResponseMessage());
             _model.MatchingResults.Value.Last().Value.SentenceValueText.Value = "Olá";
 
             _web.Execute(new SentenceEditController(), "Core", "SentenceEdit", "SaveAndReturn", "POST");
