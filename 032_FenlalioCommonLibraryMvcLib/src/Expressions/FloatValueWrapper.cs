@@ -15,12 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
-        public FloatValueWrapper(float value)
-            :
-                base(value)
-        {
-        }
-
         #region INumericValueWrapper Members
 
         public string ToNumericString(IFormatProvider provider)
