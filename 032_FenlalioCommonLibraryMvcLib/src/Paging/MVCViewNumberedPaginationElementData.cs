@@ -53,8 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Paging
             {
                 string[] argumentsSplitted = ctrl.PostBackArguments.Split('&');
                 // Missing page arguments are tolerated and keep the current page, but more than
-                // one argument containing "page" throws.
-                var pagination = argumentsSplitted.SingleOrDefault(s => s.Contains("page"));
+                // one argument whose name contains "page" throws.
+                var pagination = argumentsSplitted.SingleOrDefault(s => s.Split('=')[0].Contains("page"));
                 if (!string.IsNullOrEmpty(pagination))
                 {
                     this.CurrentPageNumber = Convert.ToInt32(pagination.Split('=')[1]);
