@@ -731,9 +731,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
                 MenuItems.AddRange(menuItems);
 
                 var joinedChildrenItems = SessionResourceProvider.MenuItems.Join(menuItems,
-                             parent => parent.Id,
                              child => child.ParentItemId,
-                             (parent, child) => child);
+                             parent => parent.Id,
+                             (child, parent) => child);
 
                 MenuItems.AddRange(joinedChildrenItems);
 
@@ -877,9 +877,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
                 MenuItems.AddRange(menuItems);
 
                 var joinedChildrenItems = SessionResourceProvider.MenuItems.Join(menuItems,
-                             parent => parent.Id,
                              child => child.ParentItemId,
-                             (parent, child) => child);
+                             parent => parent.Id,
+                             (child, parent) => child);
 
                 MenuItems.AddRange(joinedChildrenItems);
 
