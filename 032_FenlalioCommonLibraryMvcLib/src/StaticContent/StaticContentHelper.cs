@@ -152,9 +152,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.StaticContent
         /// <param name="dirInfo">The directory information.</param>
         private void SetDirectoryInformation(DirectoryInformation dirInfo)
         {
-			// A fresh dictionary is built and stored before filling, so a rebuild drops entries
+			// A fresh dictionary is built and stored after filling, so a rebuild drops entries
 			// for files no longer listed.
-			this._staticContentDictionary = new Dictionary<string, string>();
+			var dictionary = new Dictionary<string, string>();
             this._dirInfo = dirInfo;
             if (this._dirInfo.Files != null)
             {
@@ -182,9 +182,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.StaticContent
                         String.Format("{0}_v{1}", name, file.Version)).ToString();
                     // Keys are lower-cased so lookups ignore case; a duplicate name after
                     // normalizing throws from Add.
-                    this._staticContentDictionary.Add(name.ToLower(), versionUrl);
+                    dictionary.Add(name.ToLower(), versionUrl);
                 }
             }
+            this._staticContentDictionary = dictionary;
         }
 
         /// <summary>
