@@ -180,9 +180,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             // list throws here.
             if ( id.Ids.First().Owner == currentNode )
                 i = 1;
-            // The walk stops early at a null node or a leaf, so a partly matched path returns the
-            // last node reached, or null when a step fails to match.
-            for ( ; i < id.Ids.Count && ( currentNode != null && currentNode.HasChildNodes ); i++ )
+            // The walk stops early at a null node, so a path that fails to match at any step,
+            // including one that runs past a leaf, returns null.
+            for ( ; i < id.Ids.Count && currentNode != null; i++ )
             {
                 currentId = id.Ids[i];
                 currentNode = currentNode.GetChildNode( currentId );
