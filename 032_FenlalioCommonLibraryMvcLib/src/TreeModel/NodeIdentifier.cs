@@ -171,9 +171,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <filterPriority>2</filterPriority>
         public override int GetHashCode()
         {
-            // Throws when the name is null; a name change after the object is put in a hash set or
+            // A null name hashes to zero; a name change after the object is put in a hash set or
             // dictionary key loses it there.
-            return this.Name.GetHashCode();
+            return this.Name == null ? 0 : this.Name.GetHashCode();
         }
 
         /// <summary>
