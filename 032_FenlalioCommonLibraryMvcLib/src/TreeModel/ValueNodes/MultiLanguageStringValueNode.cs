@@ -89,7 +89,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 		public void SetValueFromCulture(string culture, string value)
 		{
 			// Unknown culture names make GetCultureInfo throw CultureNotFoundException.
-			LocalizedStringValueNode localizedValue = (from inValue in Values where inValue.Language == CultureInfo.GetCultureInfo(culture).ToString() select inValue).FirstOrDefault();
+			LocalizedStringValueNode localizedValue = (from inValue in Values where string.Equals(inValue.Language, CultureInfo.GetCultureInfo(culture).ToString(), StringComparison.OrdinalIgnoreCase) select inValue).FirstOrDefault();
 
 			if (localizedValue != null)
 			{
