@@ -174,7 +174,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 equals = true;
             }
 
-            if (other != null && HasValue && Value.ChildNodesCount == other.Value.ChildNodesCount)
+            if (other != null && HasValue && other.Value != null && Value.ChildNodesCount == other.Value.ChildNodesCount)
             {
                 equals = true;
                 for (int i = 0; i < Value.ChildNodesCount && equals != false; i++)
