@@ -21,6 +21,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
     {
         private NumberDataMask _numericMaskType;
 
+        public NumericBox()
+            : this(NumberDataMask.Int)
+        {
+        }
+
         public NumericBox(Common.NumberDataMask numericMaskType)
         {
             this._numericMaskType = numericMaskType;
