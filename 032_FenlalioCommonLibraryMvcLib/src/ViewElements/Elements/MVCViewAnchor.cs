@@ -40,8 +40,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // If there isn't any text defined don't render.
             if (Text != null && Text.HasValue)
             {
-                // Text is written raw, without HTML encoding, after any child elements.
-                writer.Write(Text.Value);
+                // Text is written HTML encoded, after any child elements.
+                writer.WriteEncodedText(Text.Value);
             }
         }
 
