@@ -73,9 +73,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            // This check casts without a null test, so a non-boolean node throws here.
+            // A node that is not a BooleanValueNode counts as not yet refreshed.
             bool shouldBeRefreshed =
                                     (!(ValueNode == null || ValueNode() == null ||
+                                       ValueNode() as BooleanValueNode == null ||
                                        (ValueNode() as BooleanValueNode).Value != true));
 
             // The initial elements render only on the first page render, never during polls.
