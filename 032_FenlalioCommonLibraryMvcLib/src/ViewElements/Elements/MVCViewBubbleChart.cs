@@ -256,9 +256,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // the +2 radius bump in GetRValue.
             foreach (MVCViewBubbleChartItem Item in ListBubbleItemsWithConfig.OrderBy(x => x.OrderOutPut).ThenBy(x => x.ValueOutput).ToList())
             {
-                // A zero-value item is drawn only when its class is "Center". Otherwise it adds no
+                // A zero-value item is drawn only when its position is Center. Otherwise it adds no
                 // circle and no script.
-                if (Item.ValueOutput != 0 || (Item.ValueOutput == 0 && Item.CssClassOutput == "Center"))
+                if (Item.ValueOutput != 0 || (Item.ValueOutput == 0 && Item.PositionOutput == MVCViewBubbleChartItem.BubblePosition.Center))
                 {
                     string circle = "";
                     int R = MinSize;
@@ -271,7 +271,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     // JavaScript string literals.
                     string Text = HttpUtility.JavaScriptStringEncode(Item.TextOutput);
 
-                    if (Item.CssClassOutput != "Center")
+                    if (Item.PositionOutput != MVCViewBubbleChartItem.BubblePosition.Center)
                     {
                         R = GetRValue(Item.ValueOutput, MaxSize, MaxValue, TValue, MinValue, MinSize, ListRadiuses);
                         // Value is the inset that pulls a corner bubble from the outer corner
