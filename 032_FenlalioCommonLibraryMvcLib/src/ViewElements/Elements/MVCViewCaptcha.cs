@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
+using System.Web;
 using System.Web.UI;
 using System.IO;
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
@@ -40,8 +41,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
         }
 
         private static string Sentence {
-            get; 
-            set;
+            get { return HttpContext.Current.Session["MVCViewCaptcha.Sentence"] as string; }
+            set { HttpContext.Current.Session["MVCViewCaptcha.Sentence"] = value; }
         }
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
         /// <param name="value"></param>
         /// <returns></returns>
         public static bool IsValidCaptcha(string value) {
-            return Sentence.Equals(value, StringComparison.InvariantCultureIgnoreCase);
+            return Sentence != null && Sentence.Equals(value, StringComparison.InvariantCultureIgnoreCase);
         }
 
         /// <summary>
