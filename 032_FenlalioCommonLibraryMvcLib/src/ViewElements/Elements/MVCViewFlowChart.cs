@@ -23,6 +23,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// </summary>
     Dictionary<int, CustomList<IMVCViewFlowChartItemCreator>> _itemsByLevel;
 
+    /// <summary>
+    /// Items on the chain currently being followed while levels are built.
+    /// </summary>
+    HashSet<IMVCViewFlowChartItemCreator> _pathItems;
+
     public MVCViewFlowChart(string sentenceCode = null)
       : base(sentenceCode)
     {
@@ -210,8 +215,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
                 if (!String.IsNullOrEmpty(currItem.GetTag().GetFlowChartNextItemUniqueCode()))
                 {
-                  // Dictionary.Add throws if two items on the chart point to the same next code.
-                  nextItemIndexDictionary.Add(currItem.GetTag().GetFlowChartNextItemUniqueCode(), i);
+                  // When several items point to the same next code, the last one keeps its column.
+                  nextItemIndexDictionary[currItem.GetTag().GetFlowChartNextItemUniqueCode()] = i;
                 }
 
                 currChildIndex++;
@@ -267,6 +272,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// </summary>
     private int CalculateFootPrint(int childrenFootPrint, IMVCViewFlowChartItemCreator currItem)
     {
+      // An item already on the chain being followed closes a cycle of next codes and adds nothing.
+      if (!_pathItems.Add(currItem))
+      {
+        return childrenFootPrint;
+      }
+
       string next = currItem.GetTag().GetFlowChartNextItemUniqueCode();
       // A next code that matches a sibling code selects the whole sibling group; otherwise the
       // search below falls back to the single item with that unique code.
@@ -288,6 +299,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
       }
 
+      _pathItems.Remove(currItem);
       return childrenFootPrint;
     }
 
@@ -308,6 +320,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
       int level = 0;
       _itemsByLevel = new Dictionary<int, CustomList<IMVCViewFlowChartItemCreator>>();
+      _pathItems = new HashSet<IMVCViewFlowChartItemCreator>();
 
       //Agregamos en el primer nivel todos los items a los que ningún otro item apunta
       CustomList<IMVCViewFlowChartItemCreator> firstLevelTags = _items.FindAll(
@@ -330,11 +343,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
           string nextCode = currItem.GetTag().GetFlowChartNextItemUniqueCode();
           if (!String.IsNullOrEmpty(nextCode))
           {
-            if (!_itemsByLevel.ContainsKey(level))
-            {
-              _itemsByLevel.Add(level, new CustomList<IMVCViewFlowChartItemCreator>());
-            }
-
             // Items found from several parents are added once per parent, so an item reached twice
             // appears twice in its level.
             CustomList<IMVCViewFlowChartItemCreator> nextLevelTags = _items.FindAll(
@@ -343,8 +351,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             //Aca pueden aparecer codigos con relaciones cíclicas o infinitas (uno apunta a dos, dos a uno)
             if (nextLevelTags.Count > 0)
             {
+              if (!_itemsByLevel.ContainsKey(level))
+              {
+                _itemsByLevel.Add(level, new CustomList<IMVCViewFlowChartItemCreator>());
+              }
+
               _itemsByLevel[level].AddRange(nextLevelTags);
-              // Following a cycle of next codes makes this recursion endless.
+              // Items already on the chain being followed are skipped, so a cycle of next codes ends here.
               PutItemsInOrderRecursive(level + 1, nextLevelTags);
             }
           }
@@ -354,24 +367,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     private void PutItemsInOrderRecursive(int currentLevel, CustomList<IMVCViewFlowChartItemCreator> itms)
     {
+      _pathItems.UnionWith(itms);
       foreach (IMVCViewFlowChartItemCreator currItem in itms)
       {
         string nextCode = currItem.GetTag().GetFlowChartNextItemUniqueCode();
         if (!String.IsNullOrEmpty(nextCode))
         {
-          if (!_itemsByLevel.ContainsKey(currentLevel))
-          {
-            _itemsByLevel.Add(currentLevel, new CustomList<IMVCViewFlowChartItemCreator>());
-          }
-
-          CustomList<IMVCViewFlowChartItemCreator> nextLevelTags = _items.FindAll(o => o.GetTag().GetFlowChartItemUniqueCode() == nextCode || o.GetTag().GetFlowChartSiblingUniqueCode() == nextCode);
+          CustomList<IMVCViewFlowChartItemCreator> nextLevelTags = _items.FindAll(o => (o.GetTag().GetFlowChartItemUniqueCode() == nextCode || o.GetTag().GetFlowChartSiblingUniqueCode() == nextCode) && !_pathItems.Contains(o));
           if (nextLevelTags.Count > 0)
           {
+            if (!_itemsByLevel.ContainsKey(currentLevel))
+            {
+              _itemsByLevel.Add(currentLevel, new CustomList<IMVCViewFlowChartItemCreator>());
+            }
+
             _itemsByLevel[currentLevel].AddRange(nextLevelTags);
             PutItemsInOrderRecursive(currentLevel + 1, nextLevelTags);
           }
         }
       }
+      _pathItems.ExceptWith(itms);
     }
 
     /// <summary>
