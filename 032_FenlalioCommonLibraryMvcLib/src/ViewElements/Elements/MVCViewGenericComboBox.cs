@@ -119,7 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // the hidden value is just the selected key.
             combo.OnChange.Add(IsMultipleSelect ? new MVCViewElementJavascriptTrigger { Javascript = string.Format(@"
                                                 javascript:
-                                                if($('#{0}').val().indexOf($(this).val()) < 0){{
+                                                if((',' + $('#{0}').val()).indexOf(',' + $(this).val() + ',') < 0){{
                                                     $('#{0}').val($('#{0}').val() + $(this).val() + ',');
                                                     $('#{1}').text($('#{1}').text() + $(this).find('option:selected').text() + ',');
                                                     $('#{2}').show();
