@@ -147,7 +147,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public virtual void CreateModalContent()
         {
-            this.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            if (this.ChildElements == null)
+            {
+                this.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            }
         }
 
         /// <summary>
@@ -177,8 +180,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            // ChildElements is reset here, so content set earlier is dropped unless an override of
-            // CreateModalContent rebuilds it.
+            // ChildElements is only created here when missing, so content set earlier is kept unless
+            // an override of CreateModalContent rebuilds it.
             CreateModalContent();
             if (AddTitle.Value.Value)
             {
