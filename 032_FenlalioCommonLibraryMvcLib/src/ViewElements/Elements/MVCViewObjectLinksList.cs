@@ -171,9 +171,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             }
 
 
-            // The see-more button appears only when there are more links than shown. It needs
-            // SeeMore to be set and adds its trigger again on each render.
-            if (_objectLinks != null && _objectLinks.Count > MaxEntries)
+            // The see-more button appears only when there are more links than shown. It is
+            // skipped when SeeMore is not set and adds its trigger again on each render.
+            if (_objectLinks != null && MaxEntries > 0 && _objectLinks.Count > MaxEntries && SeeMore != null)
             {
                 writer.Write("<tr><td><div class=\"FenlalioButtonLine\" style=\"text-align:left\">");
                 SeeMore.OnClick.Add(SeeMoreTrigger);
