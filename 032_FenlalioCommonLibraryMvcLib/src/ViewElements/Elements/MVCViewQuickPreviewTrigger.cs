@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// </summary>
         protected override void RenderInternal(MVCViewElement elem, HtmlTextWriter writer)
         {
-            string quickPreviewImgUrl = Controller.GenerateContentUrl("Images\\quick_preview.png");
+            string quickPreviewImgUrl = Controller != null ? Controller.GenerateContentUrl("Images\\quick_preview.png") : null;
 
             // Without an application name the URL is built from area, controller and action
             // through MVCHelper.WriteUrl rather than a screen link.
