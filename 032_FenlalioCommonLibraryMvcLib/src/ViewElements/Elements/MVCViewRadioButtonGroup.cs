@@ -388,9 +388,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
 		public override void UpdateModelBinds()
 		{
-			// Invokes ValueNode without a null check, so a group with no ValueNode delegate cannot
-			// update its binds.
-			IValueNode node = ValueNode() as IValueNode;
+			// A group with no ValueNode delegate has no node, so no bind is added.
+			IValueNode node = ValueNode != null ? ValueNode() as IValueNode : null;
 
 			// Binds only when AvoidValueBinding explicitly holds false. A wrapper without a value
 			// skips binding just as true does.
