@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using System.Web;
 using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -180,7 +181,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 // message is placed inside a single-quoted JavaScript string.
                 if (DisabledMessageText != null && DisabledMessageText.HasValue)
                 {
-                    writer.Write("<img src=\"{0}\" height=\"{1}\" onclick=\"javascript: alert('{2}')\" class=\"Pointer\"/>", Controller.GenerateContentUrl("Images\\disabled_star.png"), starsize, DisabledMessageText.Value);
+                    writer.Write("<img src=\"{0}\" height=\"{1}\" onclick=\"javascript: alert('{2}')\" class=\"Pointer\"/>", Controller.GenerateContentUrl("Images\\disabled_star.png"), starsize, HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(DisabledMessageText.Value)));
                 }
                 else
                 {
