@@ -330,8 +330,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 curLink = new MVCViewLink();
                 curLink.Controller = Controller;
                 // The counter keeps ids unique when two appointments share a start time.
-                // WhenStarts must not be null here or .Value throws.
-                curLink.Id = "Appointment" + ++i + curSimpleAppointment.WhenStarts.Value.Ticks;
+                // A missing WhenStarts adds no ticks to the id.
+                curLink.Id = "Appointment" + ++i + (curSimpleAppointment.WhenStarts.HasValue ? curSimpleAppointment.WhenStarts.Value.Ticks.ToString() : string.Empty);
                 curLink.Text = new StringValueWrapper(curSimpleAppointment.Subject);
                 // Overdue appointments get the Red_1 class on the link.
                 if (curSimpleAppointment.WhenEnds != null && curSimpleAppointment.WhenEnds < DateTime.UtcNow)
