@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     else if (!IsEnabled && option.Text.HasValue)
                     {
                         //show only selected values
-                        if (option.Selected || AllowMultiple)
+                        if (option.Selected)
                         {
                             writer.Write(HttpUtility.HtmlEncode(option.Text.Value));
                         }
