@@ -51,9 +51,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
                     result.Append($"<option value=\"{value}\" title=\"{title}\">{text}</option>");
                 }
-                // The markup is placed inside a single-quoted script string with no script
-                // escaping, so it must contain no raw single quote or line break.
-                writer.Write(" var option = '" + result + "';");
+                // The markup is placed inside a single-quoted script string and is
+                // script-escaped before it is written.
+                writer.Write(" var option = '" + System.Web.HttpUtility.JavaScriptStringEncode(result.ToString()) + "';");
                 writer.Write($"applySelectSharedDataSource('{ _sharedDataSourceId}', option);");
             }
         }
