@@ -35,9 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
             string applet = WriteApplet();
 
             // The applet is only put in after window load, with a blocking loading message shown
-            // first. The sentence text goes inside single quotes, so it must not contain a quote.
+            // first. The sentence text goes inside single quotes, so it is encoded as a script string.
             string script ="<script type=\"text/javascript\">"
-                    +"$(window).load(function () { var msg = '" + this.Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...") + "'; BlockMessageWithImage(msg,true); document.getElementById(\"appletPlaceHolder\").outerHTML ='" + applet + "';"                    
+                    +"$(window).load(function () { var msg = '" + HttpUtility.JavaScriptStringEncode(this.Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...")) + "'; BlockMessageWithImage(msg,true); document.getElementById(\"appletPlaceHolder\").outerHTML ='" + applet + "';"                    
                    +" });</script>";
             
             writer.Write(script);
