@@ -91,10 +91,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public void RenderApplets(HtmlHelper helper)
         {
             if (IsVisible.Value.Value){
-                // Disposing this writer also disposes the response's output writer it wraps.
-                using (HtmlTextWriter writer = new HtmlTextWriter(helper.ViewContext.HttpContext.Response.Output)){
-                    RenderApplets(writer);
-                }
+                // This writer is flushed but not disposed, so the response's output writer it wraps stays open.
+                HtmlTextWriter writer = new HtmlTextWriter(helper.ViewContext.HttpContext.Response.Output);
+                RenderApplets(writer);
+                writer.Flush();
             }
         }
 
@@ -115,8 +115,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.Write("<div id=\"appletPlaceHolder\"></div>");
             string appletHTML = string.Format("<applet id=\"certificateApplet\" name=\"certificateApplet\" codebase=\".\" code=\"com.alnedex.applet.signature.Signature.class\" archive=\"{0}packed/SignatureAppletAll_{1}.jar.pack.gz{2}\" width=\"1\" height=\"1\" mayscript=\"true\" MAYSCRIPT><PARAM name=\"permissions\" value=\"all-permissions\" /><PARAM name=\"java_arguments\" value=\"-Dfile.encoding=UTF-8 -Dsun.jnu.encoding=UFT-8 -Xmx1024m\"></applet>", appletLocation, appletVersionXml, appletVersionProps);
             // The applet markup and the translated loading text are placed inside single-quoted
-            // JavaScript strings, so they must not contain an unescaped single quote.
-            string writerLoad = "<script type=\"text/javascript\">$(window).load(function () { var msg = '" + Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...") + "'; BlockMessageWithImage(msg,true); document.getElementById(\"appletPlaceHolder\").outerHTML ='" + appletHTML + "'; });</script>";
+            // JavaScript strings; the applet markup must not contain an unescaped single quote, and
+            // the loading text is encoded as a script string.
+            string writerLoad = "<script type=\"text/javascript\">$(window).load(function () { var msg = '" + System.Web.HttpUtility.JavaScriptStringEncode(Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...")) + "'; BlockMessageWithImage(msg,true); document.getElementById(\"appletPlaceHolder\").outerHTML ='" + appletHTML + "'; });</script>";
             writer.Write(writerLoad);
         }
 
