@@ -51,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 {
                     // Each link targets the step's ClientId, which matches the anchor Name that
                     // Flow mode writes for that step below.
-                    if (itemStepView.IsVisible.Value.Value)
+                    if (itemStepView.IsVisible.HasValue && itemStepView.IsVisible.Value != null && itemStepView.IsVisible.Value.Value)
                     {
                         var itemAchorLink = new MVCViewAnchorLink(itemStepView.AssociatedLabel.Attributes["data-sentencecode"])
                         {
