@@ -178,7 +178,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 // With no requested tab id and no current tab, the first tab to render its header
                 // becomes the current tab.
-                if(TabManager != null && TabManager.CurrentTabId == null && TabManager.CurrentTab == null)
+                if(TabManager != null && (TabManager.CurrentTabId == null || !TabManager.CurrentTabId.HasValue) && TabManager.CurrentTab == null)
                 {
                     TabManager.CurrentTab = this;
                 }
