@@ -47,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
       }
       set
       {
-        allowNegativeValues = value;
+        allowNegativeValues = value ?? BooleanValueWrapper.FALSE;
       }
     }
 
