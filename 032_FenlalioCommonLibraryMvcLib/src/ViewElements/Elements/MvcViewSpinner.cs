@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
       }
 
       if (Value != null && Value.HasValue)
-        writer.WriteLine("}).val(" + Value.Value.ToString() + ");");
+        writer.WriteLine("}).val(" + HttpUtility.JavaScriptStringEncode(Value.Value.ToString(), true) + ");");
       else
         writer.WriteLine("});");
 
