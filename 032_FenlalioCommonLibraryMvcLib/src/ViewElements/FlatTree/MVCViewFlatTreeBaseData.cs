@@ -1233,10 +1233,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                     {
                         // The new row takes the old row's position, and the client swaps it in
                         // under the old client id before levels are recomputed.
+                        int dataIndex = dataToRemove.Index;
                         _currentRenderedChildRows.RemoveAt(index);
                         var oldClientId = dataToRemove.GetClientId(ctrl);
                         TreeData.RemoveRowFromTree(dataToRemove, ctrl, writer);
-                        var newRow = TreeData.CreateRow(index, rowToAdd, this, ctrl, false);
+                        var newRow = TreeData.CreateRow(dataIndex, rowToAdd, this, ctrl, false);
                         newRow.PrepareRow(ctrl);
                         newRow.AddRows(null, false, ctrl);
                         CurrentRenderedChildRows.Insert(index, newRow.Data);
