@@ -72,8 +72,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                         {
                             MVCViewFlatTreeRowData destData = treeData.GetRowData(destObjectId);
                             // The target is looked up in the moved row's parent list, not the
-                            // target's parent; a target from another parent gives -1 here.
+                            // target's parent; a target from another parent gives -1 here, and
+                            // such a drop is ignored.
                             destIdx = movedRowData.ParentData.CurrentRenderedChildRows.IndexOf(destData);
+                            if (destIdx < 0)
+                            {
+                                return new EmptyResult();
+                            }
                             destParentData = destData;
                             
                             // The drop row sits after its target, so when moving upward the row
