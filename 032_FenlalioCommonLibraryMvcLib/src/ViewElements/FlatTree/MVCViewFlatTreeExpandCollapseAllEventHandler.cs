@@ -76,7 +76,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
                         // A row is skipped only when the tree has filters and the row's first
                         // filter key is not among them; rows without keys are always expanded.
-                        if (treeNotFiltered || rowNotFiltered || !treeData.TreeFilters.Contains(rowData.RowFilterKeys[0]))
+                        if (treeNotFiltered || rowNotFiltered || treeData.TreeFilters.Contains(rowData.RowFilterKeys[0]))
                         { 
                             rowData.Expand(ctrl, writer, true);
                         }
