@@ -347,7 +347,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             if (data.ParentData != null
                 && data.ParentData is MVCViewFlatTreeRowData)
             {
-                if (data.ParentData.IsExpanded.Value.Value == false)
+                if (data.ParentData.IsExpanded.Value.Value == false
+                    && ((MVCViewFlatTreeRowData)data.ParentData).AllwaysExpanded.Value.Value == false)
                 {
                        Attributes.Add("style", "display:none");
                 }
