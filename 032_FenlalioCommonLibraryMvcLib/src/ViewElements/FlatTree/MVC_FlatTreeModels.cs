@@ -346,7 +346,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             /// <summary>
             /// Pulls rows back toward the front after a removal. Starting from the last page, each
             /// page hands its first removedRowsCount uids to the end of the page before it, down to
-            /// the page after pageNumber, and the start UIDs are moved or dropped as pages shift or
+            /// pageNumber itself, and the start UIDs are moved or dropped as pages shift or
             /// become empty. Identifiers[i] throws KeyNotFoundException if a page in that range has
             /// no entry.
             /// </summary>
@@ -364,7 +364,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                         this._pageStartUID.Remove(count);
                     }
 
-                    for (int i = count - 1; pageNumber < i; i--)
+                    for (int i = count - 1; pageNumber <= i; i--)
                     {
                         MVCViewFlatTreeNumberedUIDPageData tempPageData = this.Identifiers[i];
                         if (lastPageData != null)
