@@ -249,7 +249,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions
                     NumericBoxElement.MaxValue
                         .ToNumericString(CommonLibrary.Helpers.CommonCultureHelper.Invariant)));
             }
-            else if (NumericBoxElement.IntegerPartDigits.Value != 9 || NumericBoxElement.DecimalPartDigits.Value != 2)
+            else if (NumericBoxElement.IntegerPartDigits != 9 || NumericBoxElement.DecimalPartDigits.Value != 2)
             {
                 MaxValueConfiguration = new StringValueWrapper(String.Format("vMax: '{0}'",
                         CreateValue(NumericBoxElement.IntegerPartDigits, NumericBoxElement.DecimalPartDigits, false)));
