@@ -64,6 +64,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             base.WriteChildren(writer);
 
             // Messages must be set before rendering; the loop has no null check.
+            int errorIndex = 0;
             foreach (IMessage message in Messages)
             {
                 // Display header
@@ -93,6 +94,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 // Display message
                 if (message.MessageType == MessageType.Error)
                 {
+                    // The first error cell keeps the id Id + "_cellMessage", which the send-report
+                    // page reads; later error cells get their number, e.g. Id + "_cellMessage2".
+                    errorIndex++;
+                    string cellMessageId = Id + "_cellMessage" + (errorIndex > 1 ? errorIndex.ToString() : String.Empty);
                     writer.AddAttribute(HtmlTextWriterAttribute.Class, "ErrorMessage");
                     writer.RenderBeginTag(HtmlTextWriterTag.Td);
 
@@ -113,9 +118,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                     }
                     writer.Write(" ");
                     writer.AddAttribute("OnMouseOver", "$(this).css('cursor', 'pointer');");
-                    // Every error row toggles the same Id + "_cellMessage" cell, since all error
-                    // cells in this panel share that id.
-                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "$('#" + Id + "_cellMessage').toggle();");
+                    // Each error row toggles its own cell, since every error cell in this panel has a
+                    // distinct id.
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "$('#" + cellMessageId + "').toggle();");
 
                     writer.AddAttribute("style", "color:white");
                     writer.RenderBeginTag(HtmlTextWriterTag.A);
@@ -162,10 +167,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                     // Message
                     writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                     HtmlTableCell cellMessage = new HtmlTableCell();
-                    // Static mode keeps the id exactly Id + "_cellMessage" so the Details toggle
-                    // script can find it.
+                    // Static mode keeps the id exactly cellMessageId so the Details toggle script and
+                    // the send-report page can find it.
                     cellMessage.ClientIDMode = ClientIDMode.Static;
-                    cellMessage.ID = Id + "_cellMessage";
+                    cellMessage.ID = cellMessageId;
 
                     Label lblMessage = new Label();
                     // Label text is not encoded when rendered, so the message is encoded here.
