@@ -114,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
             int endIdx = 0;
 
             // Render more button only if there is more data to display
-            if (DataSourceHasMoreItems || CurrentPage * PageSize < DataSourceCount)
+            if (DataSourceHasMoreItems || this.EndDisplayIndex < DataSourceCount)
             {
                 startIdx = 0;
                 // Requests from 0 through one page past what is shown. Example: page size 10, page
