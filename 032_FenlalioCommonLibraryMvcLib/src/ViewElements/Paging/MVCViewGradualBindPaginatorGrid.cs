@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
                 {
                     return Math.Min(this.StartDisplayIndex + this.PageSize, DataSourceCount);
                 }
-                return Math.Min(PageSize, DataSourceCount);
+                return Math.Min(PageSize * (CurrentPage + 1), DataSourceCount);
             }
         }
 
@@ -123,7 +123,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
                 {
                     return base.DataSourceHasMoreItems || DataSourceCount > StartDisplayIndex + PageSize;
                 }
-                return base.DataSourceHasMoreItems || DataSourceCount > PageSize;
+                return base.DataSourceHasMoreItems || DataSourceCount > PageSize * (CurrentPage + 1);
             }
             set
             {
