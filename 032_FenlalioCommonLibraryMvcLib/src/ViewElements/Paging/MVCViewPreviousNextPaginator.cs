@@ -230,10 +230,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
                     });
                 }
 
-                // Strict less-than, so a next page starting exactly at DataSourceCount stays
-                // enabled. Example: 30 rows, PageSize 10, CurrentPage 2 gives startIdx 30, button
-                // enabled.
-                if (DataSourceCount < startIdx)
+                // A next page starting exactly at DataSourceCount is disabled unless the source
+                // reports more items. Example: 30 rows, PageSize 10, CurrentPage 2 gives startIdx 30,
+                // button disabled.
+                if (DataSourceCount < startIdx || (DataSourceCount == startIdx && !DataSourceHasMoreItems))
                 {
                     nextBtn.OnClick.Clear();
                     nextBtn.IsEnabled = false;
