@@ -87,7 +87,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                     writer.Write("/");
                 }
                 
-                writer.Write(ApplicationPath);
+                writer.Write(ApplicationPath.TrimEnd('/'));
                 writer.Write("/" + Url);
                 writer.Write("'");
             }
