@@ -75,7 +75,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             bool hasConfirmation = ConfirmationMessage != null && ConfirmationMessage.HasValue;
             if (hasConfirmation) {
 
-                writer.Write("if (confirm('{0}'))", ConfirmationMessage.Value);
+                writer.Write("if (confirm('{0}'))", HttpUtility.JavaScriptStringEncode(ConfirmationMessage.Value));
                 writer.Write("{");
             }
 
