@@ -48,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             action.AppendFormat("getViewModelJSON('{0}", this._viewModelName.Value);
             if (ViewModelKey != null && ViewModelKey.HasValue)
             {
-                action.AppendFormat("', '{0}", _viewModelKey);
+                action.AppendFormat("', '{0}", _viewModelKey.Value);
             } 
             action.Append("')");
             return action.ToString();
