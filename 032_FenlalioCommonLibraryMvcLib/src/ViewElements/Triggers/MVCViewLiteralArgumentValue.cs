@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             int parsed;
             // Integers stay unquoted for JavaScript, anything else is quoted. For example, 42
             // stays 42 and abc becomes 'abc'.
-            if (!int.TryParse(Value.ToString(), out parsed))
+            if (!int.TryParse(Convert.ToString(Value), out parsed))
             {
                 value = "'" + value + "'";
             }
