@@ -44,7 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             // page render duplicate element ids.
             spanOwner.Id = "Owner";
             spanOwner.CssClass = "FenlalioCommentWidgetOwner";
-            spanOwner.Text = CommentOwner;
+            IValueWrapper<String> owner = CommentOwner;
+            spanOwner.Text = owner != null && owner.HasValue ? new StringValueWrapper(HttpUtility.HtmlEncode(owner.Value)) : owner;
             spanOwner.ValueNode = () => CommentOwner;
             childElements.Add(spanOwner);
 
