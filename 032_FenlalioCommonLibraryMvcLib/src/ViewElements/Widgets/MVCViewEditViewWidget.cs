@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             // never shown again by a later empty element.
             if (DefaultViewModeTextVisible.Value.Value)
             {
-                if (addToViewMode.Value.Value)
+                if (elemMetaData.AddToViewMode.Value.Value)
                 {
                     if (element.Value.HasValue)
                     {
