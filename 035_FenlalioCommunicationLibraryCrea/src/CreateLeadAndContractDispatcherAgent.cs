@@ -61,8 +61,10 @@ namespace Fenlalio.Communication.Library.CreateLeadAndContractDispatcherAgent
             contentDataXml.LoadXml(contentData);
             string mainMarketId = contentDataXml["DataFields"]["MainMarketId"].InnerXml;
             string wantToDO = contentDataXml["DataFields"]["WantToDO"].InnerXml;
-            // An empty MainMarketId or WantToDO element leaves the field unassigned rather than
+            // An empty MainMarketId or WantToDO element leaves the field null rather than
             // converting, because Convert would throw on empty text.
+            _mainMarketId = null;
+            _wantToDO = null;
             if(!string.IsNullOrEmpty(mainMarketId))
                 _mainMarketId = Convert.ToInt64(mainMarketId);
             if (!string.IsNullOrEmpty(wantToDO))
