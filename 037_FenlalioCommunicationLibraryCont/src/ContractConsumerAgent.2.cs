@@ -173,6 +173,10 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 // none from that supplier.
                 if (supplierFinalDocuments != null)
                 {
+                    if (((ProcurementContract)targetContract).FinalDocuments == null)
+                    {
+                        ((ProcurementContract)targetContract).FinalDocuments = new EntityList<Document>();
+                    }
                     foreach (var doc in supplierFinalDocuments)
                     {
                         // Matching is by FileId against the list after removal, so a supplier
