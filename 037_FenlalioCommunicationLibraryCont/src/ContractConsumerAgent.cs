@@ -262,7 +262,13 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgent
                 // signature. Otherwise the message is accepted with no change.
                 if (replyDocument != null && procurementContract != null && replyDocument.Signatures != null && replyDocument.Signatures.Count > 0)
                 {
+                    // The supplier's signatures are cloned as new rows, so persisting the contract
+                    // does not move or overwrite the reply document's own signature records.
                     EntityList<Signature> propertiesToSign = new EntityList<Signature>();
+                    foreach (Signature signature in replyDocument.Signatures)
+                    {
+                        propertiesToSign.Add(signature.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true }));
+                    }
 
                     //Associa as assinaturas do fornecedor
                     procurementContract.Persist();
