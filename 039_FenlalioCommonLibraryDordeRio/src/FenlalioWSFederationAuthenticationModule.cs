@@ -19,8 +19,12 @@ namespace Fenlalio.CommonLibrary.DordeRio
             base.OnPostAuthenticateRequest(sender, e);
 
             // 现在已经经过身份证实，删除超时标记
-            HttpContext.Current.Items.Remove("TimeoutEvent");
-            HttpContext.Current.Items.Remove("TimeoutEventDetail");
+            if (HttpContext.Current.User != null && HttpContext.Current.User.Identity != null
+                && HttpContext.Current.User.Identity.IsAuthenticated)
+            {
+                HttpContext.Current.Items.Remove("TimeoutEvent");
+                HttpContext.Current.Items.Remove("TimeoutEventDetail");
+            }
         }
 
         //重写当验证失败时的处理流程
