@@ -39,6 +39,14 @@ namespace Fenlalio.Communication.Library.BASEDispatcherAgent
 
             List<DeliveryReport> reports = new List<DeliveryReport>();
 
+            success = false;
+            bypassed = false;
+            document = null;
+            documentType = null;
+            buyerPPI = null;
+            companyCode = CommonSettings.SystemCompanyCode;
+            POTEvent = "PTExternalIntegration.BASE";
+
             // Only the first target address is used; any others are ignored.
             CommunicationAddress recipient = targetRecipients.FirstOrDefault();
 
