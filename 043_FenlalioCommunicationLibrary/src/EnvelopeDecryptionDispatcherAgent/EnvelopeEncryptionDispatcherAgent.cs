@@ -188,6 +188,7 @@ namespace Fenlalio.Communication.Library.EnvelopeDecryptionDispatcherAgent
             {                
                 var API = new ClientArchive();
                 EntityList<ReplyEnvelopeItemDoc> envelopeDocsToSave = new EntityList<ReplyEnvelopeItemDoc>();
+                bool allEncrypted = true;
                 foreach (var filesToEncryptDictionaryInPackage in filesToEncryptIdNamePairList)
                 {
                     var result = API.EncryptFiles(filesToEncryptDictionaryInPackage, ProcedureRequestUID, UserCode, CompanyCode, BuyerPPI, SupplierPPI, ReplyUID, ReplyClassName);
@@ -205,10 +206,20 @@ namespace Fenlalio.Communication.Library.EnvelopeDecryptionDispatcherAgent
                             }
                             envelopeDocsToSave.AddRange(tmpList);
                         }
+                        else
+                        {
+                            allEncrypted = false;
+                        }
                     }
                     // envelopeDocsToSave is never cleared, so each batch's save also includes the
                     // documents saved by earlier batches.
                     ReplyEnvelopeItemDoc.Repository.Save(envelopeDocsToSave);
+                }
+
+                if (!allEncrypted)
+                {
+                    errorMessage = string.Format("Some documents of envelope \"{0}\" were not encrypted.", EnvelopeId.Value);
+                    return false;
                 }
 
                 // The envelope is fetched again here instead of reusing the instance loaded at the
