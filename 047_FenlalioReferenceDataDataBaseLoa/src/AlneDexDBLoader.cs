@@ -143,8 +143,8 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "1",
                     Norm = "VRT-GEO"
                 };
-                // The version row is persisted and cached before the import runs. A failed import
-                // therefore still leaves the set marked as installed.
+                // Where a set is imported, its version row is persisted and cached only after the
+                // import succeeds, so a failed import leaves the set unmarked.
                 _ReferenceDataVersion.Persist();
                 _dataVersions.Add(_ReferenceDataVersion);
             }
@@ -157,12 +157,12 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "1",
                     Norm = "TIMEZONE"
                 };
-                _ReferenceDataVersion.Persist();
-                _dataVersions.Add(_ReferenceDataVersion);
                 // The base table is imported before its _Resources table, which holds the
                 // translated texts for those rows.
                 ImportBCPFile("TimeZoneRefData", "TimeZoneRefData");
                 ImportBCPFile("TimeZoneRefData_Resources", "TimeZoneRefData_Resources");
+                _ReferenceDataVersion.Persist();
+                _dataVersions.Add(_ReferenceDataVersion);
             }
             
             if (_dataVersions.Find(o => o.ReferenceDataName.Equals("CommercialTermRefData")) == null)
@@ -173,10 +173,10 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "8",
                     Norm = "Incoterms 2010"
                 };
-                _ReferenceDataVersion.Persist();
-                _dataVersions.Add(_ReferenceDataVersion);
                 ImportBCPFile("CommercialTermRefData", "CommercialTermRefData");
                 ImportBCPFile("CommercialTermRefData_Resources", "CommercialTermRefData_Resources");
+                _ReferenceDataVersion.Persist();
+                _dataVersions.Add(_ReferenceDataVersion);
             }
 
             if (_dataVersions.Find(o => o.ReferenceDataName.Equals("LanguageRefData")) == null)
@@ -187,10 +187,10 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "1",
                     Norm = "ISO 639"
                 };
-                _ReferenceDataVersion.Persist();
-                _dataVersions.Add(_ReferenceDataVersion);
                 ImportBCPFile("LanguageRefData", "LanguageRefData");
                 ImportBCPFile("LanguageRefData_Resources", "LanguageRefData_Resources");
+                _ReferenceDataVersion.Persist();
+                _dataVersions.Add(_ReferenceDataVersion);
             }
 
             if (_dataVersions.Find(o => o.ReferenceDataName.Equals("IndustrialClassificationRefData")) == null)
@@ -213,10 +213,10 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "1",
                     Norm = "CULT"
                 };
-                _ReferenceDataVersion.Persist();
-                _dataVersions.Add(_ReferenceDataVersion);
                 ImportBCPFile("CultureRefData", "CultureRefData");
                 ImportBCPFile("CultureRefData_Resources", "CultureRefData_Resources");
+                _ReferenceDataVersion.Persist();
+                _dataVersions.Add(_ReferenceDataVersion);
             }
 
             if (_dataVersions.Find(o => o.ReferenceDataName.Equals("CurrencyRefData")) == null)
@@ -227,10 +227,10 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                     Version = "1",
                     Norm = "CURRENCY"
                 };
-                _ReferenceDataVersion.Persist();
-                _dataVersions.Add(_ReferenceDataVersion);
                 ImportBCPFile("CurrencyRefData", "CurrencyRefData");
                 ImportBCPFile("CurrencyRefData_Resources", "CurrencyRefData_Resources");
+                _ReferenceDataVersion.Persist();
+                _dataVersions.Add(_ReferenceDataVersion);
             }
 
             if (_dataVersions.Find(o => o.ReferenceDataName.Equals("RestApiData")) == null)
@@ -283,11 +283,16 @@ namespace Fenlalio.ReferenceData.DataBase.Loader
                 exeProcess.StartInfo.UseShellExecute = false;
                 exeProcess.StartInfo.RedirectStandardOutput = true;
                 exeProcess.StartInfo.RedirectStandardError = true;
+                exeProcess.OutputDataReceived += (s, e) => { if (e.Data != null) stdOutput.AppendLine(e.Data); };
+                exeProcess.ErrorDataReceived += (s, e) => { if (e.Data != null) stdError.AppendLine(e.Data); };
                 exeProcess.Start();
                 exeProcess.BeginOutputReadLine();
                 exeProcess.BeginErrorReadLine();
-                // This line is written right after the process starts. It does not reflect the
-                // exit code or the error stream of bcp.
+                exeProcess.WaitForExit();
+                if (exeProcess.ExitCode != 0)
+                    throw new InvalidOperationException("bcp import of " + fileName + " failed with exit code " +
+                        exeProcess.ExitCode + ": " + stdError + stdOutput);
+                // This line is written only after bcp has exited with code 0.
                 Console.Out.WriteLine("RefData " + fileName + " Loaded");
             }
         }

@@ -33,7 +33,7 @@ namespace Fenlalio.ReferenceData.DataBase.Loader.Tests
         // Rows of each set table and of its _Resources table, as SetCounts gives them.
         private const string Loaded = "TimeZoneRefData:4/8 CommercialTermRefData:4/8 LanguageRefData:4/8 CultureRefData:4/8 CurrencyRefData:4/8";
 
-        // The sets' rows come from bcp processes the loader starts and does not wait for: counted once they are in.
+        // The sets' rows come from bcp processes that the loader waits for: counted once they are in.
         [Test]
         public void LoadsVersionsVorcatAndTheSetsOnceOnly()
         {
