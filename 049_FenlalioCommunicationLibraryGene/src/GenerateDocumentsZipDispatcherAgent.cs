@@ -38,11 +38,12 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
     {
         #region Fields
         /// <summary>
-        /// Static and written on every SendItem call, so the language and culture used by folder
-        /// labels and printed PDFs are those of the most recent item; two items processed at once
-        /// on one agent would share these values.
+        /// Thread-static and written on every SendItem call, so the language and culture used by
+        /// folder labels and printed PDFs are those of the item processed on the current thread.
         /// </summary>
+        [ThreadStatic]
         private static string languageCode;
+        [ThreadStatic]
         private static string cultureCode;
         #endregion
 
@@ -215,10 +216,12 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
                 if (message != null)
                 {
                     // GenerateMessagePdf returns null when printing hits an
-                    // ArchiveClientException; the next line then throws and ends the whole
-                    // dossier.
+                    // ArchiveClientException; the message PDF is then left out of the zip.
                     var pdfMessage = GenerateMessagePdf(message);
-                    AddFileToZip(ref fileIdList, ref keyLocationList, ref originalFilenameList, ref folderPathList, pdfMessage.FileId, pdfMessage.KeyLocation, pdfMessage.File.Name, documentFolderStructrueName, pdfMessage.State, outboxItemId);
+                    if (pdfMessage != null)
+                    {
+                        AddFileToZip(ref fileIdList, ref keyLocationList, ref originalFilenameList, ref folderPathList, pdfMessage.FileId, pdfMessage.KeyLocation, pdfMessage.File.Name, documentFolderStructrueName, pdfMessage.State, outboxItemId);
+                    }
                 }
             }
 
@@ -358,12 +361,15 @@ namespace Fenlalio.Communication.Library.GenerateDocumentsZipDispatcherAgent
                 foreach (var fenlalioReceipt in fenlalioReceipts)
                 {
                     // Receipts are printed fresh and added without the state check; a failed print
-                    // returns null and the following lines throw.
+                    // returns null and the receipt is left out of the zip.
                     var generatedFenlalioReceipt = GenerateReceiptPdf(fenlalioReceipt, market);
-                    fileIdList.Add(generatedFenlalioReceipt.FileId);
-                    keyLocationList.Add(generatedFenlalioReceipt.KeyLocation);
-                    originalFilenameList.Add(generatedFenlalioReceipt.File.Name);
-                    folderPathList.Add(receiptFolderStructureName);
+                    if (generatedFenlalioReceipt != null)
+                    {
+                        fileIdList.Add(generatedFenlalioReceipt.FileId);
+                        keyLocationList.Add(generatedFenlalioReceipt.KeyLocation);
+                        originalFilenameList.Add(generatedFenlalioReceipt.File.Name);
+                        folderPathList.Add(receiptFolderStructureName);
+                    }
                 }
             }
 
