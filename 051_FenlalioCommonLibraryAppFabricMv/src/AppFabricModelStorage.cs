@@ -146,7 +146,10 @@ namespace Fenlalio.CommonLibrary.AppFabric.Mvc
             if (cacheItem != null)
             {
                 model = base.Deserialize((byte[])cacheItem.Value);
-                this._versions[key] = cacheItem.Version;
+                lock (this._versions)
+                {
+                    this._versions[key] = cacheItem.Version;
+                }
             }
 
             return model;
