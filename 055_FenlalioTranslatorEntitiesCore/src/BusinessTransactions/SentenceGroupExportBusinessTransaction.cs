@@ -440,8 +440,8 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
         /// <summary>
         /// Builds the XML text by hand with tab indentation. Every language and scope entry is
         /// written, without any scope filter. The sentence code and values are entity-encoded, but
-        /// the group code and type, the fallback code and the master value are inserted as they
-        /// are.
+        /// the group code and type and the fallback code are inserted as they are, and the master
+        /// value only has its double hyphens split.
         /// </summary>
         private StringBuilder ExportAsXml(string langCode, PagedList<SentenceGetInfoByGroupQueryResultSet> sentences, IEnumerable<IGrouping<string, SentenceGetInfoByGroupQueryResultSet>> sentencesByGroup, StringBuilder log, ref int incidents, bool LogTranslatorImportExport, PagedList<SentenceGetValuesAndScopesByLanguageQueryResultSet> values, PagedList<GetVerticalLanguageAndScopesByCodeQueryResultSet> languageAndScopes, Dictionary<long, Dictionary<string, SentenceGetValuesAndScopesByLanguageQueryResultSet>> valuesBySentenceDictionary)
         {
@@ -460,9 +460,9 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                 {
                     AppendXMLFileLine(xmlDocument, 2, "<Sentence Code=\"{0}\" Type=\"{1}\">", ManualEncode(sentence.SentenceCode), sentence.SentenceType);
 
-                    // The master value goes inside an XML comment. A value containing "--" would
-                    // make the document malformed.
-                    AppendXMLFileLine(xmlDocument, 3, "<!-- Master Value: \"{0}\" -->", sentence.MvcValue);
+                    // The master value goes inside an XML comment. Double hyphens are split apart,
+                    // since "--" is not allowed inside a comment.
+                    AppendXMLFileLine(xmlDocument, 3, "<!-- Master Value: \"{0}\" -->", sentence.MvcValue?.Replace("--", "- -").Replace("--", "- -"));
 
                     AppendXMLFileLine(xmlDocument, 3, "<SentenceValues>");
 
