@@ -302,12 +302,19 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
                     if (fb != null)
                     {
-                        // The referring sentence is only searched among entities returned by the
-                        // create and update batches; if it is not among them, s is null and the
-                        // assignment throws.
+                        // The referring sentence is searched among entities returned by the
+                        // create and update batches, and then in the database; a row whose
+                        // sentence was never created (an empty value, or a type the import does
+                        // not create) has nothing to update.
                         Sentence s = SearchForSentenceGlobally(sentenceCode, sentenceType, outputSentences, outputGroups);
-                        s.FallBackSentenceId = fb.Id;
-                        s.Persist();
+                        SentenceTypeEnum type;
+                        if (s == null && Enum.TryParse(sentenceType, out type))
+                            s = SentenceGenerated.Repository.GetByCode(sentenceCode, type);
+                        if (s != null)
+                        {
+                            s.FallBackSentenceId = fb.Id;
+                            s.Persist();
+                        }
                     }
                     else
                     {
@@ -495,14 +502,16 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
                         Sentence sentence = null;
 
-                        // For "Dynamic" groups an existing sentence is loaded from the database by
+                        // For "Dynamic" groups an existing sentence is taken from those already
+                        // queued for update in this run, or else loaded from the database by
                         // code and type; for other groups only sentences already queued for
                         // creation in this run are reused, so repeated rows add several values to
                         // one new sentence.
                         if (sentenceGroupCode != "Dynamic")
                             sentence = inputSentences.EntitiesToCreate.FirstOrDefault(item => item.Code.Equals(sentenceCode) && item.SentenceType == type);
                         else
-                            sentence = SentenceGenerated.Repository.GetByCode(sentenceCode, type);
+                            sentence = inputSentences.EntitiesToUpdate.FirstOrDefault(item => item.Code.Equals(sentenceCode) && item.SentenceType == type)
+                                       ?? SentenceGenerated.Repository.GetByCode(sentenceCode, type);
 
                         if (!String.IsNullOrEmpty(sentenceValueText))
                         {
@@ -511,12 +520,16 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                                                                                    languageDictionary, sentenceCode, sentenceType, sentenceValueText, sentenceValueScope, fallbackId,
                                                                                    groupSentences.First().GroupId
                                                                                    );
-                            // A non-null sentence that came from the queue or the database has
-                            // already been given the value inside CreateOrUpdateSentenceWithValue,
-                            // so only a newly built one is queued.
+                            // A non-null sentence has already been given the value inside
+                            // CreateOrUpdateSentenceWithValue, so a newly built one is queued for
+                            // creation and one loaded for a Dynamic group is queued for update once.
                             if (sentence == null && newSentence != null)
                             {
                                 inputSentences.EntitiesToCreate.Add(newSentence);
+                            }
+                            else if (sentenceGroupCode == "Dynamic" && sentence != null && !inputSentences.EntitiesToUpdate.Contains(sentence))
+                            {
+                                inputSentences.EntitiesToUpdate.Add(sentence);
                             }
                         }
                     }
@@ -617,6 +630,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                         // check here keeps each group queued once.
                         SentenceGroup group = inputGroups.EntitiesToCreate.SingleOrDefault(item =>
                                                     item.Code.Equals(sentenceGroupCode) && item.GroupType.Equals(groupType));
+                        bool groupExistsInDb = false;
                         if (group == null)
                         {
                             SentenceGroupGetByCodeBusinessTransactionInput btGetByCodeInput = new SentenceGroupGetByCodeBusinessTransactionInput();
@@ -635,13 +649,13 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                                 btGetByCodeOutput = btGetByCode.Output;
                             }
 
-                            // A group found in the database is used only to collect sentences for
-                            // this row and is not queued, so sentences added to its list are not
-                            // persisted by the group batch.
+                            // A group found in the database is not queued, so new sentences for it
+                            // are queued for creation with its id instead.
                             if (btGetByCodeOutput.QueryResult != null)
                             {
                                 // Sentence Group exists in DB but was not retrieved earlier
                                 group = btGetByCodeOutput.QueryResult.FirstOrDefault();
+                                groupExistsInDb = group != null;
                             }
                         }
 
@@ -670,13 +684,19 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
                                 Sentence sentence = group.Sentences.FirstOrDefault(item => item.Code.Equals(sentenceCode)
                                                                                 && item.SentenceType == type);
+                                if (sentence == null && groupExistsInDb)
+                                    sentence = inputSentences.EntitiesToCreate.FirstOrDefault(item => item.Code.Equals(sentenceCode)
+                                                                                && item.SentenceType == type && item.GroupId == group.Id);
 
                                 Sentence newSentence = CreateOrUpdateSentenceWithValue(sentence, primaryLangCode,
                                                                                        languageDictionary, sentenceCode, sentenceType, sentenceValueText, sentenceValueScope, fallbackId,
-                                                                                       null);
+                                                                                       groupExistsInDb ? group.Id : (long?)null);
                                 if (sentence == null && newSentence != null)
                                 {
-                                    group.Sentences.Add(newSentence);
+                                    if (groupExistsInDb)
+                                        inputSentences.EntitiesToCreate.Add(newSentence);
+                                    else
+                                        group.Sentences.Add(newSentence);
                                 }
                             }
                         }
@@ -1204,10 +1224,9 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                 bool baseIsFolder = baseFolder.EndsWith(Path.DirectorySeparatorChar.ToString()) || baseFolder.EndsWith(Path.AltDirectorySeparatorChar.ToString());
                 if (!baseIsFolder)
                 {
-                    // Without a trailing separator the configured value is treated as a file path,
-                    // so its parent directory becomes the root; for example "C:\Data\Repo" yields
-                    // "C:\Data\".
-                    root = Path.GetDirectoryName(root) ?? root;
+                    // Without a trailing separator the configured value is a prefix that the URI is
+                    // appended to, so the resolved path must start with that prefix.
+                    return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
                 }
             }
 
