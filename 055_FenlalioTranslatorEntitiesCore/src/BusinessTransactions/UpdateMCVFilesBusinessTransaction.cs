@@ -194,7 +194,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                             }
                         }
                     }
-                    else
+                    else if (nodesMVCInstanceList.Count > 1)
                     {
                         throw new Exception("Cannot have more thar one MVCInstance node in MVC file");
                     }
@@ -223,6 +223,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
                         int upgradesCount = 0;
                         StringBuilder upgradedFriendlyIds = new StringBuilder();
+                        List<Sentence> sentencesToPersist = new List<Sentence>();
                         foreach (string elementToMatch in elementsToMatch)
                         {
                             //Maybe we should Select some nested node types only...
@@ -366,10 +367,10 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                                                     {
                                                         // Every sentence that shares the key is marked, so
                                                         // the filter at the start leaves them out next time.
-                                                        // Each one is persisted right away, before the file
-                                                        // itself is written.
+                                                        // Each one is persisted once the file itself
+                                                        // is written.
                                                         eqSentence.MigAdditionalInfo = "" + "UPDATED";
-                                                        eqSentence.Persist();
+                                                        sentencesToPersist.Add(eqSentence);
                                                     }
                                                 }
                                             }
@@ -396,6 +397,11 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                             nav.MoveToRoot();
                             nav.WriteSubtree(writer);
                             writer.Close();
+
+                            foreach (Sentence persistSentence in sentencesToPersist)
+                            {
+                                persistSentence.Persist();
+                            }
                         }
 
                     }
