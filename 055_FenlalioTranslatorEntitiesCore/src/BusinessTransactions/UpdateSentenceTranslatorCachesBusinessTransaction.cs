@@ -84,7 +84,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
 
         /// <summary>
         /// Output is returned before the invalidation runs. Callers get no result or error from it,
-        /// and an exception inside the work item is not caught here.
+        /// and an exception inside the work item is caught and traced there, not rethrown.
         /// </summary>
         protected override void ExecuteInternal()
 		{
@@ -97,7 +97,14 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
             // replaced or changed after Execute returns, or different values may be used.
             System.Threading.ThreadPool.QueueUserWorkItem((param) => 
             {
-                CacheInvalidationManager.InvalidateAllCacheInstances(Input.CacheClassName, Input.CacheKeys);
+                try
+                {
+                    CacheInvalidationManager.InvalidateAllCacheInstances(Input.CacheClassName, Input.CacheKeys);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.Instance.Error(ex);
+                }
             }
             );
             
