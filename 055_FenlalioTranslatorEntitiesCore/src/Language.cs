@@ -67,7 +67,13 @@ namespace Fenlalio.Translator.Entities.Core
 			base.OnSentenceValueRemovedFromValues(args);
 			if (!String.IsNullOrEmpty(args.Item.Key))
 			{
-				_valuesByValue[args.Item.Key].Remove(args.Item);
+				IList<SentenceValue> values = _valuesByValue[args.Item.Key];
+				int index = values.IndexOf(args.Item);
+				if (index >= 0)
+				{
+					values.RemoveAt(index);
+					_sentencesByValue[args.Item.Key].RemoveAt(index);
+				}
 			}
 			_valueBySentence.Remove(args.Item.SentenceId.Value);
 		}
