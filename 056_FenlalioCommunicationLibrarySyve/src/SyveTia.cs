@@ -242,9 +242,8 @@ namespace Fenlalio.Communication.Library.SyveTia
                         break;
                 }
 
-                // MessageSide.Value throws when MessageSide is null, so a Question without a side
-                // fails here after its copy has already been saved.
-                if (thisMessage.MessageType == MessageTypeEnum.Question && thisMessage.MessageSide.Value == MessageOriginSideEnum.Buyer && mailOwnerSide == MailOwnerSideEnum.Buyer)
+                // A Question without a side is not treated as a buyer question here.
+                if (thisMessage.MessageType == MessageTypeEnum.Question && thisMessage.MessageSide == MessageOriginSideEnum.Buyer && mailOwnerSide == MailOwnerSideEnum.Buyer)
                 {
                     // A buyer question stored in a buyer-side mailbox is also dispatched to all
                     // suppliers of the dossier.
