@@ -13,8 +13,6 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
     /// </summary>
     public class CopyProcedureRequestDispatcherAgent : DispatcherAgentBase
     {
-        private Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction _bt;
-
         public override IEnumerable<DeliveryReport> SendItem(OutboxItem item, IEnumerable<CommunicationAddress> targetRecipients, bool isAsyncCall)
         {
             item.EventType =PETEventTypeEnum.CopyProcedureRequest; List<DeliveryReport> deliveryReports = new List<DeliveryReport>();
@@ -65,11 +63,12 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
                 isCopyBuyerDossier = Convert.ToBoolean(dossierxml.InnerXml);
             }
 
+            Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction bt = null;
             try
             {
                 // The new empty request id doubles as the document identifier, so the transaction
                 // is attributed to the copy rather than the source.
-                _bt = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction(
+                bt = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction(
                     name: "CloneProcedureRequest",
                     applicationInfo: new CommonLibrary.BusinessTransactions.ApplicationInfo
                     {
@@ -90,7 +89,7 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
                     isBillable: false
                 );
 
-                using (var businessTransaction = new AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CloneProcedureRequestBusinessTransaction(_bt))
+                using (var businessTransaction = new AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CloneProcedureRequestBusinessTransaction(bt))
                 {
                     businessTransaction.Input = new AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.CloneProcedureRequestBusinessTransactionInput();
                     businessTransaction.Input.OriginalRequestUniqueIdentifier = originalProcedureRequestId;
@@ -118,7 +117,7 @@ namespace Fenlalio.Communication.Library.CopyProcedureRequestDispatcherAgent
             }
             finally
             {
-                _bt.Dispose();
+                bt?.Dispose();
             }
         }
     }
