@@ -17,6 +17,7 @@ namespace Fenlalio.BI
 {
     public class BIStarter
     {
+        [STAThread]
         public static void Main(string[] args)
         {
             List<DataMart> lsDataMarts = XmlSerializerHelper.DeserializeDataMarts(ConfigurationManager.AppSettings["ModelDirectory"]);
