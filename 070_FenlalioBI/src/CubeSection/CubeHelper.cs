@@ -103,10 +103,10 @@ namespace Fenlalio.BI.CubeSection
                     {
                         foreach (Column column in referenceColumns)
                         {
-                            // The referencing table and the table named by the dimension name must
+                            // The referencing table and the dimension's data mart table must
                             // both already be in the schema. A relation whose name already exists
                             // makes DataSet throw.
-                            AddRelation(dsvResultsDatabase, column.ReferencedTableName, column.ReferencedTableNameColumnName, dimension.DimensionName, keyColumn.ColumnName);
+                            AddRelation(dsvResultsDatabase, column.ReferencedTableName, column.ReferencedTableNameColumnName, dimension.DataMartTableName, keyColumn.ColumnName);
                         }
                     }
                 }
@@ -334,8 +334,8 @@ namespace Fenlalio.BI.CubeSection
 
                 measure = new Microsoft.AnalysisServices.Measure(cubeMeasure.Name);
                 measure.AggregateFunction = GetAggregateFunction(cubeMeasure.Operation);
-                // Both branches bind the same source column. Every function other than Sum also
-                // forces the BigInt data type, and that includes Min, Max, first and last values.
+                // Both branches bind the same source column. The count functions also force the
+                // BigInt data type.
                 if (measure.AggregateFunction == AggregationFunction.Sum)
                 {
                     measure.Source = CreateDataItem(dataSource, measureGroup.FactTableName, cubeMeasure.ColumnName);
@@ -343,7 +343,10 @@ namespace Fenlalio.BI.CubeSection
                 else
                 {
                     measure.Source = CreateDataItem(dataSource, measureGroup.FactTableName, cubeMeasure.ColumnName);
-                    measure.DataType = MeasureDataType.BigInt;
+                    if (measure.AggregateFunction == AggregationFunction.Count || measure.AggregateFunction == AggregationFunction.DistinctCount)
+                    {
+                        measure.DataType = MeasureDataType.BigInt;
+                    }
                 }
 
                 measureGroupIntance.Measures.Add(measure);
@@ -450,7 +453,7 @@ namespace Fenlalio.BI.CubeSection
                 case OperationType.Countofrows:
                     return AggregationFunction.Count;
                 case OperationType.Countofnonemptyvalues:
-                    return AggregationFunction.ByAccount;
+                    return AggregationFunction.Count;
                 case OperationType.Minimun:
                     return AggregationFunction.Min;
                 case OperationType.Maximun:
