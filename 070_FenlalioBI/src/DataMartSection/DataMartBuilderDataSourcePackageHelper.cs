@@ -75,7 +75,7 @@ namespace Fenlalio.BI.DataMartSection
                 // carrying only the matching name, and only when one of its entries matches
                 // MarketplaceDatasourceName; otherwise it is dropped. A source with no gather list
                 // is kept as is.
-                if (source.GatherFromDataSource != null)
+                if (source.GatherFromDataSource != null && source.GatherFromDataSource.Count > 0)
                 {
                     foreach (GatherFromDataSource g in source.GatherFromDataSource)
                     {
