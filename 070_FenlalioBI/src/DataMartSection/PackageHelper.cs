@@ -265,8 +265,8 @@ namespace Fenlalio.BI.DataMartSection
                 if (col != null)
                 {
                     // The table is expected to contain a column for every matched name. If none
-                    // matches, inputMetaColumn keeps the previous match, or stays null on the
-                    // first pass.
+                    // matches, the input column is not bound.
+                    inputMetaColumn = null;
                     foreach (IDTSExternalMetadataColumn100 metaColumn in input.ExternalMetadataColumnCollection)
                     {
                         if (metaColumn.Name.ToLower().Equals(col.Name.ToLower()))
@@ -275,9 +275,12 @@ namespace Fenlalio.BI.DataMartSection
                             break;
                         }
                     }
-                    inputDestColumn = input.InputColumnCollection.New();
-                    inputDestColumn.LineageID = virtualInputColumn.LineageID;
-                    inputDestColumn.ExternalMetadataColumnID = inputMetaColumn.ID;
+                    if (inputMetaColumn != null)
+                    {
+                        inputDestColumn = input.InputColumnCollection.New();
+                        inputDestColumn.LineageID = virtualInputColumn.LineageID;
+                        inputDestColumn.ExternalMetadataColumnID = inputMetaColumn.ID;
+                    }
                 }
             }
 
@@ -814,12 +817,13 @@ namespace Fenlalio.BI.DataMartSection
                 spitInstance.SetUsageType(spitInput.ID, vInput, vColumns[j].LineageID, DTSUsageType.UT_READONLY);
             }
 
+            int defaultOutputID = conditionalsplit.OutputCollection[0].ID;
             for (int i = 0; i < conditions.Count; i++)
             {
                 // Inserting before the default output keeps it last, so the condition outputs sit
                 // at indexes 0 to conditions.Count - 1, and callers can address them by those
                 // numbers.
-                IDTSOutput100 output = spitInstance.InsertOutput(DTSInsertPlacement.IP_BEFORE, conditionalsplit.OutputCollection[0].ID);
+                IDTSOutput100 output = spitInstance.InsertOutput(DTSInsertPlacement.IP_BEFORE, defaultOutputID);
                 output.Name = "Condition " + i;
                 output.Description = "Handles Condition " + i;
                 output.IsErrorOut = false;
