@@ -311,7 +311,7 @@ namespace Fenlalio.BI.Helpers
                         if (dimensionTable.InsertDummyLine)
                         {
                             if (dimensionTable.EnableAuditFields)
-                                insertValuesBuilder.Append(",null,null,null,null,null,null,null,null)");
+                                insertValuesBuilder.Append(",null,null,null,null,null,null,null,null,null)");
                             else
                                 insertValuesBuilder.Append(")");
                         }
@@ -438,7 +438,7 @@ namespace Fenlalio.BI.Helpers
                     if (factTable.InsertDummyLine)
                     {
                         if (factTable.EnableAuditFields)
-                            insertValuesBuilder.Append(",null,null,null,null,null,null,null,null)");
+                            insertValuesBuilder.Append(",null,null,null,null,null,null,null,null,null)");
                         else
                             insertValuesBuilder.Append(")");
                     }
@@ -665,7 +665,7 @@ sb.Append(@"SELECT
                     SqlDataReader reader = cmd.ExecuteReader();
                     while (reader.Read())
                     {
-                        availableTablesColumns.Add(reader[0].ToString());
+                        availableTablesColumns.Add(reader["COLUMN_NAME"].ToString());
                     }
                 }
                 finally
@@ -1218,7 +1218,7 @@ sb.Append(@"SELECT
 	                                               @provider=N'SQLNCLI',
 	                                               @datasrc=N'{2}';
 	   
-	                                            EXEC sp_addlinkedsrvlogin {3}LNK, FALSE, NULL, '{4}', '{5}';
+	                                            EXEC sp_addlinkedsrvlogin N'{3}LNK', FALSE, NULL, '{4}', '{5}';
                                             end",
                                             destination.Name + this.GetDataSourceConfigurations()[destination.Name].DatabaseServer,
                                             destination.Name + this.GetDataSourceConfigurations()[destination.Name].DatabaseServer,
