@@ -242,13 +242,13 @@ namespace Fenlalio.BI.JobSection
 
             if (processTasks == null)
             {
-                // Whole-database processing puts EnvironmentPrefix on the DatabaseID; the
-                // object-by-object batch uses the name as given.
+                // Whole-database processing and the object-by-object batch both put
+                // EnvironmentPrefix on the DatabaseID.
                 stepProcOLAP.Command = CreateCommandAnalysisServicesProcessDatabase(dataBaseName, ProcessType);
             }
             else
             {
-                stepProcOLAP.Command = CreateCommandAnalysisServicesProcessObjects(dataBaseName, processTasks);
+                stepProcOLAP.Command = CreateCommandAnalysisServicesProcessObjects(environment.GetSetting("EnvironmentPrefix") + dataBaseName, processTasks);
             }
             
             // CUBE PROCESSING : ERRORS AND RESOLUTIONS
@@ -314,7 +314,7 @@ namespace Fenlalio.BI.JobSection
 
             var sb = new StringBuilder();
 
-            foreach (var dataSource in dataSources)
+            foreach (var dataSource in dataSources ?? new List<DataSource>())
             {
                 sb.Append(string.Format(extractedCommadFormat,
                     dataSource.Name,
