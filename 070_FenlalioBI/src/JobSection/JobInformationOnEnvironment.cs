@@ -77,9 +77,9 @@ namespace Fenlalio.BI.JobSection
                                       ,jh.run_status
                                       ,jh.server
                                       ,CONVERT(datetime,
-                                       CONVERT(varchar(8), jh.run_date) + ' ' + SUBSTRING(CONVERT(varchar(6), case when len(jh.run_time) = 5 then '0' + CONVERT(varchar(5),jh.run_time) else CONVERT(varchar(6),jh.run_time) end), 1, 2)
-                                                                        + ':' + SUBSTRING(CONVERT(varchar(6), case when len(jh.run_time) = 5 then '0' + CONVERT(varchar(5),jh.run_time) else CONVERT(varchar(6),jh.run_time) end), 3, 2)
-                                                                        + ':' + SUBSTRING(CONVERT(varchar(6), case when len(jh.run_time) = 5 then '0' + CONVERT(varchar(5),jh.run_time) else CONVERT(varchar(6),jh.run_time) end), 5, 2))
+                                       CONVERT(varchar(8), jh.run_date) + ' ' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),jh.run_time), 6), 1, 2)
+                                                                        + ':' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),jh.run_time), 6), 3, 2)
+                                                                        + ':' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),jh.run_time), 6), 5, 2))
                                        [lastRunTime]
                                       ,jh.run_duration
                                  from sysjobs       J
@@ -160,9 +160,9 @@ namespace Fenlalio.BI.JobSection
                                       js.database_name,
                                       case when js.last_run_date = 0 then null else
                                       CONVERT(datetime,
-                                      CONVERT(varchar(8), js.last_run_date) + ' ' + SUBSTRING(CONVERT(varchar(6), case when len(js.last_run_time) = 5 then '0' + CONVERT(varchar(5),js.last_run_time) else CONVERT(varchar(6),js.last_run_time) end), 1, 2)
-                                                                            + ':' + SUBSTRING(CONVERT(varchar(6), case when len(js.last_run_time) = 5 then '0' + CONVERT(varchar(5),js.last_run_time) else CONVERT(varchar(6),js.last_run_time) end), 3, 2)
-                                                                            + ':' + SUBSTRING(CONVERT(varchar(6), case when len(js.last_run_time) = 5 then '0' + CONVERT(varchar(5),js.last_run_time) else CONVERT(varchar(6),js.last_run_time) end), 5, 2)) end
+                                      CONVERT(varchar(8), js.last_run_date) + ' ' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),js.last_run_time), 6), 1, 2)
+                                                                            + ':' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),js.last_run_time), 6), 3, 2)
+                                                                            + ':' + SUBSTRING(RIGHT('000000' + CONVERT(varchar(6),js.last_run_time), 6), 5, 2)) end
                                       [lastRunDate],
                                       last_run_outcome,
                                       last_run_duration
@@ -223,18 +223,18 @@ namespace Fenlalio.BI.JobSection
         }
 
         /// <summary>
-        /// Enabled is changed by updating sysjobs directly, so the change goes through without
-        /// sp_update_job; the other methods take env instead of the stored Environment, so the name
+        /// Enabled is changed through sp_update_job so the Agent service picks up the change;
+        /// the other methods take env instead of the stored Environment, so the name
         /// can differ from the one this object was loaded with.
         /// </summary>
         public void DisableJob(EnvironmentConfig env)
         {
-            SQLHelper.ExecuteSQLCommand($"UPDATE sysjobs SET Enabled = 0 WHERE Name=N'{GetSqlJobName(env)}'", SQLHelper.GetMSDBConnectionString(env));
+            SQLHelper.ExecuteSQLCommand($"EXEC sp_update_job @job_name = N'{GetSqlJobName(env)}', @enabled = 0", SQLHelper.GetMSDBConnectionString(env));
         }
 
         public void EnableJob(EnvironmentConfig env)
         {
-            SQLHelper.ExecuteSQLCommand($"UPDATE sysjobs SET Enabled = 1 WHERE Name=N'{GetSqlJobName(env)}'", SQLHelper.GetMSDBConnectionString(env));
+            SQLHelper.ExecuteSQLCommand($"EXEC sp_update_job @job_name = N'{GetSqlJobName(env)}', @enabled = 1", SQLHelper.GetMSDBConnectionString(env));
         }
 
         public void DropJob(EnvironmentConfig env)
