@@ -89,7 +89,7 @@ namespace Fenlalio.BI.ModelDefinition.JobMetaModel
         private TreeNode GetDataSourcesTreeNode()
         {
             TreeNode nDataSources = CreateTreeNode("DataSources", "DataSource", null);
-            foreach(DataSource ds in DataSources)
+            foreach(DataSource ds in DataSources ?? new List<DataSource>())
             {
                 nDataSources.Nodes.Add(CreateTreeNode(ds.Name, "DataSource", null));
             }
