@@ -322,7 +322,6 @@ namespace Fenlalio.BI.VellaRia
                     List<SqlParameter> parameters = new List<SqlParameter>();
                     SqlParameter param1 = new SqlParameter("@requestUniqueidentifier", reqUniqueidentifier);
                     parameters.Add(param1);
-                    parameters.Add(new SqlParameter("@requestUniqueidentifier", reqUniqueidentifier));
                     executeOperation(tw, directory, nameSP, ConfigurationManager.AppSettings["ProceduresWithLotesCancel"], parameters);
                     // The integrator runs after the export step whether or not a file was written.
                     // executeOperation swallows its errors, so this still runs after a failed
