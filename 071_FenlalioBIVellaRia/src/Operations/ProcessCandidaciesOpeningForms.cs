@@ -71,8 +71,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                 {
 
                     documentXMLForms = new XmlDocument();
-                    // Set to true when any element fails the schema; the file is then left in
-                    // place to be picked up again on the next run.
+                    // Set to true when any element fails the schema or cannot be saved; the file is
+                    // then left in place to be picked up again on the next run.
                     bool validation = false; //control wheter to move file or not
                     documentXMLForms.Load(fitem.FullName);
 
@@ -109,9 +109,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                         XmlDocument documentForms = new XmlDocument();
                         StringWriter strWriter = new StringWriter();
 
-                        // The whole document is transformed on every pass, not just the current
-                        // element, so values written into earlier elements are carried along too.
-                        XPathDocument xpathDoc = new XPathDocument(new StringReader(documentXMLForms.OuterXml));
+                        // Only the current element is transformed on each pass.
+                        XPathDocument xpathDoc = new XPathDocument(new StringReader(FormInfoXml.OuterXml));
 
                         cslt.Transform(xpathDoc, null, strWriter);
                         documentForms.LoadXml(strWriter.ToString());
@@ -142,7 +141,7 @@ namespace Fenlalio.BI.VellaRia.Operations
                                 }
                             }
                             catch (Exception ex)
-                            { tw.WriteLine("GetDirectAdjustmentObject Failed.\nXML: " + documentXMLForms.OuterXml + "\nError: " + ex.Message + " : " + ex.StackTrace + "\r\n"); continue; }
+                            { validation = true; tw.WriteLine("GetDirectAdjustmentObject Failed.\nXML: " + documentXMLForms.OuterXml + "\nError: " + ex.Message + " : " + ex.StackTrace + "\r\n"); continue; }
                             //Fim do Validation
                         }
                         else
