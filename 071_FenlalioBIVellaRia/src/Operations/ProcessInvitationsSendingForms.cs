@@ -127,7 +127,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                             catch (Exception ex)
                             {
                                 tw.WriteLine("InvitationSendingForm Failed.\nXML: " + _XmlElement.OuterXml + "\nError: " + ex.Message + " : " + ex.StackTrace + "\r\n");
-                                // A database failure does not block archiving the file.
+                                // A database failure leaves the file in place for the next run.
+                                boolHasErrors = true;
                                 continue;
                             }
                         }
