@@ -161,9 +161,9 @@ namespace Fenlalio.BI.VellaRia.Operations
                             }
                             catch (Exception e)
                             {
-                                // A storage failure is logged but does not set bFileError, so the
-                                // file can still be archived even though this record was not
-                                // saved.
+                                // A storage failure is logged and sets bFileError, so the file
+                                // stays in the input folder and the record is retried next run.
+                                bFileError = true;
                                 tw.WriteLine("GetDirectAdjustmentWithLotesObject Failed.\nXML: " + xmlElementProcedimentosAdicionais.OuterXml + "\nError: " + e.Message + " : " + e.StackTrace + "\r\n");
                                 continue;
                             }
