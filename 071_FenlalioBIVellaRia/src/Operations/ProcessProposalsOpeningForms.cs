@@ -130,7 +130,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                                 }
                                 catch (Exception e)
                                 {
-                                    // Storage errors do not block archiving of the file.
+                                    // Storage errors keep the file for the next run.
+                                    bFileError = true;
                                     tw.WriteLine("ProcessProposalsOpeningFormsObject Failed.\nXML: " + xmlElementProcedimentosAdicionais.OuterXml + "\nError: " + e.Message + " : " + e.StackTrace + "\r\n");
                                     continue;
                                 }
