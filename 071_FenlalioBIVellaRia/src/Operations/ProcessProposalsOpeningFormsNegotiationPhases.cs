@@ -67,10 +67,9 @@ namespace Fenlalio.BI.VellaRia.Operations
                         tw.WriteLine("ProposalsOpeningFormNegotiationPhases Failed.\nError: Failed saving Report File");
                         return;
                     }
-                    // The document's children are cast to XmlElement; a declaration or comment
-                    // node at the top level makes the cast throw, and the outer catch then ends
-                    // the run.
-                    XmlNodeList nodeListProcedimentosAdicionais = xmlDocumentReport.ChildNodes;
+                    // The root element's child elements are the records; declaration or comment
+                    // nodes at the top level are skipped.
+                    XmlNodeList nodeListProcedimentosAdicionais = xmlDocumentReport.DocumentElement.SelectNodes("*");
                     foreach (XmlElement xmlElementProcedimentosAdicionais in nodeListProcedimentosAdicionais)
                     {
                         // A missing RequestID element throws and ends the run.
@@ -127,7 +126,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                             }
                             catch (Exception e)
                             {
-                                // Storage errors do not block archiving.
+                                // Storage errors keep the file in the input folder for the next run.
+                                bFileError = true;
                                 tw.WriteLine("ProcessProposalsOpeningFormsNegotiationPhasesObject Failed.\nXML: " + xmlElementProcedimentosAdicionais.OuterXml + "\nError: " + e.Message + " : " + e.StackTrace + "\r\n");
                                 continue;
                             }
