@@ -93,7 +93,7 @@ namespace Fenlalio.BI.VellaRia.Operations
                     }
 
                     //ciclo de transacoes
-                    foreach (XmlElement xmlElement in dxReport)
+                    foreach (XmlElement xmlElement in dxReport.DocumentElement.SelectNodes("*"))
                     {
                         // Each element is transformed and validated on its own, so one bad element
                         // does not stop the others in the same file.
@@ -133,8 +133,9 @@ namespace Fenlalio.BI.VellaRia.Operations
                             catch (Exception exc)
                             {
                                 tw.WriteLine("ProcessSolutionsOpeningFormsObject Failed.\nXML: " + xmlElement.OuterXml + "\nError: " + exc.Message + " : " + exc.StackTrace + "\r\n");
-                                // A database failure on one element is logged but does not set
-                                // booError, so the file can still be archived.
+                                // A database failure on one element is logged and sets booError,
+                                // so the file stays in the input folder for the next run.
+                                booError = true;
                                 continue;
                             }
                         }
