@@ -43,6 +43,8 @@ namespace Fenlalio.BI.VellaRia.Schemas
             try
             {
                 this.xmlInput = xmlInput;
+                errorCounter = 0;
+                errorMessage = "";
                 step = 1;
 
                 // Establish the "Setting" object with the "StringReader" string reader and filter
@@ -119,6 +121,8 @@ namespace Fenlalio.BI.VellaRia.Schemas
             try
             {
                 this.xmlInput = xmlInput;
+                errorCounter = 0;
+                errorMessage = "";
                 step = 1;
 
                 // Establish the "Setting" object with the "StringReader" string reader and filter
