@@ -96,8 +96,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts
                 {
                     return null;
                 }
-                // Only the first returned entry is cached; First throws if Items is an empty list.
-                return queryResult.QueryResult.Items.First();
+                // Only the first returned entry is cached; an empty item list yields null.
+                return queryResult.QueryResult.Items.FirstOrDefault();
             }
         }
 
