@@ -213,11 +213,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
                                             break;
                                         }
                                     }
-                                    // The chain relies on every FallBackSentence id being present
-                                    // in sentenceCache; a missing id makes the indexer throw. A
+                                    // A FallBackSentence id that is not present in sentenceCache
+                                    // ends the chain. A
                                     // chain that loops back on itself never ends unless some
                                     // sentence in the loop has a value.
-                                    sentenceData = sentenceCache[sentenceData.FallBackSentence];
+                                    GetSentenceDataForCacheQueryResultSetDataContract fallBackData;
+                                    sentenceCache.TryGetValue(sentenceData.FallBackSentence, out fallBackData);
+                                    sentenceData = fallBackData;
                                 }
                             }
 
@@ -456,6 +458,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         /// </summary>
         public override void ClearCache()
         {
+            warmupDone = false;
             base.ClearCache();
             VerticalLanguageCache.Instance.ClearCache();
             CommonCultureHelper.ClearAllowedLanguages();
