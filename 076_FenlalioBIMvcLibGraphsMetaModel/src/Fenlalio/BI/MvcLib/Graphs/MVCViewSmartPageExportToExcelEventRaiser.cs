@@ -156,8 +156,8 @@ namespace Fenlalio.BI.MvcLib.Graphs
 
                     foreach (var v in serie.GetValues())
                     {
-                        // Null values are skipped without advancing the row, so later values move
-                        // up and may no longer line up with their x value.
+                        // Null values leave their cell empty but still advance the row, so each
+                        // value stays on the row of its x value.
                         if (v != null)
                         {
                             style.IsLocked = false;
@@ -165,8 +165,8 @@ namespace Fenlalio.BI.MvcLib.Graphs
                             cells[line, column].SetStyle(style);
                             ExcelHelper.WriteNumericalValue(v.ToHighChartsValue(), cells, column, line, book);
                             sheet.AutoFitColumn(column);
-                            line++;
                         }
+                        line++;
                     }
                 }
 
@@ -181,9 +181,9 @@ namespace Fenlalio.BI.MvcLib.Graphs
                     // The content type is always the xlsx type, even when the workbook is saved as
                     // ODS.
                     var result = new FileContentResult(fileContents, "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet");
-                    // The file name is the sheet name with spaces removed plus the export format
-                    // name, then URL-encoded.
-                    result.FileDownloadName = HttpUtility.UrlEncode(sheetName.Replace(" ", string.Empty) + $".{ctrl.CurrentUserContext.ExportFormat.ToString()}");
+                    // The file name is the sheet name with spaces removed plus the extension of the
+                    // saved format, then URL-encoded.
+                    result.FileDownloadName = HttpUtility.UrlEncode(sheetName.Replace(" ", string.Empty) + (ctrl.CurrentUserContext.ExportFormat == ExportFormatDataContract.Xlsx ? ".xlsx" : ".ods"));
                     book.Dispose();
                     return result;
                 }
