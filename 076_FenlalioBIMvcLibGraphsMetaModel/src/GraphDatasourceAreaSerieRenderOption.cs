@@ -18,15 +18,23 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
             if (values != null)
             { 
+                int i = 0;
                 foreach (var val in values)
                 {
-                    writer.Write("{");
+                    if (val == null)
+                    {
+                        writer.Write("null");
+                    }
+                    else
+                    {
+                        writer.Write("{");
 
-                    writer.Write(string.Format("y: {0} , yString: \"{0}\"", val.ToHighChartsValue()));
-                    
-                    writer.Write("}");
+                        writer.Write(string.Format("y: {0} , yString: \"{0}\"", val.ToHighChartsValue()));
 
-                    if (val != values.Last())
+                        writer.Write("}");
+                    }
+
+                    if (++i < values.Count())
                     {
                         writer.Write(",");
                     }
