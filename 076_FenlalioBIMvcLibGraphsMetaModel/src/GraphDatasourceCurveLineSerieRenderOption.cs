@@ -26,14 +26,18 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
             if (values != null)
             {
+                int index = 0;
                 foreach (SerieValue value in values)
                 {
                     writer.Write("{");
+                    if (value != null)
                      writer.Write($"y: {value.ToHighChartsValue()}, yString: \"{value.ToHighChartsValue()}\"");
+                    else
+                        writer.Write("y: null");
 
                     writer.Write("}");
 
-                    if (value != values.Last())
+                    if (++index < values.Count())
                         writer.Write(",");
                 }
             }
