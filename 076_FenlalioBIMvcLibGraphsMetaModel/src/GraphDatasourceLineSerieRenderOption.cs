@@ -43,7 +43,7 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
                     writer.Write("}");
 
-                    if (value != values.Last())
+                    if (i < values.Count() - 1)
                         writer.Write(",");
 
                     i++;
