@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Web;
 using System.Web.UI;
 
 namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
@@ -49,9 +50,9 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
                 foreach (SerieValue value in values)
                 {
                     writer.Write("{");
-                    writer.Write($"name: '{data.XValues[i]}',");
+                    writer.Write($"name: '{HttpUtility.JavaScriptStringEncode($"{data.XValues[i]}")}',");
                     writer.Write($"color: '{element.GetNextColor()}',");
-                    writer.Write($"y: {value.ToHighChartsValue()}, yString: \"{value.ToHighChartsValue()}\"");
+                    writer.Write(value != null ? $"y: {value.ToHighChartsValue()}, yString: \"{value.ToHighChartsValue()}\"" : "y: null");
                     if (tooltip)
                     {
                         writer.Write($" ,{GraphDatasourceReference.GetCustomTooltip(i, serie)}");
