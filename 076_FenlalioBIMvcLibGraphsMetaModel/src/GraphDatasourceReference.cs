@@ -357,6 +357,7 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
                     SeriesCustomToolTip seriesCustomToolTip = new SeriesCustomToolTip();
                     seriesCustomToolTip.CustomToolTips = new CustomList<CustomToolTip>();
 
+                    if (s.ToolTipInput != null)
                     foreach (var tp in s.ToolTipInput)
                     {
                         var customTooltipList = this.customToolTips.Where(t => t.Name == tp.Name && t.SerieName == s.Name).ToList();
@@ -498,13 +499,14 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
             if (values != null)
             {
+                int i = 0;
                 foreach (var value in values)
                 {
                     writer.Write("{");
-                    writer.Write(string.Format("y: {0} , yString: \"{0}\" ", value.ToHighChartsValue()));
+                    writer.Write(value != null ? string.Format("y: {0} , yString: \"{0}\" ", value.ToHighChartsValue()) : "y: null");
                     writer.Write("}");
 
-                    if (value != values.Last())
+                    if (++i < values.Count())
                     {
                         writer.Write(",");
                     }
@@ -540,13 +542,14 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
 
             if (values != null)
             {
+                int i = 0;
                 foreach (var value in values)
                 {
                     writer.Write("{");
-                    writer.Write(string.Format("Y: {0}, yString: \"{0}\"", value.ToHighChartsValue()));
+                    writer.Write(value != null ? string.Format("y: {0}, yString: \"{0}\"", value.ToHighChartsValue()) : "y: null");
                     writer.Write("}");
 
-                    if (value != values.Last())
+                    if (++i < values.Count())
                     {
                         writer.Write(",");
                     }
