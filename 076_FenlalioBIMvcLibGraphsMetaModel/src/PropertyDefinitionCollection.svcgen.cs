@@ -7,7 +7,7 @@ namespace Fenlalio.BI.MvcLib.Graphs.MetaModel
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="PropertyDefinitionCollection", Namespace="http://codemadesimple.codeplex.com/propertiesManagement")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="PropertyDefinitionCollection1Generated", Namespace="http://codemadesimple.codeplex.com/propertiesManagement")]
     [System.Xml.Serialization.XmlRootAttribute("PropertyDefinitionCollection", Namespace="http://codemadesimple.codeplex.com/propertiesManagement", IsNullable=true)]
     public class PropertyDefinitionCollection1Generated
     {
