@@ -54,7 +54,10 @@ namespace Fenlalio.CommonLibrary.Attributes
                 rec.SetString(2, mlEntry.ColumnLanguage);
                 // SetString does not accept null; a null value must be sent with SetDBNull
                 // instead.
-                rec.SetString(3, mlEntry.ColumnValue);
+                if (mlEntry.ColumnValue == null)
+                    rec.SetDBNull(3);
+                else
+                    rec.SetString(3, mlEntry.ColumnValue);
 
                 yield return rec;
             }
