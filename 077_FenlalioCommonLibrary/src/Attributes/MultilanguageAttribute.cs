@@ -328,7 +328,7 @@ namespace Fenlalio.CommonLibrary.Attributes
         {
             //gets defined default language - if actual value collection doesn't contain a value to define language. set Invariant as default for Imports
             bool defFind = false;
-            if (this.Values != null)
+            if (this.Values != null && this.Values.Count > 0)
             {
                 foreach (var current in this.Values.Keys)
                 {
