@@ -150,7 +150,15 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             // Runs before any field of the session or application info is read below, so a missing
             // client name, responsible user or company code throws with the transaction name
             // instead of failing later.
-            ValidateInfo(name);
+            try
+            {
+                ValidateInfo(name);
+            }
+            catch
+            {
+                ReleaseContext();
+                throw;
+            }
 
             _log.ProcessCodeBuyerSide = _processInfo.ProcessCodeBuyerSide;
             _log.ProcessCodeSupplierSide = _processInfo.ProcessCodeSupplierSide;
@@ -184,10 +192,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             _log.SessionID = _sessionInfo.SessionId;
             _log.CultureCode = _sessionInfo.CultureCode;
             _log.Updated = true;
-            // Order matters here: the log gets the default "unspecified" method first, and only
-            // after that is the field overwritten with the session value. The log therefore keeps
-            // the default, while the AuthenticationMethod property returns the session's value.
-            _log.AuthenticationMethod = _authenticationMethod; _authenticationMethod = _sessionInfo.AuthenticationMethod;
+            // The field is set from the session first, so the log and the AuthenticationMethod
+            // property both carry the session's value.
+            _authenticationMethod = _sessionInfo.AuthenticationMethod; _log.AuthenticationMethod = _authenticationMethod;
             _loginCompanyCode = _sessionInfo.LoggedCompanyCode;
             _activateLogging = _sessionInfo.ActivateLogging;
 
@@ -202,6 +209,21 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             _authenticationId = sessionInfo.AuthenticationId;
             _logicalId = sessionInfo.LogicalId;
 
+        }
+
+        private void ReleaseContext()
+        {
+            if (_parentBusinessTransaction != null)
+            {
+                _parentBusinessTransaction._enlistedTransactions.Remove(this);
+                _parentBusinessTransaction._log.EnlistedTransactions.Remove(this._log);
+                _currentContext = _parentBusinessTransaction;
+            }
+            else
+            {
+                _currentContext = null;
+            }
+            _state = BusinessTransactionState.Closed;
         }
 
         private void ValidateInfo(string name)
@@ -224,6 +246,16 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         private BusinessTransaction()
         {
             this._log = new Fenlalio.CommonLibrary.Entities.Logging.BTLog();
+
+            // The mapping is static and shared by all threads, so the empty check and the load run
+            // under a lock to keep the file from being read more than once at the same time. If
+            // the file has no entries, the count stays zero and every new transaction reads it
+            // again.
+            lock (_eventTypeMapping)
+            {
+                if (_eventTypeMapping.Count == 0)
+                    this.LoadEventTypeMappingFile();
+            }
 
 
             //We try to see if there is already a BusinessTransaction on execution
@@ -251,16 +283,6 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
                     _parentBusinessTransaction._log.EnlistedTransactions.Add(this._log);
                 }
                 _currentContext = this;
-            }
-
-            // The mapping is static and shared by all threads, so the empty check and the load run
-            // under a lock to keep the file from being read more than once at the same time. If
-            // the file has no entries, the count stays zero and every new transaction reads it
-            // again.
-            lock (_eventTypeMapping)
-            {
-                if (_eventTypeMapping.Count == 0)
-                    this.LoadEventTypeMappingFile();
             }
 
 
