@@ -13,8 +13,8 @@ namespace Fenlalio.CommonLibrary.Caching
     public abstract class Cache<K, V> : ICache<K, V>, IFenlalioCache
     {
         /// <summary>
-        /// One timestamp per key shared by all stores, not one per store. Plain Dictionary, so
-        /// writes outside _lockObject or a store lock are unsynchronised.
+        /// One timestamp per key shared by all stores, not one per store. Every access locks the
+        /// Dictionary itself.
         /// </summary>
         private Dictionary<K, DateTime> _keyTTL = new Dictionary<K, DateTime>();
         private ICacheStore<K, V>[] _stores;
@@ -122,7 +122,8 @@ namespace Fenlalio.CommonLibrary.Caching
                     StopCounterAndLogResult(sw);
 
                     // Add key to TTL
-                    _keyTTL[key] = DateTime.UtcNow;
+                    lock (_keyTTL)
+                        _keyTTL[key] = DateTime.UtcNow;
                 }
 
                 // Covers the branch where nothing was added, so the running ContainsKey timing is
@@ -155,7 +156,8 @@ namespace Fenlalio.CommonLibrary.Caching
                 // Add key to TTL
                 foreach (KeyValuePair<K, V> keyValuePair in values)
                 {
-                    _keyTTL[keyValuePair.Key] = DateTime.UtcNow;
+                    lock (_keyTTL)
+                        _keyTTL[keyValuePair.Key] = DateTime.UtcNow;
                 }
             }
         }
@@ -175,7 +177,8 @@ namespace Fenlalio.CommonLibrary.Caching
                     store.Clear();
                     StopCounterAndLogResult(sw);
                     // TTLs are cleared for all keys after each store is cleared.
-                    _keyTTL.Clear();
+                    lock (_keyTTL)
+                        _keyTTL.Clear();
                 }
             }
         }
@@ -186,7 +189,9 @@ namespace Fenlalio.CommonLibrary.Caching
             foreach (ICacheStore<K, V> store in _stores)
             {
                 // TTL expired?
-                bool expiredTTL = _keyTTL.ContainsKey(key) && _keyTTL[key].AddHours(CacheTTLSection.GetSection().GetTTL(this.GetType().ToString())) < DateTime.UtcNow;
+                bool expiredTTL;
+                lock (_keyTTL)
+                    expiredTTL = _keyTTL.ContainsKey(key) && _keyTTL[key].AddHours(CacheTTLSection.GetSection().GetTTL(this.GetType().ToString())) < DateTime.UtcNow;
 
                 SetCacheName(store);
                 sw.Start();
@@ -214,7 +219,8 @@ namespace Fenlalio.CommonLibrary.Caching
                     sw.Start();
                     store.Remove(key);
                     StopCounterAndLogResult(sw);
-                    _keyTTL.Remove(key);
+                    lock (_keyTTL)
+                        _keyTTL.Remove(key);
                 }
             }
         }
@@ -239,7 +245,9 @@ namespace Fenlalio.CommonLibrary.Caching
                 store = _stores[i];
 
                 // TTL expired?
-                bool expiredTTL = _keyTTL.ContainsKey(key) && _keyTTL[key].AddHours(CacheTTLSection.GetSection().GetTTL(this.GetType().ToString())) < DateTime.UtcNow;
+                bool expiredTTL;
+                lock (_keyTTL)
+                    expiredTTL = _keyTTL.ContainsKey(key) && _keyTTL[key].AddHours(CacheTTLSection.GetSection().GetTTL(this.GetType().ToString())) < DateTime.UtcNow;
 
                 SetCacheName(store);
                 sw.Start();
@@ -302,7 +310,8 @@ namespace Fenlalio.CommonLibrary.Caching
                             StopCounterAndLogResult(sw);
 
                             // save key TTL
-                            _keyTTL[key] = DateTime.UtcNow;
+                            lock (_keyTTL)
+                                _keyTTL[key] = DateTime.UtcNow;
                         }
                     }
                 }
