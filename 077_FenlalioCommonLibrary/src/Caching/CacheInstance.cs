@@ -41,21 +41,18 @@ namespace Fenlalio.CommonLibrary.Caching
         {
             V value;
 
-            // Unlocked read of a Dictionary that other threads may be writing under the lock; the
-            // locked re-check keeps the loader from running twice for a key.
-            if (!Cache.TryGetValue(key, out value))
+            // The Dictionary is read only under the lock that guards every write, so the loader
+            // runs at most once for a key.
+            lock (Cache)
             {
-                lock (Cache)
+                if (!Cache.TryGetValue(key, out value))
                 {
-                    if (!Cache.TryGetValue(key, out value))
-                    {
-                        // The loader runs under the lock, so a slow loader blocks every other miss
-                        // and every writer on this cache.
-                        value = Get(key, GetInternal);
-                        // A null result is not cached, so the loader runs again on the next Get
-                        // for that key.
-                        Add(key, value);
-                    }
+                    // The loader runs under the lock, so a slow loader blocks every other miss
+                    // and every writer on this cache.
+                    value = Get(key, GetInternal);
+                    // A null result is not cached, so the loader runs again on the next Get
+                    // for that key.
+                    Add(key, value);
                 }
             }
 
