@@ -198,10 +198,13 @@ namespace Fenlalio.CommonLibrary.Entities
                     _addedIds = new List<long>();
 
                 // If the old value was itself an unsaved addition, the new value takes its place
-                // in AddedIds, so nothing goes to RemovedIds.
+                // in AddedIds (or cancels its pending removal), so nothing goes to RemovedIds.
                 if (AddedIds.Contains(oldItem))
                 {
-                    AddedIds.Insert(AddedIds.IndexOf(oldItem), value);
+                    if (RemovedIds != null && RemovedIds.Contains(value))
+                        RemovedIds.Remove(value);
+                    else
+                        AddedIds.Insert(AddedIds.IndexOf(oldItem), value);
                     AddedIds.Remove(oldItem);
                 }
                 else
@@ -212,7 +215,10 @@ namespace Fenlalio.CommonLibrary.Entities
                     // Otherwise the swap counts as removing the old id and adding the new one,
                     // e.g. replacing 5 with 9 gives Removed [5], Added [9].
                     RemovedIds.Add(oldItem);
-                    AddedIds.Add(value);
+                    if (RemovedIds.Contains(value))
+                        RemovedIds.Remove(value);
+                    else
+                        AddedIds.Add(value);
                 }
             }
         }
