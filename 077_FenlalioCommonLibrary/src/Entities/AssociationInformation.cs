@@ -12,9 +12,14 @@ namespace Fenlalio.CommonLibrary.Entities
     public class AssociationInformation
     {
         /// <summary>
-        /// Count and VersionNumber share this one field, so setting either sets both.
+        /// Backing field for Count.
         /// </summary>
         private Int32 _count;
+
+        /// <summary>
+        /// Backing field for VersionNumber.
+        /// </summary>
+        private int _versionNumber;
 
         /// <summary> Determines how many entities the association has. </summary>
         public Int32 Count
@@ -25,13 +30,13 @@ namespace Fenlalio.CommonLibrary.Entities
         
         /// <summary> Version Number </summary>
         /// <remarks>
-        /// Version number of the product. This property follows the association Count property exactly.
+        /// Version number of the product. This property is stored separately from the association Count property.
         /// When doing Replacements the VersionNumber and Count should be equal.
         /// </remarks>
         public int VersionNumber
         {
-            get { return _count; }
-            set { _count = value; }
+            get { return _versionNumber; }
+            set { _versionNumber = value; }
         }
     }
 }
