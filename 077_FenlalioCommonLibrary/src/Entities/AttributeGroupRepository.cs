@@ -124,8 +124,7 @@ namespace Fenlalio.CommonLibrary.Entities
             // Version creation mode
             Database.AddInParameter(command, "VersionAuthor", DbType.String, ctx.ResponsibleUser);
             Database.AddInParameter(command, "VersionCompanyCode", DbType.String, ctx.GetCompanyCode());
-            // VersionDate is converted to UTC here. The bulk path sends CreateDate without
-            // conversion, so the two paths can store different offsets for the same moment.
+            // VersionDate is converted to UTC here, the same way the bulk path sends CreateDate.
             Database.AddInParameter(command, "VersionDate", DbType.DateTime2, ctx.ClientApplicationDateTime.ToUniversalTime());
             Database.AddInParameter(command, "VersionSubstitute", DbType.String, ctx.RepresentativeUser);
             if (ctx.LoginUserRole != null)
@@ -155,7 +154,7 @@ namespace Fenlalio.CommonLibrary.Entities
             sqlCommand.Parameters.AddWithValue("@CreateCompanyCode", ctx.GetCompanyCode());
             // The parameter is typed DateTime2 explicitly. AddWithValue would infer DateTime,
             // which has lower precision and a smaller range.
-            sqlCommand.Parameters.Add(new SqlParameter() { ParameterName = "@CreateDate", Value = ctx.ClientApplicationDateTime, SqlDbType = SqlDbType.DateTime2});
+            sqlCommand.Parameters.Add(new SqlParameter() { ParameterName = "@CreateDate", Value = ctx.ClientApplicationDateTime.ToUniversalTime(), SqlDbType = SqlDbType.DateTime2});
             sqlCommand.Parameters.AddWithValue("@CreateSubstitute", ctx.RepresentativeUser);
             if (ctx.LoginUserRole != null)
             {
