@@ -177,7 +177,7 @@ namespace Fenlalio.CommonLibrary.Entities
                     }
                     for (int i = 0; i < aV1.Length; i++)
                     {
-                        if (!aV1.GetValue(i).Equals(aV2.GetValue(i)))
+                        if (!object.Equals(aV1.GetValue(i), aV2.GetValue(i)))
                         {
                             return false;
                         }
@@ -194,7 +194,7 @@ namespace Fenlalio.CommonLibrary.Entities
                     }
                     for (int i = 0; i < oldValueAsList.Count; i++)
                     {
-                        if (!oldValueAsList[i].Equals(newValueAsList[i]))
+                        if (!object.Equals(oldValueAsList[i], newValueAsList[i]))
                         {
                             return false;
                         }
@@ -439,6 +439,7 @@ namespace Fenlalio.CommonLibrary.Entities
 
         #region Events
 
+        [NonSerialized]
         private EventHandler BecameDirtyHandler;
 
         /// <summary>
@@ -1638,8 +1639,8 @@ namespace Fenlalio.CommonLibrary.Entities
             using (MemoryStream ms = new MemoryStream())
             {
                 // Deep copy through BinaryFormatter. Every object reachable from the entity must
-                // be [Serializable], including BecameDirty subscribers, because the handler field
-                // is serialized. _persistenceValues is [NonSerialized], so the clone starts with
+                // be [Serializable]. The BecameDirty handler field is [NonSerialized], so the clone
+                // starts with no subscribers. _persistenceValues is [NonSerialized], so the clone starts with
                 // no tracked changes. InternalUID is copied, so the clone and the original share
                 // it.
                 binFormat.Serialize(ms, this);
