@@ -268,7 +268,7 @@ namespace Fenlalio.CommonLibrary.Entities
 				{
 					// Moves to the first page after the current block. For example, page 7 with 5
 					// pages per block gives 7 + (5 - 2) + 1 = 11.
-					return (PageNumber + (NumberOfPages -(PageNumber % NumberOfPages))) + 1;
+					return (PageNumber + ((NumberOfPages -(PageNumber % NumberOfPages)) % NumberOfPages)) + 1;
 				}
 				else
 				{
