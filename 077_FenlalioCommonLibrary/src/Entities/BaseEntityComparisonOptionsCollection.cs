@@ -34,7 +34,7 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <returns>True if comparison configuration exists for the specified type, false otherwise.</returns>
         public bool HasOptionsForType(Type type)
         {
-            // Throws, like GetOptionsForType, when more than one entry matches.
+            // Uses the same matching as GetOptionsForType.
             return GetOptionsForType(type) != null;
         }
 
@@ -46,8 +46,10 @@ namespace Fenlalio.CommonLibrary.Entities
         public BaseEntityComparisonOptions GetOptionsForType(Type type)
         {
             // Matches on base types too, so options for a base class apply to derived types;
-            // SingleOrDefault throws when two entries match the same type.
-            return this.SingleOrDefault(inOpt => inOpt.BaseEntityType.IsAssignableFrom(type));
+            // when several entries match, the one for the most derived type is returned.
+            var matches = this.Where(inOpt => inOpt.BaseEntityType.IsAssignableFrom(type)).ToList();
+            return matches.FirstOrDefault(inOpt => !matches.Any(other => other.BaseEntityType != inOpt.BaseEntityType
+                && inOpt.BaseEntityType.IsAssignableFrom(other.BaseEntityType)));
         }
 
         #endregion Public Methods
