@@ -188,9 +188,9 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     if (!HasAssemblyTypes(assembly))
                     {
-                        // Types are visited by descending name, so when two types share a code,
-                        // which one registers first depends on their names.
-                        foreach (Type type in assembly.GetTypes().OrderByDescending(i => i.Name))
+                        // Types are visited base before derived, then by descending name, so when
+                        // unrelated types share a code, which one registers first depends on their names.
+                        foreach (Type type in assembly.GetTypes().OrderBy(i => GetInheritanceDepth(i)).ThenByDescending(i => i.Name))
                         {
                             if ((_baseEntityType.IsAssignableFrom(type))
                                  && (Attribute.IsDefined(type, _baseEntityMetaDataAttType)))
@@ -230,6 +230,17 @@ namespace Fenlalio.CommonLibrary.Entities
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Counts the base types above a type, so bases can be visited before derived types.
+        /// </summary>
+        private static int GetInheritanceDepth(Type type)
+        {
+            int depth = 0;
+            for (Type t = type.BaseType; t != null; t = t.BaseType)
+                depth++;
+            return depth;
         }
 
         /// <summary>
