@@ -156,10 +156,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
                     for (int i = 0; i < a1.Length; i++ )
                     {
-                        // Elements are compared with Equals on the first array's element, so a
-                        // null element in a1 throws NullReferenceException. Nested arrays are
-                        // compared by reference.
-                        if (!a1.GetValue(i).Equals(a2.GetValue(i)))
+                        // Elements are compared with object.Equals, so null elements are allowed.
+                        // Nested arrays are compared by reference.
+                        if (!object.Equals(a1.GetValue(i), a2.GetValue(i)))
                         {
                             return false;
                         }
@@ -180,8 +179,8 @@ namespace Fenlalio.CommonLibrary.Entities
 
                         for (int i = 0; i < l1.Count; i++)
                         {
-                            // A null element in l1 throws NullReferenceException here as well.
-                            if (!l1[i].Equals(l2[i]))
+                            // Null elements are compared with object.Equals here as well.
+                            if (!object.Equals(l1[i], l2[i]))
                             {
                                 return false;
                             }
@@ -434,7 +433,7 @@ namespace Fenlalio.CommonLibrary.Entities
         // -------------------------------------------------------------------
         // Descrição        : Determina de deve ou não atualizar os filhos
         // -------------------------------------------------------------------
-        [NonSerialized]
+        [System.Runtime.Serialization.OptionalField]
         private bool _updateChildren = true;
         public virtual bool UpdateChildren
         {
@@ -1034,7 +1033,7 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>
         /// Binary layout: short token 1 plus Int64 id, short token 2 plus Int32 version, an
         /// optional audit block under token 3, then END_OF_OBJECT_SERIALIZATION_TOKEN.
-        /// DeserializeFieldsFromBinary reads back tokens 1 and 2 only.
+        /// DeserializeFieldsFromBinary reads back tokens 1, 2 and 3.
         /// </summary>
         protected virtual void SerializeFields(BinaryWriter bw)
         {
@@ -1204,7 +1203,7 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             // Reads a 16-bit field token, then that field's value, until
             // END_OF_OBJECT_SERIALIZATION_TOKEN (-2) or END_OF_SERIALIZATION_STREAM_TOKEN (-1).
-            // Tokens other than 1 and 2 have their value bytes left in the stream, so the next
+            // Tokens other than 1, 2 and 3 have their value bytes left in the stream, so the next
             // ReadInt16 lands inside that value. A subclass whose SerializeFields writes more
             // tokens must override this method and consume every value it writes.
             for (short token = br.ReadInt16(); ((token != END_OF_OBJECT_SERIALIZATION_TOKEN) && (token != END_OF_SERIALIZATION_STREAM_TOKEN)); token = br.ReadInt16())
@@ -1217,11 +1216,39 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     this._VersionNumber = br.ReadInt32();
                 }
+                else if (token == 3)
+                {
+                    // the version number written at the start of the audit block
+                    br.ReadInt32();
+
+                    BaseEntityAuditFields auditFields = new BaseEntityAuditFields();
+                    for (short auditToken = br.ReadInt16(); auditToken != END_OF_OBJECT_SERIALIZATION_TOKEN; auditToken = br.ReadInt16())
+                    {
+                        switch (auditToken)
+                        {
+                            case 1: auditFields.AuditIsVisible = br.ReadBoolean(); break;
+                            case 2: auditFields.CreateAuthor = br.ReadString(); break;
+                            case 3: auditFields.CreateCompanyCode = br.ReadString(); break;
+                            case 4: auditFields.CreateDate = new DateTime(br.ReadInt64(), DateTimeKind.Utc); break;
+                            case 5: auditFields.CreateSubstitute = br.ReadString(); break;
+                            case 6: auditFields.CreateSubstituteRole = br.ReadInt16(); break;
+                            case 7: auditFields.CreateAppName = br.ReadString(); break;
+                            case 8: auditFields.CreateTransactionId = new Guid(br.ReadBytes(GUID_BYTES_COUNT)); break;
+                            case 9: auditFields.VersionAuthor = br.ReadString(); break;
+                            case 10: auditFields.VersionCompanyCode = br.ReadString(); break;
+                            case 11: auditFields.VersionDate = new DateTime(br.ReadInt64(), DateTimeKind.Utc); break;
+                            case 12: auditFields.VersionSubstitute = br.ReadString(); break;
+                            case 13: auditFields.VersionSubstituteRole = br.ReadInt16(); break;
+                            case 14: auditFields.VersionAppName = br.ReadString(); break;
+                            case 15: auditFields.VersionTransactionId = new Guid(br.ReadBytes(GUID_BYTES_COUNT)); break;
+                        }
+                    }
+
+                    this._auditFields = auditFields;
+                }
                 else
                 {
-                    // No value is read for an unknown token. The audit block that SerializeFields
-                    // writes under token 3 is therefore not skipped here but read as further
-                    // tokens.
+                    // No value is read for an unknown token.
                     continue;
                 }
             }
@@ -1283,6 +1310,7 @@ namespace Fenlalio.CommonLibrary.Entities
         // Descrição        : Este evento é lançado quando a entidade de negócio é alterada,
         //                    havendo uma alteração do estado "IsDirty"
         // -------------------------------------------------------------------
+        [field: NonSerialized]
         public event EventHandler BecameDirty;
 
         protected virtual void OnBecameDirty()
@@ -1727,10 +1755,8 @@ namespace Fenlalio.CommonLibrary.Entities
             BinaryFormatter formatter = new BinaryFormatter();
             using (MemoryStream ms = new MemoryStream())
             {
-                // Fields marked NonSerialized are not copied: _id, _persistenceValues,
-                // _isAccessingPersistence, _isEditable and _updateChildren. The clone therefore
-                // has Id 0 and UpdateChildren false. Event subscribers are copied too, and each
-                // one must be serializable.
+                // Fields marked NonSerialized are not copied: _persistenceValues,
+                // _isAccessingPersistence and _isEditable. Event subscribers are not copied.
                 formatter.Serialize(ms, this);
                 ms.Position = 0;
 
@@ -1745,7 +1771,7 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// Estrutura Xml do Identificador unico da tabela na base de dados
 		/// </summary>
 		//---------------------------------------------------------
-		[NonSerialized]
+		[System.Runtime.Serialization.OptionalField]
 		private long _id;
             
 		/// <summary>
