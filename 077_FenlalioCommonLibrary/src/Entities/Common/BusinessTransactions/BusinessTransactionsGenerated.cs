@@ -230,7 +230,7 @@ public abstract class ExecuteOtherBtmBusinessTransactionGenerated:Fenlalio.Commo
             
             btmInstance.SetPropertyValue("Input", btmInputInstance);
             try {
-                var arguments = Input.BtmArguments.Split('&');
+                var arguments = String.IsNullOrEmpty(Input.BtmArguments) ? new String[0] : Input.BtmArguments.Split('&');
                 foreach (var pair in arguments) {
                     var pairList = pair.Split('=');
                     btmInputInstance.SetPropertyValue(pairList[0], pairList[1]);
