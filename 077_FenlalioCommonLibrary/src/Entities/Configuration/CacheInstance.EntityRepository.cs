@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 		protected override void UpdateChildren(CacheInstance entity)
 		{
 			//Save Lists
-			if(entity.DeployedApplicationInfosFilled || entity.DeployedApplicationInfosRemovedIdsFilled)
+			if(entity.DeployedApplicationInfosFilled || entity.DeployedApplicationInfosAddedIdsFilled || entity.DeployedApplicationInfosRemovedIdsFilled)
 			{
 				DeployedApplicationInfoGenerated.Repository.SaveAggregationList(entity.Id, entity.DeployedApplicationInfosIds, "[dbo].[CacheInstanceDeployedApplicationInfosBulkCUD]");
 			}
