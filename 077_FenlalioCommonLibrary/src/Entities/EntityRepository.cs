@@ -484,9 +484,9 @@ namespace Fenlalio.CommonLibrary.Entities
                     }
 
                     // pega o result-set resultante da SP de update, para a classe derivada mapear a entidade.
-                    using (IDataReader dr = Database.ExecuteReader(command))
+                    try
                     {
-                        try
+                        using (IDataReader dr = Database.ExecuteReader(command))
                         {
                             // An empty result set leaves entity unchanged, so the method returns
                             // the cached instance or null.
@@ -496,29 +496,30 @@ namespace Fenlalio.CommonLibrary.Entities
                                 this.OnAfterExecuteUpdateCustom(procName, ref entity, dr, ignoreCaches, getAuditFields);
                             }
                         }
-                        catch (Exception ex)
-                        {
-                            #region Analyse formatted exception
+                    }
+                    catch (Exception ex)
+                    {
+                        #region Analyse formatted exception
 
-                            if (ex.Message != null)
+                        if (ex.Message != null)
+                        {
+                            // preprocessar erro concorrencia no assincrono
+                            if (ex.Message.IndexOf("***ERROR234") > -1)
                             {
-                                // preprocessar erro concorrencia no assincrono
-                                if (ex.Message.IndexOf("***ERROR234") > -1)
-                                {
-                                    // A reconciliação das entidades é feita separadamente no manager assincrono
-                                    throw new ConcurrentUpdateException
-                                    (
-                                        entity,
-                                        GetById(entity.Id),
-                                        GetById(entity.Id, true),
-                                        ex,
-                                        BusinessTransaction.CurrentContext.ConcurrentSavingBehaviour
-                                    );
-                                }
+                                // A reconciliação das entidades é feita separadamente no manager assincrono
+                                long? concurrentId_tmp = entity != null ? entity.Id : (parameter_tmp != null && parameter_tmp.Value is long ? (long?)parameter_tmp.Value : null);
+                                throw new ConcurrentUpdateException
+                                (
+                                    entity,
+                                    concurrentId_tmp.HasValue ? GetById(concurrentId_tmp.Value) : null,
+                                    concurrentId_tmp.HasValue ? GetById(concurrentId_tmp.Value, null, true) : null,
+                                    ex,
+                                    BusinessTransaction.CurrentContext.ConcurrentSavingBehaviour
+                                );
                             }
-                            #endregion
-                            throw;
                         }
+                        #endregion
+                        throw;
                     }
                 }
 
@@ -944,9 +945,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         BaseEntity IEntityRepository.GetById(long id, bool ignoreCaches)
         {
-            // The bool becomes bool? and selects GetById(long, bool?), which reads it as
-            // getAuditFields, not as ignoreCaches.
-            return this.GetById(id, ignoreCaches);
+            // The flag is passed as ignoreCaches to GetById(long, bool?, bool), with
+            // getAuditFields left unset.
+            return this.GetById(id, null, ignoreCaches);
         }
 
         void IEntityRepository.OnCRUDOperation(RepositoryEventArgs args)
@@ -1959,7 +1960,7 @@ namespace Fenlalio.CommonLibrary.Entities
                                     (
                                         entity,
                                         this.GetById(entity.Id),
-                                        this.GetById(entity.Id, true),
+                                        this.GetById(entity.Id, null, true),
                                         ex,
                                         BusinessTransaction.CurrentContext.ConcurrentSavingBehaviour
                                     );
