@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 
         bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
-            return object.Equals(other, compareOptionsList);
+            return Equals((BTLog)other, compareOptionsList, null);
 		}
 
 		bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
