@@ -167,7 +167,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 result.Append(";");
                 // EventDescription
                 if (null != (item.EventDescription))
-                    result.Append(item.EventDescription);
+                    result.Append(item.EventDescription.Replace(Environment.NewLine, string.Empty).Replace(";", string.Empty).Replace("\r", string.Empty).Replace("\n", string.Empty));
                 result.Append(";");
                 // EventType
                 if (null != (item.EventType))
