@@ -420,7 +420,7 @@ public virtual bool POTSearchExport(System.IO.Stream output, long? EventId, stri
 
 public virtual PagedList<POTSearchV2QueryResultSet> POTSearchV2()
 {
-	return POTSearchV2(null, false);
+	return POTSearchV2(new POTSearchV2QueryParameters(), false);
 }
 
 public virtual PagedList<POTSearchV2QueryResultSet> POTSearchV2(POTSearchV2QueryParameters args)
@@ -511,7 +511,7 @@ public virtual bool POTSearchV2Export(System.IO.Stream output, POTSearchV2QueryP
 
 public virtual PagedList<POTSearchV2ForGridQueryResultSet> POTSearchV2ForGrid()
 {
-	return POTSearchV2ForGrid(null, false);
+	return POTSearchV2ForGrid(new POTSearchV2ForGridQueryParameters(), false);
 }
 
 public virtual PagedList<POTSearchV2ForGridQueryResultSet> POTSearchV2ForGrid(POTSearchV2ForGridQueryParameters args)
