@@ -29,9 +29,9 @@ public class  MVCRequestLog : MVCRequestLogGenerated, IExecutionPoint, ILatePers
     
 	bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 	{
-		// This overload uses a hard cast instead, so another kind of execution point throws
-		// InvalidCastException rather than comparing unequal.
-		return Equals((MVCRequestLog) other, compareOptionsList, compareHandler);
+		// This overload also uses an "as" cast, so another kind of execution point compares
+		// unequal.
+		return Equals(other as MVCRequestLog, compareOptionsList, compareHandler);
 	}
 	
 	IExecutionPoint IExecutionPoint.Clone(bool markAsNew)
