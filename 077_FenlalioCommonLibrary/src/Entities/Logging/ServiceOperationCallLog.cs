@@ -21,9 +21,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList,
             BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // Unlike the two-argument overload, this uses a hard cast, so a non-null other of
-            // another IExecutionPoint type throws InvalidCastException.
-            return Equals((ServiceOperationCallLog)other, compareOptionsList, compareHandler);
+            // As in the two-argument overload, a non-matching or null other becomes null
+            // through "as", and Equals then returns false.
+            return Equals(other as ServiceOperationCallLog, compareOptionsList, compareHandler);
         }
 
 		IExecutionPoint IExecutionPoint.Clone(bool markAsNew) { return Clone(markAsNew); }
