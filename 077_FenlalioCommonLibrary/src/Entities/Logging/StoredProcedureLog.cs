@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 	    #region IExecutionPoint
 	    bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList)
 	    {
-		    return Object.Equals(other, compareOptionsList);
+		    return Equals((StoredProcedureLog)other, compareOptionsList, null);
 	    }
 
 	
