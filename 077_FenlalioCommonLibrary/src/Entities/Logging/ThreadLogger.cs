@@ -112,27 +112,35 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         public ThreadLogger(String filePath, FileMode fileMode, LogLevel level, LogFormat format)
             : this()
         {
-            if (filePath == null)
+            try
             {
-                throw new ArgumentNullException("filePath");
+                if (filePath == null)
+                {
+                    throw new ArgumentNullException("filePath");
+                }
+
+                filePath = Path.GetFullPath(filePath);
+
+                OutputStream = new FileStream(filePath, fileMode);
+                if (format == LogFormat.Xml)
+                {
+                    XmlWriterSettings writerSettings = new XmlWriterSettings();
+                    writerSettings.Indent = true;
+                    // CloseOutput is false so the writer leaves the stream open; Dispose closes the
+                    // writer and then OutputStream itself.
+                    writerSettings.CloseOutput = false;
+                    writerSettings.OmitXmlDeclaration = true;
+                    writerSettings.Encoding = Encoding.UTF8;
+                    _xmlWriter = XmlWriter.Create(OutputStream, writerSettings);
+                }
+                LogLevel = level;
+                Format = format;
             }
-
-            filePath = Path.GetFullPath(filePath);
-
-            OutputStream = new FileStream(filePath, fileMode);
-            if (format == LogFormat.Xml)
+            catch
             {
-                XmlWriterSettings writerSettings = new XmlWriterSettings();
-                writerSettings.Indent = true;
-                // CloseOutput is false so the writer leaves the stream open; Dispose closes the
-                // writer and then OutputStream itself.
-                writerSettings.CloseOutput = false;
-                writerSettings.OmitXmlDeclaration = true;
-                writerSettings.Encoding = Encoding.UTF8;
-                _xmlWriter = XmlWriter.Create(OutputStream, writerSettings);
+                CurrentContext = null;
+                throw;
             }
-            LogLevel = level;
-            Format = format;
         }
 
         /// <summary>
@@ -163,7 +171,10 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                 if (Format == LogFormat.Xml
                     && _xmlWriter != null)
                 {
-                    _xmlWriter.WriteEndElement();
+                    if (_openedXml)
+                    {
+                        _xmlWriter.WriteEndElement();
+                    }
                     _xmlWriter.Close();
                 }
 
