@@ -108,13 +108,24 @@ namespace Fenlalio.CommonLibrary.Entities
             {
                 CodeVersion originalValue = base[index];
                 base[index] = value;
+                if (object.Equals(originalValue, value))
+                {
+                    return;
+                }
                 if (this._addedIds == null)
                 {
                     this._addedIds = new List<CodeVersion>();
                 }
                 if (this.AddedIds.Contains(originalValue))
                 {
-                    AddedIds.Insert(AddedIds.IndexOf(originalValue), value);
+                    if (this._removedIds != null && this._removedIds.Contains(value))
+                    {
+                        this._removedIds.Remove(value);
+                    }
+                    else
+                    {
+                        AddedIds.Insert(AddedIds.IndexOf(originalValue), value);
+                    }
                     AddedIds.Remove(originalValue);
                 }
                 else
@@ -123,8 +134,15 @@ namespace Fenlalio.CommonLibrary.Entities
                     {
                         this._removedIds = new List<CodeVersion>();
                     }
+                    if (RemovedIds.Contains(value))
+                    {
+                        RemovedIds.Remove(value);
+                    }
+                    else
+                    {
+                        AddedIds.Add(value);
+                    }
                     RemovedIds.Add(originalValue);
-                    AddedIds.Add(value);
                 }
             }
         }
