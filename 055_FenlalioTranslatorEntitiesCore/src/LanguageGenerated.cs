@@ -943,7 +943,9 @@ namespace Fenlalio.Translator.Entities.Core
             }
             if ("FallBackLanguage" == fieldName)
             {
-                 this.FallBackLanguageId =  Convert.ToInt64(reader.Value);
+                reader.Read();
+                this.FallBackLanguageId =  Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if ("FlagImageHash" == fieldName)
@@ -969,7 +971,9 @@ namespace Fenlalio.Translator.Entities.Core
             }
             if ("ParentLanguage" == fieldName)
             {
-                 this.ParentLanguageId =  Convert.ToInt64(reader.Value);
+                reader.Read();
+                this.ParentLanguageId =  Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
 
