@@ -376,7 +376,7 @@ namespace Fenlalio.Translator.Entities.Core
         /// </summary>
         public virtual EntityList<Sentence> GetAllSentencesByFallbackSentenceId()
         {
-            return GetAllSentencesByFallbackSentenceId(null, false);
+            return GetAllSentencesByFallbackSentenceId(new GetAllSentencesByFallbackSentenceIdQueryParameters(), false);
         }
         
         /// <summary>
