@@ -1349,27 +1349,27 @@ namespace Fenlalio.CommonLibrary.Entities.Events
                     {
 						case "EventCatalogUID":
 						{
-							if ( !GetPersistenceValue( "EventCatalogUID" ).Equals( other.EventCatalogUID ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "EventCatalogUID" ), other.EventCatalogUID ) ) return false;
 							break;
 						}
 						case "Message":
 						{
-							if ( !GetPersistenceValue( "Message" ).Equals( other.Message ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "Message" ), other.Message ) ) return false;
 							break;
 						}
 						case "OriginApplication":
 						{
-							if ( !GetPersistenceValue( "OriginApplication" ).Equals( other.OriginApplication ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "OriginApplication" ), other.OriginApplication ) ) return false;
 							break;
 						}
 						case "OriginClass":
 						{
-							if ( !GetPersistenceValue( "OriginClass" ).Equals( other.OriginClass ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "OriginClass" ), other.OriginClass ) ) return false;
 							break;
 						}
 						case "Owner":
 						{
-							if ( !GetPersistenceValue( "Owner" ).Equals( other.Owner ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "Owner" ), other.Owner ) ) return false;
 							break;
 						}
 						case "RaisedDate":
@@ -1384,12 +1384,12 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 						}
 						case "TimeStampReference":
 						{
-							if ( !GetPersistenceValue( "TimeStampReference" ).Equals( other.TimeStampReference ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "TimeStampReference" ), other.TimeStampReference ) ) return false;
 							break;
 						}
 						case "UserOwner":
 						{
-							if ( !GetPersistenceValue( "UserOwner" ).Equals( other.UserOwner ) ) return false;
+							if ( !object.Equals( GetPersistenceValue( "UserOwner" ), other.UserOwner ) ) return false;
 							break;
 						}
 						default:
