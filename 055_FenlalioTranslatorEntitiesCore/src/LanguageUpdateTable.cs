@@ -55,7 +55,7 @@ namespace Fenlalio.Translator.Entities.Core
 			foreach (Language item in this)
 			{
 				record.SetString(0, item.Code);
-				record.SetString(1, item.Name);
+				if (item.Name == null) record.SetDBNull(1); else record.SetString(1, item.Name);
 				if (item.Description == null) record.SetDBNull(2); else record.SetString(2, item.Description);
 				// Null optional keys are written as DBNull.
 				if (item.FallBackLanguageId != null)

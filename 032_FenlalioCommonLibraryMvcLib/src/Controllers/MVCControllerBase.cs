@@ -1618,7 +1618,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual void UpdateCurrentContextUrl()
         {
-            _currentContextUrl = new UrlValueWrapper(string.Format("{0}/{1}", HttpContext.Request.ApplicationPath, GetHyperLink()));
+            _currentContextUrl = new UrlValueWrapper(string.Format("{0}/{1}", (HttpContext.Request.ApplicationPath ?? string.Empty).TrimEnd('/'), GetHyperLink()));
         }
 
         protected override void OnActionExecuted(ActionExecutedContext filterContext)

@@ -152,14 +152,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Paging
         }
 
         /// <summary>
-        /// Throws unless exactly one argument contains "page", and a non-numeric value also throws.
+        /// Throws unless exactly one argument name contains "page", and a non-numeric value also throws.
         /// </summary>
         public override void UpdateInfo(MVCControllerBase ctrl, string eventName)
         {
             if (ctrl.PostBackArguments != null)
             {
                 string[] argumentsSplitted = ctrl.PostBackArguments.Split('&');
-                this.CurrentPageNumber = Convert.ToInt32(argumentsSplitted.Single(s => s.Contains("page")).Split('=')[1]);
+                this.CurrentPageNumber = Convert.ToInt32(argumentsSplitted.Single(s => s.Split('=')[0].Contains("page")).Split('=')[1]);
 
             }
 

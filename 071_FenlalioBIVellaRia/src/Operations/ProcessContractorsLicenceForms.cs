@@ -133,8 +133,9 @@ namespace Fenlalio.BI.VellaRia.Operations
                             catch (Exception ex)
                             {
                                 tw.WriteLine("ProcessContractorsLicenceFormsObject Failed.\nXML: " + _XmlElement.OuterXml + "\nError: " + ex.Message + " : " + ex.StackTrace + "\r\n");
-                                // A database failure here does not set the error flag, so the file
-                                // can still be archived with that entry missing.
+                                // A database failure here sets the error flag, so the file stays
+                                // out of the archive.
+                                boolHasErrors = true;
                                 continue;
                             }
                         }

@@ -121,6 +121,8 @@ namespace Fenlalio.BI.VellaRia.Operations
                             catch (Exception e)
                             {
                                 tw.WriteLine("RequestsSearch Failed.\nXML: " + xmlElementNext.OuterXml + "\nError: " + e.Message + " : " + e.StackTrace + "\r\n");
+                                // Storage errors keep the file for the next run.
+                                bFileError = true;
                                 continue;
                             }
                         }

@@ -3,7 +3,8 @@ namespace Fenlalio.CommonLibrary.Caching
   using System.Collections.Generic;
 
   /// <summary>
-  /// Cache store in the process memory; the cache that owns it locks it around each call.
+  /// Cache store in the process memory; each call locks the dictionary, as calls may come from
+  /// several threads at once.
   /// </summary>
   public class InProcessCacheStore<K, V> : ICacheStore<K, V>
   {
@@ -11,40 +12,46 @@ namespace Fenlalio.CommonLibrary.Caching
 
     public int Count
     {
-      get { return _items.Count; }
+      get { lock (_items) return _items.Count; }
     }
 
     public bool Get(K key, out V value)
     {
-      return _items.TryGetValue(key, out value);
+      lock (_items)
+        return _items.TryGetValue(key, out value);
     }
 
     public void BulkAdd(IEnumerable<KeyValuePair<K, V>> values)
     {
-      foreach (KeyValuePair<K, V> pair in values)
-      {
-        _items[pair.Key] = pair.Value;
-      }
+      lock (_items)
+        foreach (KeyValuePair<K, V> pair in values)
+        {
+          _items[pair.Key] = pair.Value;
+        }
     }
 
     public void Add(K key, V value)
     {
-      _items[key] = value;
+      lock (_items)
+        _items[key] = value;
     }
 
     public void Clear()
     {
-      _items.Clear();
+      lock (_items)
+        _items.Clear();
     }
 
     public void Remove(K key)
     {
-      _items.Remove(key);
+      lock (_items)
+        _items.Remove(key);
     }
 
     public bool ContainsKey(K key)
     {
-      return _items.ContainsKey(key);
+      lock (_items)
+        return _items.ContainsKey(key);
     }
 
     /// <summary>
@@ -52,7 +59,8 @@ namespace Fenlalio.CommonLibrary.Caching
     /// </summary>
     public Dictionary<K, V> GetAll()
     {
-      return new Dictionary<K, V>(_items);
+      lock (_items)
+        return new Dictionary<K, V>(_items);
     }
   }
 }

@@ -115,7 +115,14 @@ namespace Fenlalio.CommonLibrary.Entities
                 }
                 if (this.AddedIds.Contains(originalValue))
                 {
-                    AddedIds.Insert(AddedIds.IndexOf(originalValue), value);
+                    if (this._removedIds != null && this._removedIds.Contains(value))
+                    {
+                        this._removedIds.Remove(value);
+                    }
+                    else
+                    {
+                        AddedIds.Insert(AddedIds.IndexOf(originalValue), value);
+                    }
                     AddedIds.Remove(originalValue);
                 }
                 else
@@ -125,7 +132,14 @@ namespace Fenlalio.CommonLibrary.Entities
                         this._removedIds = new List<string>();
                     }
                     RemovedIds.Add(originalValue);
-                    AddedIds.Add(value);
+                    if (RemovedIds.Contains(value))
+                    {
+                        RemovedIds.Remove(value);
+                    }
+                    else
+                    {
+                        AddedIds.Add(value);
+                    }
                 }
             }
         }

@@ -77,7 +77,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
 
 
-            if (HasChildren)
+            if (HasChildren && !(ViewMode == MVCViewElementViewMode.Print && Display != null && Display.HasValue &&
+                Display == MVCViewElementDisplay.None))
             {
                 writer.Write("</" + TagName + ">");
             }

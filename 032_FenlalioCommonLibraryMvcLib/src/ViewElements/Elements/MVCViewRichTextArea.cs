@@ -122,7 +122,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (!Controller.ControllerContext.HttpContext.Request.IsAjaxRequest())
             {
                 writer.Write(string.Format("<script type=\"text/javascript\" language=\"javascript\" " +
-                           "src=\"{0}/Scripts/tiny_mce/tiny_mce.js\"></script>", Controller.ControllerContext.HttpContext.Request.ApplicationPath));
+                           "src=\"{0}/Scripts/tiny_mce/tiny_mce.js\"></script>", Controller.ControllerContext.HttpContext.Request.ApplicationPath.TrimEnd('/')));
             }
             writer.WriteLine("<script type=\"text/javascript\">");
             // The per-element global variable is reset to null first, so a re-render without

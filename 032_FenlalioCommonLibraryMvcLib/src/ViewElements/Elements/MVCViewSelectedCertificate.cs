@@ -283,7 +283,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // shown.
             string script = "<script type=\"text/javascript\">"
                 + "$(window).load(function () { "
-                + "var msg = '" + Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...") + "'; "
+                + "var msg = '" + System.Web.HttpUtility.JavaScriptStringEncode(Controller.GetGlobalSentenceValue("CommonLibrary.Documents.DocumentsMessages.Loading", "Loading...")) + "'; "
                 + $"BlockMessageWithImage(msg,true); document.getElementById(\"appletPlaceHolder\").outerHTML ='{APPLET}'; }});"
                 + "</script>";
             writer.Write(script);

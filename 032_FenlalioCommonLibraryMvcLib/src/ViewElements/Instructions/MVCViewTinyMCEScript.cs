@@ -104,7 +104,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions
             {
                 writer.Write(
                     "<script type=\"text/javascript\" language=\"javascript\" src=\"{0}/Scripts/tiny_mce/tiny_mce.js\"></script>",
-                    Controller.ControllerContext.HttpContext.Request.ApplicationPath);
+                    Controller.ControllerContext.HttpContext.Request.ApplicationPath.TrimEnd('/'));
             }
             writer.WriteLine("<script type=\"text/javascript\">");
             // The variable is reset to null first so a value left by an earlier render of the same

@@ -350,7 +350,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         {
 			// serializing aggregated entities
 			// DeployedApplicationInfos is a multiple aggregation
-            if (this.DeployedApplicationInfos != null && this.DeployedApplicationInfos.Count > 0)
+            if (this.DeployedApplicationInfos != null && (this.DeployedApplicationInfos.Count > 0 || this.DeployedApplicationInfosRemovedIdsFilled))
             {
                 bw.Write((short)9);
                 int aggregationCount = this.DeployedApplicationInfosIds.Count;

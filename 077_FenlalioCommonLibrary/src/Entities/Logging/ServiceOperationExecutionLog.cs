@@ -23,9 +23,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
 
         bool IExecutionPoint.Equals(IExecutionPoint other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // A hard cast, unlike the overload above: an IExecutionPoint of another type throws
-            // InvalidCastException here instead of comparing as not equal.
-            return Equals((ServiceOperationExecutionLog)other, compareOptionsList, compareHandler);
+            // Also an "as" cast, as in the overload above: an IExecutionPoint of another type
+            // compares as not equal.
+            return Equals(other as ServiceOperationExecutionLog, compareOptionsList, compareHandler);
         }
 
         IExecutionPoint IExecutionPoint.Clone(Boolean markAsNew)

@@ -36,7 +36,7 @@ new SqlMetaData("PersistOrder", SqlDbType.Int));
 foreach (var item in this)
 {
 sdr.SetString(0, item.Code);
-sdr.SetString(1, item.Name);
+if (item.Name == null) sdr.SetDBNull(1); else sdr.SetString(1, item.Name);
 if (item.Description == null) sdr.SetDBNull(2); else sdr.SetString(2, item.Description);
 sdr.SetInt32(3, (int)item.ActivationState);
 sdr.SetInt32(4, item.PersistOrder);
@@ -77,7 +77,7 @@ counter = 0;
 foreach (var item in this)
 {
 sdr.SetString(0, item.Code);
-sdr.SetString(1, item.Name);
+if (item.Name == null) sdr.SetDBNull(1); else sdr.SetString(1, item.Name);
 if (item.Description == null) sdr.SetDBNull(2); else sdr.SetString(2, item.Description);
 sdr.SetInt64(3, item.Id);
 sdr.SetInt32(4, (int)item.ActivationState);
