@@ -22,12 +22,14 @@ namespace Fenlalio.CommonLibrary.Entities
         protected Type _itemType;
 
         private Database databaseObj;
+        private string _databaseName;
 
         /// <summary>
         /// DatabaseFactory resolves databaseName from the Enterprise Library configuration.
         /// </summary>
         public Repository(string databaseName): this()
         {
+            _databaseName = databaseName;
             databaseObj = DatabaseFactory.CreateDatabase(databaseName);
             _itemType = typeof(T);
 
@@ -69,7 +71,10 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public void RefreshDatabase()
         {
-            databaseObj = null;
+            if (_databaseName != null)
+            {
+                databaseObj = DatabaseFactory.CreateDatabase(_databaseName);
+            }
         }
 
         /// <summary>
