@@ -305,12 +305,12 @@ namespace Fenlalio.CommonLibrary.Entities
 
         if (value is DateTime)
         {
-          // The UTC conversion is assigned only to the local variable, so dbValue keeps the
-          // original DateTime.
+          // The UTC conversion is written back to dbValue.
           DateTime dbDateTime = (DateTime)dbValue;
           // Pass this only to date-time fields
           //Convert to UTC before writing in DB
           dbDateTime = dbDateTime.ToUniversalTime();
+          dbValue = dbDateTime;
         }
         //if the type of that property is a string, add the like jokers
         if (value is string && addJokerCharToTextFields)
