@@ -213,10 +213,11 @@ namespace Fenlalio.CommonLibrary.Exceptions
 			var result = GetString(errorMessage, table_name_format);
 			if (string.IsNullOrEmpty(result))
 			{
-				// Expects the marker to be present and the table name after it to end with CRLF.
-				int indexOfExpected = errorMessage.IndexOf(table_name_cud_message) + table_name_cud_message.Length;
-				int separatorIndex = errorMessage.IndexOf("\r\n", indexOfExpected);
-				result = errorMessage.Substring(indexOfExpected, separatorIndex - indexOfExpected);
+				// Reads the table name after the marker up to CRLF; it is empty if either is missing.
+				int markerIndex = errorMessage.IndexOf(table_name_cud_message);
+				int indexOfExpected = markerIndex + table_name_cud_message.Length;
+				int separatorIndex = markerIndex == -1 ? -1 : errorMessage.IndexOf("\r\n", indexOfExpected);
+				result = separatorIndex == -1 ? string.Empty : errorMessage.Substring(indexOfExpected, separatorIndex - indexOfExpected);
 			}
 
 			return result;
