@@ -377,7 +377,7 @@ namespace Fenlalio.Practices.Common.Rules
         {
             // The bounds check covers verbs and nouns added after the matrix was sized, such as
             // the wildcards. A missing pair returns null.
-            if (verb.Index >= _mxRestrinctions.GetLength(0) || noun.Index >= _mxRestrinctions.GetLength(1) || _mxRestrinctions[verb.Index, noun.Index] == null)
+            if (_mxRestrinctions == null || verb.Index >= _mxRestrinctions.GetLength(0) || noun.Index >= _mxRestrinctions.GetLength(1) || _mxRestrinctions[verb.Index, noun.Index] == null)
                 return null;
 
             return _mxRestrinctions[verb.Index, noun.Index].Parameters;
