@@ -343,7 +343,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                         Result = Format;
                         break;
                     }
-                    if (Extension.Oid.Value.Contains("2.5.29.3"))
+                    if (Extension.Oid.Value.Equals("2.5.29.3"))
                     {
                         Result = Format;
                         break;
@@ -395,9 +395,9 @@ namespace Fenlalio.CommonLibrary.Helpers
 
             foreach (string data in nameElements)
             {
-                if (data.Contains(Enum.GetName(typeof(DomainNames), component) + "="))
+                if (data.Trim().StartsWith(Enum.GetName(typeof(DomainNames), component) + "=", StringComparison.Ordinal))
                 {
-                    Result = data.Replace(Enum.GetName(typeof(DomainNames), component) + "=", string.Empty);
+                    Result = data.Trim().Substring(Enum.GetName(typeof(DomainNames), component).Length + 1);
                     break;
                 }
             }
@@ -1148,7 +1148,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                         SerialNumber = doc.CreateElement("Number");
 
                         mimeTypeIssuer.AppendChild(doc.CreateTextNode(peldavel.IssuerDN.GetValueList(X509Name.CN)[0].ToString()));
-                        value.AppendChild(doc.CreateTextNode(peldavel.NextUpdate.Value.ToString("yyyy-MM-dd'T'HH:mm:sszzz")));
+                        value.AppendChild(doc.CreateTextNode(peldavel.ThisUpdate.ToString("yyyy-MM-dd'T'HH:mm:sszzz")));
 
                         if (peldavel.GetRevokedCertificates() != null)
                         {
