@@ -94,6 +94,8 @@ namespace Fenlalio.CommonLibrary.Helpers
                 catch (FileNotFoundException)
                 {
                     num++;
+                    if (num >= 5)
+                        throw;
                     Thread.Sleep(1000);
                 }
                 finally
