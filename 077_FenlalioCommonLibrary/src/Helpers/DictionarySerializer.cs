@@ -74,7 +74,8 @@ namespace Fenlalio.CommonLibrary.Helpers
             {
                 StringReader sr = new StringReader(kvp.Value);
 
-                string[] tempKeys = kvp.Key.Split("@".ToCharArray());
+                int separatorIndex = kvp.Key.LastIndexOf('@');
+                string[] tempKeys = new string[] { kvp.Key.Substring(0, separatorIndex), kvp.Key.Substring(separatorIndex + 1) };
 
                 System.Type type = System.Type.GetType(tempKeys[1]);
 
