@@ -155,9 +155,9 @@ namespace Fenlalio.CommonLibrary.Helpers
             cellRange[rowIndex, colIndex].PutValue(value);
             if (cellStyle != null)
             {
-                // In this pattern '.' and ',' keep their format-code meanings, so it differs from
+                // In this pattern '.' and ',' keep their format-code meanings, so it matches
                 // the "#,##0.00 €" patterns set elsewhere.
-                cellStyle.Custom = string.Format("#.##0,00 {0}", currencyCode);
+                cellStyle.Custom = string.Format("#,##0.00 \"{0}\"", currencyCode);
                 cellRange[rowIndex, colIndex].SetStyle(cellStyle);
             }
         }
