@@ -69,6 +69,7 @@ namespace Fenlalio.CommonLibrary.Helpers
             {
                 foreach (string item in addresses)
                     addr = string.Format("{0}{2}{1}", addr, item, addressSeparator);
+                addr = addr.Substring(1);
             }
             return addr;
         }
