@@ -64,8 +64,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             }
             catch(Exception ex)
             {
-                if (m.BodyStream == null || (m.BodyStream != null && m.BodyStream.Length <= chunkSize))
+                if (m.BodyStream == null || (m.BodyStream != null && m.BodyStream.Length <= chunkSize) || obj2Send.Count < 2)
                     throw ex;
+                int half = obj2Send.Count / 2;
+                SendAllMessages(queuePath, obj2Send.GetRange(0, half), messageLabel, recoverable);
+                SendAllMessages(queuePath, obj2Send.GetRange(half, obj2Send.Count - half), messageLabel, recoverable);
             }
 
         }
