@@ -120,9 +120,9 @@ namespace Fenlalio.CommonLibrary.Helpers
                     // Example: "/Detail" and key "Cart" give "/Detail?key=Cart"; the key is
                     // inserted without URL encoding.
                     string detailUrl = string.Format("{0}?key={1}", sesssionObjectDetailUrl, key);
-                    lp = string.Format("<a href=\"{0}\">Detail</a>", detailUrl);
+                    lp = string.Format("<a href=\"{0}\">Detail</a>", HttpUtility.HtmlAttributeEncode(detailUrl));
                 }
-                sb.Append(string.Format("{0} | {1} | {2} | {3} </br>", lp, s, key.ToString(), v));
+                sb.Append(string.Format("{0} | {1} | {2} | {3} </br>", lp, HttpUtility.HtmlEncode(s), HttpUtility.HtmlEncode(key.ToString()), HttpUtility.HtmlEncode(v)));
             }
             return sb.ToString();
         }
