@@ -15,12 +15,12 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// Used by CheckSpecialCharactersCCE, which reports any match, and by
         /// RemoveSpecialCharactersCCE, which deletes every match.
         /// </summary>
-        public const string PATTERN_REGEX_SPECIAL_CHARACTERS = @"[^\x09\x0A\x0D\x20-\xD7FF\xE000-\xFFFD\x10000-x10FFFF]|[\x7F\x10]";
+        public const string PATTERN_REGEX_SPECIAL_CHARACTERS = @"[^\x09\x0A\x0D\x20-\uD7FF\uE000-\uFFFD\uD800-\uDFFF]|[\uD800-\uDBFF](?![\uDC00-\uDFFF])|(?<![\uD800-\uDBFF])[\uDC00-\uDFFF]|[\x7F\x10]";
         /// <summary>
         /// The same set as above, plus runs of '|', for the modification purpose and modification
         /// rejection log fields.
         /// </summary>
-        public const string PATTERN_REGEX_SPECIAL_CHARACTERS_MODIFICATION_PURPOSE_AND_MODIFICATION_REJECTION_LOG = @"[^\x09\x0A\x0D\x20-\xD7FF\xE000-\xFFFD\x10000-x10FFFF]|[\x7F\x10]|[|]+";
+        public const string PATTERN_REGEX_SPECIAL_CHARACTERS_MODIFICATION_PURPOSE_AND_MODIFICATION_REJECTION_LOG = @"[^\x09\x0A\x0D\x20-\uD7FF\uE000-\uFFFD\uD800-\uDFFF]|[\uD800-\uDBFF](?![\uDC00-\uDFFF])|(?<![\uD800-\uDBFF])[\uDC00-\uDFFF]|[\x7F\x10]|[|]+";
 
         /// <summary>
         /// Null or empty input comes back unchanged. A negative maxLength makes Substring throw
