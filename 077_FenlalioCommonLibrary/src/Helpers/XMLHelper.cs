@@ -28,13 +28,13 @@ namespace Fenlalio.CommonLibrary.Helpers
             if (!string.IsNullOrEmpty(str2Convert))
             {
                 string str2Normalize = StringHelper.Normalize(str2Convert, true);
-                if (string.IsNullOrEmpty(str2Convert))
+                if (string.IsNullOrEmpty(str2Normalize))
                 {
                     throw new ArgumentNullException("str2Normalize");
                 }
 
                 StringBuilder sb = new StringBuilder();
-                for (int i = 0; i < str2Convert.Length; i++)
+                for (int i = 0; i < str2Normalize.Length; i++)
                 {
                     char c = str2Normalize[i];
 
@@ -215,7 +215,7 @@ namespace Fenlalio.CommonLibrary.Helpers
             if (entity != null)
             {
                 StringBuilder serializedXMLTxt = new StringBuilder();
-                XmlSerializer serializer = new XmlSerializer(typeof(T));
+                XmlSerializer serializer = new XmlSerializer(typeof(T), defaultNamespace);
 
                 XmlSerializerNamespaces serializerNamespaces = new XmlSerializerNamespaces();
                 // Declares defaultNamespace as the unprefixed namespace. It replaces the xsi and
