@@ -238,13 +238,13 @@ namespace Fenlalio.CommonLibrary.Helpers
                                 if (extPos == -1)
                                 {
                                     string currentFileName = duplicatedResultList.ElementAt(i).Value;
-                                    resultList.Add(new KeyValuePair<string, string>(duplicatedResultList.ElementAt(i).Key, string.Format("{0}_{1}", currentFileName, i + 1)));
+                                    resultList.Add(new KeyValuePair<string, string>(file.Key, string.Format("{0}_{1}", currentFileName, i + 1)));
                                 }
                                 else
                                 {
                                     string currentFileName = duplicatedResultList.ElementAt(i).Value.Substring(0, extPos);
                                     string currentFileExt = duplicatedResultList.ElementAt(i).Value.Substring(extPos);
-                                    resultList.Add(new KeyValuePair<string, string>(duplicatedResultList.ElementAt(i).Key, string.Format("{0}_{1}{2}", currentFileName, i + 1, currentFileExt)));
+                                    resultList.Add(new KeyValuePair<string, string>(file.Key, string.Format("{0}_{1}{2}", currentFileName, i + 1, currentFileExt)));
                                 }
 
                                 originalSourceFileNameList.Add(duplicatedResultList.ElementAt(i).Value);
