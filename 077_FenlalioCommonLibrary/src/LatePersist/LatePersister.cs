@@ -83,11 +83,10 @@ namespace Fenlalio.CommonLibrary.LatePersist
             string path = pathTmp + (string.IsNullOrWhiteSpace(extension) ? EXTENSION : extension);
 
             // raise an exception if the file already exists
-            if (File.Exists(pathTmp))
+            if (File.Exists(pathTmp) || File.Exists(path))
             {
-                // Only the temporary name is checked; a file already queued under the final
-                // extension for the same id is not detected here, and File.Move would then throw
-                // because the target exists.
+                // Both the temporary name and the queued name are checked, so an id that is
+                // already queued is reported here before any file is written.
                 throw new ArgumentException(string.Format("The object \"{0}\" was already added!", latePersistId));
             }
 
@@ -464,7 +463,8 @@ namespace Fenlalio.CommonLibrary.LatePersist
             try
             {
                 // deserialize all
-                var allItems = LatePersister.DeserializeAll(files, eventLog);
+                var failedFiles = new List<FileInfo>();
+                var allItems = LatePersister.DeserializeAll(files, eventLog, failedFiles);
 
                 // All entity types are saved in one transaction, so a failure in any repository
                 // rolls back the whole chunk and no file is deleted.
@@ -490,8 +490,10 @@ namespace Fenlalio.CommonLibrary.LatePersist
                 foreach (FileInfo fileInfo in files)
                 {
                     // Files are deleted only after the commit; a crash in between means the
-                    // records are saved again on the next run.
-                    fileInfo.Delete();
+                    // records are saved again on the next run. Files that failed to deserialize
+                    // are kept.
+                    if (!failedFiles.Contains(fileInfo))
+                        fileInfo.Delete();
                 }
 
                 return true;
@@ -618,7 +620,7 @@ namespace Fenlalio.CommonLibrary.LatePersist
         /// Deserializes all binary files into entities of belonging to customList, using type as key
         /// </summary>
         /// <returns></returns>
-        private static Dictionary<Type, CustomList<BaseEntity>> DeserializeAll(IEnumerable<FileInfo> files, EventLog log = null)
+        private static Dictionary<Type, CustomList<BaseEntity>> DeserializeAll(IEnumerable<FileInfo> files, EventLog log = null, ICollection<FileInfo> failedFiles = null)
         {
             // create dictionary
             var allItems = new Dictionary<Type, CustomList<BaseEntity>>();
@@ -663,12 +665,16 @@ namespace Fenlalio.CommonLibrary.LatePersist
                     }                  
                     catch (ArgumentException argumentException)
                     {                        
+                        if (failedFiles != null)
+                            failedFiles.Add(file);
                         TreatErrorFile(argumentException, new FileInfo(file.FullName));
                     }
                     catch (Exception ex)
                     {
                         //safe guard
                         LogHelper.Instance.Error(new Exception(string.Concat("Unable to deserialize file ", file.Name, ". Error was : ", ex.GetAllMessagesAndStackTrace())));
+                        if (failedFiles != null)
+                            failedFiles.Add(file);
                         TreatErrorFile(ex, new FileInfo(file.FullName));
                     }
                 }
