@@ -184,9 +184,14 @@ namespace Fenlalio.CommonLibrary.Reflection
 
             String key = code.ToMD5Hash();
 
-            // Double-checked lookup: the fast read happens outside the lock and is repeated inside
-            // it, so only one thread compiles a given key.
-            if (!_cachedAssemblies.TryGetValue(key, out compilationResult))
+            // Double-checked lookup: the fast read is taken under the lock and is repeated inside
+            // the compiling lock, so only one thread compiles a given key.
+            bool found;
+            lock (_cachedAssemblies)
+            {
+                found = _cachedAssemblies.TryGetValue(key, out compilationResult);
+            }
+            if (!found)
             {
                 lock (_cachedAssemblies)
                 {
@@ -326,23 +331,23 @@ namespace Fenlalio.CommonLibrary.Reflection
 
         /// <summary>
         /// Example: List&lt;Int32&gt; renders as
-        /// "System.Collections.Generic.List&lt;System.Int32&gt;". Generic arguments use FullName,
-        /// so they are not rendered recursively in C# syntax.
+        /// "System.Collections.Generic.List&lt;System.Int32&gt;". Generic arguments are rendered
+        /// recursively in C# syntax.
         /// </summary>
         private static String GetTypeFullName(Type type)
         {
             if (!type.IsGenericType)
             {
-                return type.FullName;
+                return type.FullName.Replace('+', '.');
             }
 
             String fullName = String.Empty;
             Int32 backQuoteIndex = type.FullName.IndexOf('`');
-            String returnTypeWithoutGenerics = type.FullName.Substring(0, backQuoteIndex);
+            String returnTypeWithoutGenerics = type.FullName.Substring(0, backQuoteIndex).Replace('+', '.');
             String genericArguments = String.Empty;
             foreach (Type t in type.GetGenericArguments())
             {
-                genericArguments += t.FullName + ",";
+                genericArguments += GetTypeFullName(t) + ",";
             }
             genericArguments = genericArguments.Substring(0, genericArguments.LastIndexOf(","));
 
