@@ -258,6 +258,10 @@ namespace Fenlalio.CommonLibrary.Reporting
                 bool placeholderNodeRemoved = false;
 
                 XmlNode parentNode = placeHolNode.ParentNode;
+                if (parentNode == null)
+                {
+                    continue;
+                }
                 for (int index = 0; index < placeholderName.Count; index++)
                 {
                     // Only the first matching entry is applied, because each branch breaks.
