@@ -182,6 +182,11 @@ namespace Fenlalio.CommonLibrary.SOA
 			        {
 				        definedValue = values[new CultureInfo(CultureInfo.GetCultureInfo(bss).TwoLetterISOLanguageName)]; ;
 			        }
+			        //Otherwise the first stored value
+			        else if (values.Count > 0)
+			        {
+				        definedValue = values.Values.First();
+			        }
 		        }
                 // if Dictionary is not null or empty, select the first language value
                 else if (values != null && values.Count > 0)
