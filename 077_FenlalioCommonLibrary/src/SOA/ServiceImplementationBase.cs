@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.SOA
                 {
                     throw new System.ServiceModel.FaultException<string>(ex.GetAllMessagesAndStackTrace(), 
                                                                         (ex.GetAllMessagesAndStackTrace()),
-                                                                        new System.ServiceModel.FaultCode(ex.Message));
+                                                                        new System.ServiceModel.FaultCode("Exception"));
                 }
                 finally
                 {
@@ -165,7 +165,7 @@ namespace Fenlalio.CommonLibrary.SOA
                 {
                     throw new System.ServiceModel.FaultException<string>(ex.GetAllMessagesAndStackTrace(),
                                                                             (ex.GetAllMessagesAndStackTrace()),
-                                                                            new System.ServiceModel.FaultCode(ex.Message));
+                                                                            new System.ServiceModel.FaultCode("Exception"));
                 }
                 finally
                 {
