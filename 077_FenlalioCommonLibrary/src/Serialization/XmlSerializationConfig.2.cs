@@ -334,11 +334,14 @@ namespace Fenlalio.CommonLibrary.Serialization
         public void ClearPrimitiveFieldsConfigs()
         {
             if (_attributeConfigs != null) {
-                // Only the attribute configurations are cleared; _attributesFieldsMap and
-                // _attsOrder keep their entries, so GetFieldsSerializedAsAttributes still lists
-                // the cleared fields and re-adding one throws on the serialized name.
+                // The attribute configurations, their serialized name map and their order are
+                // cleared together, so the cleared fields can be registered again.
                 _attributeConfigs.Clear();
             }
+            if (_attributesFieldsMap != null) {
+                _attributesFieldsMap.Clear();
+            }
+            _attsOrder = null;
         }
 
         #endregion
