@@ -201,9 +201,8 @@ namespace Fenlalio.CommonLibrary.Services
 
             // Formatted here directly with the culture's pattern, not through an overridable step.
             string fullPattern = GetDateShortTimePattern(cultureInfo);
-            // The pattern comes from the given culture, but ToString uses the current thread
-            // culture for month names and separators.
-            return zoneDateTime.ToString(fullPattern);
+            // The pattern, month names and separators all come from the given culture.
+            return zoneDateTime.ToString(fullPattern, cultureInfo);
         }
 
         public string FormatToShortTimePattern(DateTime dateTime, string languageCode, string timeZoneCode)
@@ -369,10 +368,10 @@ namespace Fenlalio.CommonLibrary.Services
             // "03 Mar".
             if (zoneDateTime.Date.CompareTo(dateToCompare.Date) == 0) {
                 //Same day
-                formatted = zoneDateTime.ToString("HH:mm");
+                formatted = zoneDateTime.ToString("HH:mm", cultureInfo);
             } else {
                 //Not same date
-                formatted = zoneDateTime.ToString("dd MMM");
+                formatted = zoneDateTime.ToString("dd MMM", cultureInfo);
             }
 
             return formatted;
