@@ -91,13 +91,13 @@ namespace System.Collections.Generic
         }
 
         /// <summary>
-        /// When the item is missing, IndexOf gives -1 and the List constructor throws on that
-        /// negative capacity.
+        /// When the item is missing, IndexOf gives -1 and an empty list is
+        /// returned.
         /// </summary>
         public static IList<T> PreviousItems<T>(this IList<T> items, T item)
         {
             var index = items.IndexOf(item);
-            var previous = new List<T>(index);
+            var previous = new List<T>(Math.Max(index, 0));
             for(int i = 0; i < index; i++)
             {
                 previous.Add(items[i]);
