@@ -23,16 +23,18 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers
         /// <returns>The action result.</returns>
         protected override ActionResult IndexInternal()
         {
-            // The model is only filled when DocumentId is present. Without it, only the style
-            // block and the base page are rendered. The id must be numeric, or Convert.ToInt64
-            // throws.
-            if (this.Request.QueryString["DocumentId"] != null)
+            // The model is only filled when DocumentId is present and names a document with at
+            // least one signature. Otherwise, only the style block and the base page are rendered.
+            // The id must be numeric, or Convert.ToInt64 throws.
+            FenlalioReceiverDocumentModelValueNode documentSelected = null;
+            FenlalioReceiverSignatureModelValueNode signatureNode = null;
+            if (this.Request.QueryString["DocumentId"] != null
+                && (documentSelected = this.GetDocument(Convert.ToInt64(this.Request.QueryString["DocumentId"]))) != null
+                && (signatureNode = this.GetSignatureFromList(documentSelected)) != null)
             {
-                // GetDocument returns null when no document has this id, and the lines below then
-                // dereference that result.
-                FenlalioReceiverDocumentModelValueNode documentSelected = this.GetDocument(Convert.ToInt64(this.Request.QueryString["DocumentId"]));
+                // GetDocument returns null when no document has this id, and the condition above
+                // skips this block in that case.
                 FileReceiverModelValueNode fileNode = this.GetFileFromList(documentSelected);
-                FenlalioReceiverSignatureModelValueNode signatureNode = this.GetSignatureFromList(documentSelected);
 
                 // When the signature has no validation time, fill it with the current UTC time.
                 // The status text below reads LastValidation.Value.Value, and that read needs a
@@ -65,9 +67,9 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers
                 this.Model.SignatureInformationDocumentHash.Value = SignatureHelper.GetReferenceFileHash(signatureContent);
                 this.Model.SignatureInformationType.Value = SignatureHelper.GetSignatureTypeString(SignatureHelper.GetSignatureType(signatureContent));
                 StringBuilder signatureValidation = new StringBuilder();
-                // IsFileValid is a nullable flag that is read with .Value, so a signature with no
-                // flag set throws here.
-                if (signatureNode.Value.IsFileValid.Value.Value)
+                // IsFileValid is a nullable flag, so a signature with no flag set is treated as
+                // not valid.
+                if (signatureNode.Value.IsFileValid.Value == true)
                 {
                     signatureValidation.Append("Valid (");
                 }
