@@ -48,7 +48,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 // Text receives the model's state object only when it holds a value; otherwise
                 // Text is left null, so an empty state renders no text rather than an empty
                 // wrapper.
-                this._frmDigitalSignatureDetailFormTblMainTableTrMainTableRow4TdMainTableRow4Cell1FdsMainTableRow4Cell1FieldSetTblRow4Cell1FieldSetTableTrRow4Cell1FieldSetTableRow6TdRow4Cell1FieldSetTableRow6Cell2SpnCertificateInformationStateValue.Text = this.Model.CertificateInformationState.HasValue ? this.Model.CertificateInformationState : null;
+                this._frmDigitalSignatureDetailFormTblMainTableTrMainTableRow4TdMainTableRow4Cell1FdsMainTableRow4Cell1FieldSetTblRow4Cell1FieldSetTableTrRow4Cell1FieldSetTableRow6TdRow4Cell1FieldSetTableRow6Cell2SpnCertificateInformationStateValue.Text = !object.ReferenceEquals(this.Model.CertificateInformationState, null) && this.Model.CertificateInformationState.HasValue ? this.Model.CertificateInformationState : null;
 
                 // Only a format-string value carries placeholder values. Plain text skips this
                 // block and gets no data-sentencevalues attribute.
