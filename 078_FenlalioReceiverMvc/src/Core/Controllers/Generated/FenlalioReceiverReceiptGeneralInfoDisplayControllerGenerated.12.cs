@@ -54,7 +54,8 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 									tmpMVCViewTextBox.ValueNode = delegate(){ return base.Model.FenlalioReceiverReceipt.Value.IsSigned; };
 									tmpMVCViewTextBox.CssClass = "MVCViewTextBox";
 									tmpMVCViewTextBox.ParentElement = this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow9TdTableActionAndDocumentInformationRow9Cell2;
-									tmpMVCViewTextBox.Value = base.Model.FenlalioReceiverReceipt.Value.IsSigned;
+									if(base.Model.FenlalioReceiverReceipt.HasValue)
+										tmpMVCViewTextBox.Value = base.Model.FenlalioReceiverReceipt.Value.IsSigned;
 								this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow9TdTableActionAndDocumentInformationRow9Cell2TxtDocumentSignedTB = tmpMVCViewTextBox;
 								
 									// The model node is linked back to this element only when the
