@@ -34,9 +34,10 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 // initialized first. The cell methods below always store themselves before
                 // building their children, and that order is what lets this read work.
                 element.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow10TdTableActionAndDocumentInformationRow10Cell2;
-                // This line reads Model.FenlalioReceiverReceipt.Value before the HasValue check
-                // further down, so it runs even when the receipt is absent.
-                element.Value = Model.FenlalioReceiverReceipt.Value.NumberOfAttachements;
+                // This line reads Model.FenlalioReceiverReceipt.Value only when the receipt is
+                // present, so Value stays unset when the receipt is absent.
+                if (Model.FenlalioReceiverReceipt.HasValue)
+                    element.Value = Model.FenlalioReceiverReceipt.Value.NumberOfAttachements;
                 // The element is stored before the node-identifier step so that it is already
                 // visible on the controller even if the code below throws.
                 instance._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow10TdTableActionAndDocumentInformationRow10Cell2TxtNrAttachmentsTB = element;
