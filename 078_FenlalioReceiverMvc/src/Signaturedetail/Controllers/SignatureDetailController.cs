@@ -29,6 +29,9 @@ namespace Fenlalio.Receiver.Mvc.Signaturedetail.Controllers {
             
 	        if (document != "") {
 	            FenlalioReceiverDocument doc = GetSelectedDocument(Convert.ToInt64(document), GetReceipt());
+	            if (doc == null) {
+	                return base.IndexInternal();
+	            }
 	            FileReceiver file = GetFileFromDocument(doc);
 	            FenlalioReceiverSignature signData = GetSignatureFromDocument(doc);
                 
@@ -38,6 +41,10 @@ namespace Fenlalio.Receiver.Mvc.Signaturedetail.Controllers {
 	                Model.DocumentInformationHash.Value = file.Hash;
 	                Model.DocumentInformationHashSha1.Value = file.HashSha1;
 	                Model.SignatureInformationType.Value = "Embedded signature";
+	                return base.IndexInternal();
+	            }
+            
+	            if (signData == null) {
 	                return base.IndexInternal();
 	            }
             
@@ -66,7 +73,7 @@ namespace Fenlalio.Receiver.Mvc.Signaturedetail.Controllers {
 	            Model.DocumentInformationHashSha1.Value = file.HashSha1;
             
 	            StringBuilder result = new System.Text.StringBuilder();
-	            if (signData.IsFileValid.Value) {
+	            if (signData.IsFileValid == true) {
 	                result.Append("Valid (");
 	            }
 	            else {
