@@ -71,9 +71,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // sentences must be loaded with this screen; AddIfNew keeps one entry however many
             // rows are built.
             this.IncludedScreenCodes.AddIfNew(@"Translator.Core.SentenceGroupType");
-            // Unlike the Code cell, the key is built before any HasValue check, so a row with no
-            // value or no GroupType value throws here rather than rendering an empty span.
-            var a = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(@"Translator.Core.SentenceGroupType." + item.Value.GroupType.Value.ToString())
+            // As in the Code cell, a row with no value or no GroupType value gets no key and
+            // renders an empty span.
+            var a = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan((item.HasValue && item.Value.GroupType.HasValue) ? @"Translator.Core.SentenceGroupType." + item.Value.GroupType.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultGroupType_{0}", rowIdxResultList),
