@@ -609,10 +609,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	                      {
 	                          new MVCViewArgument()
 	                          {
-	                              Name = "code",
+	                              Name = "inputText",
 	                              Value = new MVCViewFormElementArgumentValue()
 	                              {
-	                                  Element = () => _hdnLUCompanyHidden,
+	                                  Element = () => _txtLUCompanyText,
 	                                  AddEncodeUri = true,
 	                              }
 	                          }
@@ -1517,9 +1517,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 	    return result;
 	}
 	/// <summary>
-	/// This is the target of the lookup's bind trigger. That trigger sends an argument named "code"
-	/// taken from the hidden field, but this parameter is named inputText, so that argument is not
-	/// bound to it by name.
+	/// This is the target of the lookup's bind trigger. That trigger sends an argument named
+	/// inputText taken from the lookup's text box, which binds to this parameter by name.
 	/// </summary>
 	[AcceptVerbs(HttpVerbs.Get)]
 	public ActionResult GetCompanies(String inputText)
