@@ -124,7 +124,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // The span's resource key is built from the state value, for example
             // "CommonLibrary.Common.BaseState." followed by that value's text, so each state shows
             // the label registered under that key rather than the raw value.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString());
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null);
             mVCViewSpan.Controller = this;
             mVCViewSpan.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList);
             mVCViewSpan.ValueNode = () => item.Value.State;
