@@ -488,7 +488,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             
             // The widget is rebuilt before it is told which search mode to show, so the flag is
             // applied to a fresh element.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.GetValueOrDefault();
             
             // In each bulk perspective the state filter is locked to the only state the action can
             // apply to. Activate and Delete list inactive languages, Deactivate lists active ones.
