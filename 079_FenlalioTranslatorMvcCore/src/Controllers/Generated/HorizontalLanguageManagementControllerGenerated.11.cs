@@ -152,7 +152,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // The display key is the prefix plus the state value's string form, for example
             // "CommonLibrary.Common.BaseState." followed by that value. The prefix matches the
             // screen code registered above.
-            var viewElementInstance = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            var viewElementInstance = new MVCViewSpan(item.HasValue && item.Value.State != null && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
              {
                     Controller = this, 
                     Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList), 
