@@ -147,9 +147,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // Registers the sentence type screen once per controller so its localized labels are
             // available to the span keyed "Translator.Core.SentenceType.<value>" below.
             IncludedScreenCodes.AddIfNew("Translator.Core.SentenceType");
-            // Reads SentenceType.Value without checking HasValue, so a row whose item or sentence
-            // type has no value fails here, before the guarded assignment below is reached.
-            var span = new MVCViewSpan("Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString())
+            // Reads SentenceType.Value only when the row item and its sentence type carry a value;
+            // otherwise the span gets no key and renders empty.
+            var span = new MVCViewSpan((item.HasValue && item.Value.SentenceType.HasValue) ? "Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("rptSentencesRep_rpteelem_trRow1_{0}_tdCell2_spnSentenceType", rowIdxSentencesRep),
