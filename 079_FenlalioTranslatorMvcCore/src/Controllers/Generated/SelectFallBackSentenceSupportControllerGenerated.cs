@@ -429,8 +429,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 FoundSentencesNumberedPaginator.PostBackTrigger
                 = new MVCViewElementPostBackTrigger();
                 FoundSentencesNumberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
-                // Paging posts back to FoundSentencesGoToPage, the only action here accepting
-                // POST; the other actions accept GET only.
+                // Paging posts back to FoundSentencesGoToPage, which accepts POST; Cancel also
+                // accepts POST, and the other actions accept GET only.
                 FoundSentencesNumberedPaginator.PostBackTrigger.ActionName = "FoundSentencesGoToPage";
                 FoundSentencesNumberedPaginator.PostBackTrigger.ControllerName = CONTROLLER_NAME;
                 _grdFoundSentences.Paginators.Add(FoundSentencesNumberedPaginator);
@@ -934,7 +934,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
         /// <summary>
         /// Cancel   action method
         /// </summary>
-        [AcceptVerbs(HttpVerbs.Get)]
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Cancel()
         {
             if (Model == null)
