@@ -32,7 +32,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             IncludedScreenCodes.AddIfNew("Translator.Core.SentenceType");
             // The element code ends in the row's sentence type value, so each type gets its own
             // screen-element entry; line 44 registers the type screen so those codes resolve.
-            MVCViewSpan toReturn = new MVCViewSpan("Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString())
+            MVCViewSpan toReturn = new MVCViewSpan(item.HasValue && item.Value.SentenceType.HasValue ? "Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("grdSentences_tdSentenceType_spnSentenceType_{0}", rowIdxSentences),
