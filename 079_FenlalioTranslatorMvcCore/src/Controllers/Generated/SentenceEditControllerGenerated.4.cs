@@ -34,7 +34,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                 this._lkpFallBackSentence.HiddenValue = base.Model.SentenceToEdit.Value.FallBackSentenceId;
                 this._lkpFallBackSentence.RemoveInputText = true;
                 // The hidden element must exist before it is attached here. The bind trigger's
-                // "code" argument also reads _hdnFallBackSentenceHidden through a lambda each time
+                // "code" argument reads _txtFallBackSentenceText through a lambda each time
                 // it fires.
                 InitializeFallBackSentenceHiddenElement();
                 _lkpFallBackSentence.HiddenField = _hdnFallBackSentenceHidden;
@@ -59,12 +59,12 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                     Method = HttpVerbs.Get,
                     Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
                                 new MVCViewArgument {
-                                            // This value comes from the hidden element when the
-                                            // trigger fires, not from the text box, and it is
+                                            // This value comes from the text box when the
+                                            // trigger fires, and it is
                                             // URI-encoded before it goes into the GET request.
                                             Name = "code",
                                             Value = new MVCViewFormElementArgumentValue {
-                                                        Element = () => _hdnFallBackSentenceHidden,
+                                                        Element = () => _txtFallBackSentenceText,
                                                         AddEncodeUri = true}}})};
                 _lkpFallBackSentence.DisplayButton = true;
                 MVCViewAutoCompleteRowCreator<GetSentenceListByCodeQueryResultSetModelValueNode> _autoComp = delegate(
