@@ -64,9 +64,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
         }
 
         /// <summary>
-        /// Builds the type cell for one result row. Unlike the code cell, the span's constructor
-        /// reads item.Value.GroupType.Value before any HasValue check, so a row whose value or
-        /// group type is absent fails here rather than rendering an empty cell.
+        /// Builds the type cell for one result row. Unlike the code cell, the span is given a
+        /// sentence code built from the group type, or no code when the row's value or group type
+        /// is absent, so such a row renders an empty cell.
         /// </summary>
         public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTypeColMatchingResultGroupTypeElement(MVCViewElement typeColColumn, SentenceGroupIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList) {
             // Registers the type screen's sentences once per request so the per-type codes built
@@ -76,7 +76,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated {
             // type's string form, so a type value of Standard resolves to
             // "Translator.Core.SentenceGroupType.Standard". Renaming a type value therefore needs
             // a matching sentence entry.
-            MVCViewSpan element = new MVCViewSpan(("Translator.Core.SentenceGroupType." + item.Value.GroupType.Value.ToString()));
+            MVCViewSpan element = new MVCViewSpan(((item.HasValue 
+                        && !object.ReferenceEquals(item.Value.GroupType, null) 
+                        && item.Value.GroupType.HasValue) ? ("Translator.Core.SentenceGroupType." + item.Value.GroupType.Value.ToString()) : null));
             element.Controller = this;
             element.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultGroupType_{0}", rowIdxResultList);
             element.ValueNode = () => item.Value.GroupType;
