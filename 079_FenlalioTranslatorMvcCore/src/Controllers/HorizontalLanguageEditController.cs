@@ -149,8 +149,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
             // code.
             ValidateCompanyLookUp();
 
-            // The criteria are saved even when the language save failed, and their result is not
+            // The criteria are saved only when the language save succeeded, and their result is not
             // checked, so the message below reports the language save only.
+            if (horizLangSaveSuccess)
             using (AdministrationServiceClient client = new AdministrationServiceClient())
             {
                 SaveSelectedScopeCriteriasRequestMessage selectCriteriasReq = new SaveSelectedScopeCriteriasRequestMessage(this.CurrentUserContext)
