@@ -134,11 +134,11 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
 
         protected override ActionResult SingleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            // Fetches from the service only when the requested window reaches past the rows
-            // already held and past the last fetched end index; otherwise the page is served from
-            // Model.Languages. Because && binds tighter than ||, a null Languages alone forces a
-            // fetch.
-            if(Model.Languages == null || endIdx > Model.Languages.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value)
+            // Fetches from the service when model storage is disabled, or when the requested window
+            // reaches past the rows already held and past the last fetched end index; otherwise the
+            // page is served from Model.Languages. Because && binds tighter than ||, a null
+            // Languages alone forces a fetch.
+            if(Model.Languages == null || !ModelStorageEnabled || endIdx > Model.Languages.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value)
             {
                 // The incoming indexes are one lower than the indexes sent to the service, so one
                 // is added to each; a page of 0..9 is requested as 1..10.
@@ -188,9 +188,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
 
         protected override ActionResult MultipleSelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            // Same fetch rule as the single-select grid: query only when the window passes both
-            // the held rows and the last fetched end index.
-            if (Model.Languages == null || endIdx > Model.Languages.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value)
+            // Same fetch rule as the single-select grid: query when model storage is disabled, or
+            // when the window passes both the held rows and the last fetched end index.
+            if (Model.Languages == null || !ModelStorageEnabled || endIdx > Model.Languages.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value)
             {
                 Model.StartIndex.Value = startIdx + 1;
                 Model.EndIndex.Value = endIdx + 1;
