@@ -57,13 +57,16 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
          * 
          * @param applyFilter indicates whether or not to apply the search input text as the name filter.
          */
-        private void RefreshSearchResultsModel(bool applyFilter, bool resetSelection)
+        private void RefreshSearchResultsModel(bool applyFilter, bool resetSelection, bool appendSegment = false)
         {
             using (CompaniesServiceClient client = new CompaniesServiceClient())
             {
-                // The found list is always replaced, never appended, so each call holds only the
-                // segment just requested.
-                this.Model.FoundCompanies.Value = new NodeBase<KeyValuePairModelValueNode>();
+                // The found list is replaced, except when paging appends the next segment, so it
+                // then holds every row loaded so far.
+                if (this.Model.FoundCompanies.Value == null || !appendSegment)
+                {
+                    this.Model.FoundCompanies.Value = new NodeBase<KeyValuePairModelValueNode>();
+                }
 
                 // Trimmed and lower-cased; with no filter the name pattern becomes "%%", which
                 // matches every name.
@@ -128,7 +131,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                 // forward.
                 if (requestedSegment < this.Model.CompanySearchEndIndex.Value.Value)
                 {
-                    this.RefreshSearchResultsModel(true, false);
+                    this.RefreshSearchResultsModel(true, false, true);
                 }
             }
             
