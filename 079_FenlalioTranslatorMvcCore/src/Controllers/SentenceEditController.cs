@@ -118,7 +118,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                         {
                             IEnumerable<SentenceGetSentenceValuesAllLanguagesQueryResultSetModelValueNode> sentenceValueToDisplayEnumerable = 
                                 Model.MatchingResults.Value.Where(entry => entry.Value.LanguageId.Value.Equals(sentenceValue.Value.LanguageId.Value));
-                            sentenceValueToDisplayEnumerable.First().Value.SentenceValueText.Value = sentenceValue.Value.Value.Value;
+                            SentenceGetSentenceValuesAllLanguagesQueryResultSetModelValueNode sentenceValueToDisplay = sentenceValueToDisplayEnumerable.FirstOrDefault();
+                            if (sentenceValueToDisplay != null)
+                                sentenceValueToDisplay.Value.SentenceValueText.Value = sentenceValue.Value.Value.Value;
                         }
                     }
                     else
@@ -337,6 +339,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers
                                 existingValue.Value = new SentenceValueModel();
                                 existingValue.Value.Value.Value = resultSetNode.Value.SentenceValueText.Value;
                                 existingValue.Value.LanguageId.Value = resultSetNode.Value.LanguageId.Value;
+                                existingValue.Value.SentenceId.Value = Model.SentenceToEdit.Value.Id.Value;
                                 sentence.Value.Values.Value.AddChildNode(existingValue);
                                 resultSetNode.Value.SentenceValueId.Value = existingValue.Value.Id.Value;
                             }
