@@ -279,18 +279,27 @@ namespace Fenlalio.Translator.Mvc.Core.Models
                 model.Name.OriginalValue = model.Name.Value;
                 model.Description.Value = (System.String)dc.Description;
                 model.Description.OriginalValue = model.Description.Value;
-                // The fallback language, flag image hash and parent language are copied only when
-                // the record has them, so a null there keeps whatever the model held before
-                // instead of clearing it.
+                // The fallback language, flag image hash and parent language are copied when
+                // the record has them, and a null there clears the model's value.
                 if (dc.FallBackLanguageId.HasValue == true)
                 {
                     model.FallBackLanguageId.Value = (System.Int64?)dc.FallBackLanguageId;
                     model.FallBackLanguageId.OriginalValue = model.FallBackLanguageId.Value;
                 }
+                else
+                {
+                    model.FallBackLanguageId.Value = null;
+                    model.FallBackLanguageId.OriginalValue = null;
+                }
                 if (dc.FlagImageHash != null)
                 {
                     model.FlagImageHash.Value = (System.String)dc.FlagImageHash;
                     model.FlagImageHash.OriginalValue = model.FlagImageHash.Value;
+                }
+                else
+                {
+                    model.FlagImageHash.Value = null;
+                    model.FlagImageHash.OriginalValue = null;
                 }
                 // IsHorizontal and ActivationState are always overwritten, so a null in the record
                 // clears them in the model.
@@ -300,6 +309,11 @@ namespace Fenlalio.Translator.Mvc.Core.Models
                 {
                     model.ParentLanguageId.Value = (System.Int64?)dc.ParentLanguageId;
                     model.ParentLanguageId.OriginalValue = model.ParentLanguageId.Value;
+                }
+                else
+                {
+                    model.ParentLanguageId.Value = null;
+                    model.ParentLanguageId.OriginalValue = null;
                 }
                 model.ActivationState.Value = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)dc.ActivationState;
                 model.ActivationState.OriginalValue = model.ActivationState.Value;
