@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
         {
             double days = Math.Floor(elapsedTime.TotalDays);
             string formatPattern = GetDatePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             // Unlike the other methods, this overload takes no date, so the description does not
             // depend on the value shown.
             string timeZoneDescription = GetTimeZoneDescription(cultureInfo, zoneInfo);
@@ -43,7 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
             if (days >= 1 && days <= 30)
             {
                 formatPattern = GetDateShortTimePattern(cultureInfo);
-                result = zoneDateTime.ToString(formatPattern);
+                result = zoneDateTime.ToString(formatPattern, cultureInfo);
 
                 // Placeholders are count, unit word, elapsed description, formatted value, zone
                 // description. The zone text follows the value inside the same parentheses with no
@@ -59,7 +59,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
             TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateLongTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
 
@@ -111,7 +111,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
         TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDatePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
 
             return result;
         }
@@ -120,7 +120,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
             TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateShortTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
             // The zone description appears only as a tooltip in the title attribute, not as
@@ -144,7 +144,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
             TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateShortTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
             // Only the whole-hour part of the offset is printed. For example, +5:30 shows "UTC
             // +5", and -3:30 shows "UTC -3" because Hours keeps the sign. Zero gets no sign.
@@ -172,7 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
         protected override string FormatToLongUTCDateTimePatternInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateLongTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
             return String.Format(DATETIME_HOW_LONG_AGO_DEFAULT_PATTERN, result, timeZoneDescription);
@@ -181,7 +181,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
         protected override string FormatToLongUTCDateTimePatternNoStyleInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateLongTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
             return String.Format(DATETIME_HOW_LONG_AGO_DEFAULT_PATTERN_NO_STYLE, result, timeZoneDescription);
@@ -190,7 +190,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Services
         protected override string FormatToDateOnlyPatternInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             string formatPattern = GetDateOnlyTimePattern(cultureInfo);
-            string result = zoneDateTime.ToString(formatPattern);
+            string result = zoneDateTime.ToString(formatPattern, cultureInfo);
             string timeZoneDescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
             // Only the date is visible; the zone description is the tooltip.

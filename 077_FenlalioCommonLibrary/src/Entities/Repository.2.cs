@@ -755,6 +755,7 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     DateTime dt = (DateTime)retVal;
                     dt = dt.ToUniversalTime();
+                    retVal = dt;
                 }
                 if (value is string)
                 {

@@ -133,7 +133,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                         string message = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("CommonLibrary.Common.CommonMessages.InvalidDocumentName", SentenceTypeDataContract.WebSentence, "Document name has invalid characters") + " (";
 
                         List<char> listSpecialCharacters = new List<char>();
-                        string pattern = @"[^\x09\x0A\x0D\x20-\xD7FF\xE000-\xFFFD\x10000-x10FFFF]|[\x7F\x10]";
+                        string pattern = StringHelper.PATTERN_REGEX_SPECIAL_CHARACTERS;
 
                         // Each match is one character long, so the character at match.Index is the
                         // offending one.

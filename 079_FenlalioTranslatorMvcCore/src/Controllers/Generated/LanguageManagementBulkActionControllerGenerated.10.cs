@@ -148,7 +148,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // row. The span's label key is built by appending the state value to that same prefix.
             this.IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
             var toReturn =
-                new MVCViewSpan(@"CommonLibrary.Common.BaseState." + item.Value.State.Value)
+                new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? @"CommonLibrary.Common.BaseState." + item.Value.State.Value : null)
                     {
                         Controller = this,
                         Id =
@@ -156,8 +156,7 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
                         ValueNode = () => item.Value.State,
                         ParentElement = stateColColumn,
                     };
-            // Text is null when the row or its state has no value. The label key above is built
-            // whatever this check finds.
+            // Text is null when the row or its state has no value, and so is the label key above.
             toReturn.Text = item.HasValue && (item.Value.State.HasValue) ? item.Value.State : null;
             if ((toReturn.Text) is StringFormatValueWrapper)
             {

@@ -125,9 +125,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// be resolved.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The state value forms the key suffix, e.g. a state of 1 gives
-            // "CommonLibrary.Common.BaseState.1". It reads item.Value.State.Value before the
-            // HasValue checks below, so those checks do not guard this line.
-            var __stateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.Value.State.Value).ToString());
+            // "CommonLibrary.Common.BaseState.1". It reads item.Value.State.Value only after the
+            // same HasValue checks as Text below; otherwise the span gets no key.
+            var __stateElement = new MVCViewSpan((item.HasValue && item.Value.State.HasValue) ? "CommonLibrary.Common.BaseState." + (item.Value.State.Value).ToString() : null);
             __stateElement.Controller = this;
             __stateElement.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_" + (rowIdxResultList).ToString();
             __stateElement.ValueNode = (() => { return item.Value.State; });

@@ -409,10 +409,10 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 			// The SentenceType screen code is registered so the type sentences used by each row
 			// get loaded. AddIfNew keeps repeated rows from adding it twice.
 			this.IncludedScreenCodes.AddIfNew("Translator.Core.SentenceType");
-			// This reads item.Value.SentenceType.Value without checking HasValue, unlike the Text
-			// line that follows it. Each type gets its own sentence code, for example
-			// Translator.Core.SentenceType.<value>.
-			var spnSpanElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString()) { Controller = this, Id = string.Format("grdSentences_tdSentenceType_spnSentenceType_{0}", rowIdxSentences), ValueNode = () => { return item.Value.SentenceType; }, ParentElement = sentenceTypeColumn } ;
+			// This reads item.Value.SentenceType.Value only after the same HasValue checks as the
+			// Text line that follows it. Each type gets its own sentence code, for example
+			// Translator.Core.SentenceType.<value>; a row without a type gets none.
+			var spnSpanElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue && item.Value.SentenceType.HasValue ? "Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString() : null) { Controller = this, Id = string.Format("grdSentences_tdSentenceType_spnSentenceType_{0}", rowIdxSentences), ValueNode = () => { return item.Value.SentenceType; }, ParentElement = sentenceTypeColumn } ;
 			spnSpanElement.Text = item.HasValue && item.Value.SentenceType.HasValue ? item.Value.SentenceType : null;
 			if (spnSpanElement.Text is StringFormatValueWrapper)
 			{

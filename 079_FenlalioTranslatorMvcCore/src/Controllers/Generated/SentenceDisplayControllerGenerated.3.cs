@@ -85,10 +85,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // The SentenceType screen code is registered once per controller, however many rows
             // call this; AddIfNew keeps the list free of duplicates.
             IncludedScreenCodes.AddIfNew("Translator.Core.SentenceType");
-            // The resource key is built from item.Value.SentenceType.Value before the HasValue
-            // checks used for Text below, so this line assumes the row already holds a sentence
-            // with a type.
-            var spnSentenceType = new MVCViewSpan($"Translator.Core.SentenceType.{item.Value.SentenceType.Value.ToString()}")
+            // The resource key is built from item.Value.SentenceType.Value only when the row holds
+            // a sentence with a type, as for Text below; otherwise the span gets no key.
+            var spnSentenceType = new MVCViewSpan((item.HasValue && item.Value.SentenceType.HasValue) ? $"Translator.Core.SentenceType.{item.Value.SentenceType.Value.ToString()}" : null)
             {
                 Controller = this,
                 Id = $"grdSentences_tdSentenceType_spnSentenceType_{rowIdxSentences}",

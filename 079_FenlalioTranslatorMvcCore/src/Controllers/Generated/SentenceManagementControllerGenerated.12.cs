@@ -76,10 +76,9 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
             // from the key below can be resolved; AddIfNew keeps repeated rows from adding
             // duplicates.
             this.IncludedScreenCodes.AddIfNew("Translator.Core.SentenceType");
-            // SentenceType.Value is read here before any HasValue check, so an item or type with
-            // no value fails in this constructor rather than falling through to the null Text on
-            // the line below.
-            var element = new MVCViewSpan("Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString());
+            // SentenceType.Value is read here only when the item and its type have a value, as for
+            // Text below; otherwise the span gets no key.
+            var element = new MVCViewSpan((item.HasValue && item.Value.SentenceType.HasValue) ? "Translator.Core.SentenceType." + item.Value.SentenceType.Value.ToString() : null);
             element.Controller = this;
             element.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultSentenceType_{0}", rowIdxResultList);
             element.ValueNode = () => { return item.Value.SentenceType; };

@@ -36,7 +36,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                     ValueNode = ()=>this.Model.FenlalioReceiverReceipt.Value.BuyerCompany,
                     CssClass = "MVCViewTextBox",
                     ParentElement = this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow3TdTableLitScopeInformationRow3Cell2,
-                    Value = ((IValueWrapper<String>)(this.Model.FenlalioReceiverReceipt.Value.BuyerCompany)),
+                    Value = this.Model.FenlalioReceiverReceipt.HasValue ? ((IValueWrapper<String>)(this.Model.FenlalioReceiverReceipt.Value.BuyerCompany)) : null,
                     MaxLength = new Nullable<Int32>(300),
                 };
 

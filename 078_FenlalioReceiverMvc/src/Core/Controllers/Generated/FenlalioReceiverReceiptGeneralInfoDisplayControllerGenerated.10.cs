@@ -36,7 +36,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated {
                     ValueNode = () => this.Model.FenlalioReceiverReceipt.Value.DocumentReference, 
                     CssClass = "MVCViewTextBox", 
                     ParentElement = this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow7TdTableActionAndDocumentInformationRow7Cell2, 
-                    Value = this.Model.FenlalioReceiverReceipt.Value.DocumentReference, 
+                    Value = this.Model.FenlalioReceiverReceipt.HasValue ? this.Model.FenlalioReceiverReceipt.Value.DocumentReference : null, 
                     MaxLength = 100
                 }
                 ;

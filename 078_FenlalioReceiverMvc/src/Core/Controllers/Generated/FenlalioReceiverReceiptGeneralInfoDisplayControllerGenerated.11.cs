@@ -46,7 +46,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                     ValueNode = () =>  Model.FenlalioReceiverReceipt.Value.DocumentDescription,                   
                     CssClass = "MVCViewTextBox",
                     ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow8TdTableActionAndDocumentInformationRow8Cell2,
-                    Value = Model.FenlalioReceiverReceipt.Value.DocumentDescription,
+                    Value = Model.FenlalioReceiverReceipt.HasValue ? Model.FenlalioReceiverReceipt.Value.DocumentDescription : null,
                     MaxLength = 100,
                 };
 

@@ -95,11 +95,11 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 ValueNode = () => Model.FenlalioReceiverReceipt.Value.Scope,
                 };
             this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow1TdTableLitScopeInformationRow1Cell2TxtScopeTB = child1;
-            // The current Scope value is copied into the text box once, at build time; ValueNode
-            // keeps a deferred accessor to the same node for later reads.
-            _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow1TdTableLitScopeInformationRow1Cell2TxtScopeTB.Value = Model.FenlalioReceiverReceipt.Value.Scope;
-            // The guard checks HasValue and a non-null, enabled Scope before tagging it; the value
-            // assignment above does not, so it reads Value unconditionally.
+            // The current Scope value is copied into the text box once, at build time, when the
+            // receipt is present; ValueNode keeps a deferred accessor to the same node.
+            if (Model.FenlalioReceiverReceipt.HasValue)
+                _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow2TdMainTableRow2Cell1FdsFieldSetLitScopeInformationTblTableLitScopeInformationTrTableLitScopeInformationRow1TdTableLitScopeInformationRow1Cell2TxtScopeTB.Value = Model.FenlalioReceiverReceipt.Value.Scope;
+            // The guard checks HasValue and a non-null, enabled Scope before tagging it.
             if (Model.FenlalioReceiverReceipt.HasValue && Model.FenlalioReceiverReceipt.Value.Scope != null && Model.FenlalioReceiverReceipt.Value.Scope.IsEnabled)
             {
                 // Tagging the Scope node with the text box's element id links the model value to

@@ -32,12 +32,12 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                 tmp.Id = "frmGeneralMainForm_tabmTabsManager_tabTabGeneralInfo_tblMainTable_trMainTableRow1_tdMainTableRow1Cell1_fdsFieldSetActionAndDocumentInformation_tblTableActionAndDocumentInformation_trTableActionAndDocumentInformationRow2_tdTableActionAndDocumentInformationRow2Cell2_txtCreationDateTextBox";
                 tmp.Name = "CreationDate";
                 // ValueNode reads the model again each time it is called, while Value below is set
-                // once now. Both go through FenlalioReceiverReceipt.Value without checking
-                // HasValue. That check appears only in the condition further down.
+                // once now, and only when the receipt is present.
                 tmp.ValueNode = delegate() { return this.Model.FenlalioReceiverReceipt.Value.CreatedDate; };
                 tmp.CssClass = "MVCViewTextBox";
                 tmp.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow2TdTableActionAndDocumentInformationRow2Cell2;
-                tmp.Value = this.Model.FenlalioReceiverReceipt.Value.CreatedDate;
+                if (this.Model.FenlalioReceiverReceipt.HasValue)
+                    tmp.Value = this.Model.FenlalioReceiverReceipt.Value.CreatedDate;
                 _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow2TdTableActionAndDocumentInformationRow2Cell2TxtCreationDateTextBox = tmp;
                 // Links the model value back to this text box only when the receipt is present,
                 // CreatedDate is non-null and enabled. If any of these fails, NodeId is left as it

@@ -56,7 +56,7 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                     ValueNode = () => { return this.Model.FenlalioReceiverReceipt.Value.ReceiptEvent; },
                     CssClass = "MVCViewTextBox",
                     ParentElement = this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow3TdTableActionAndDocumentInformationRow3Cell2,
-                    Value = (IValueWrapper<System.String>)this.Model.FenlalioReceiverReceipt.Value.ReceiptEvent,
+                    Value = this.Model.FenlalioReceiverReceipt.HasValue ? (IValueWrapper<System.String>)this.Model.FenlalioReceiverReceipt.Value.ReceiptEvent : null,
                 };
                 // The node id is attached only when a receipt is present, its event exists and is
                 // enabled. A missing or disabled event keeps whatever NodeId it already had.

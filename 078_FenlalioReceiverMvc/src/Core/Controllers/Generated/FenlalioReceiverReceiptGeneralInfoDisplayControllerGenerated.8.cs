@@ -53,7 +53,8 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
 				// The row 5 cell is not created in this method. Its initializer must run first, or
 				// this text box gets a null parent.
 				created.ParentElement = this._frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow5TdTableActionAndDocumentInformationRow5Cell2;
-				created.Value = this.Model.FenlalioReceiverReceipt.Value.UserThatExecute;
+				if (this.Model.FenlalioReceiverReceipt.HasValue)
+					created.Value = this.Model.FenlalioReceiverReceipt.Value.UserThatExecute;
 				// The text box accepts at most 100 characters.
 				created.MaxLength = 100;
 				// The field is assigned before the node identifier step, so any re-entrant call to

@@ -51,10 +51,10 @@ namespace Fenlalio.Receiver.Mvc.Core.Controllers.Generated
                     // The parent is the Row6 Cell2 field, which is read here but not created; if
                     // that cell has not been initialized first, ParentElement is set to null.
                     _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow6TdTableActionAndDocumentInformationRow6Cell2TxtDocumentTypeTB.ParentElement = _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow6TdTableActionAndDocumentInformationRow6Cell2;
-                    // This reads Model.FenlalioReceiverReceipt.Value without checking HasValue,
-                    // unlike the guarded block below, so the initial value is copied here while
+                    // The initial value is copied here only when the receipt is present, while
                     // ValueNode keeps a deferred reader of the same field.
-                    _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow6TdTableActionAndDocumentInformationRow6Cell2TxtDocumentTypeTB.Value = Model.FenlalioReceiverReceipt.Value.DocumentType;
+                    if (Model.FenlalioReceiverReceipt.HasValue)
+                        _frmGeneralMainFormTabmTabsManagerTabTabGeneralInfoTblMainTableTrMainTableRow1TdMainTableRow1Cell1FdsFieldSetActionAndDocumentInformationTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow6TdTableActionAndDocumentInformationRow6Cell2TxtDocumentTypeTB.Value = Model.FenlalioReceiverReceipt.Value.DocumentType;
                     
                     // The node identifier is attached only when a receipt is present, its
                     // DocumentType is not null and that field is enabled; otherwise the field

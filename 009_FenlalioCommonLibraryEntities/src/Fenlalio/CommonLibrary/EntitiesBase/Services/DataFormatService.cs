@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
             // Floor, so partial days never round up: 1.9 days gives 1 and 0.4 days gives 0.
             var days = Math.Floor(elapsedTime.TotalDays);
             var datePattern = GetDatePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
             var timezonedescription = GetTimeZoneDescription(cultureInfo, zoneInfo);
             // Singular only for exactly one day; zero and every count above one take the plural
             // form.
@@ -42,7 +42,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
             {
                 // The date pattern is swapped for one with a short time only inside this range.
                 datePattern = GetDateShortTimePattern(cultureInfo);
-                datetimestring = zoneDateTime.ToString(datePattern);
+                datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
 
                 // Example: 3 days gives "3 days <elapsedTimeDescription> (<date and time><zone>)".
                 // Nothing separates the time from the zone inside the brackets.
@@ -61,7 +61,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         protected override string FormatToHowLongAgoDateTimePatternInternal(DateTime zoneDateTime, TimeSpan elapsedTime, string elapsedTimeDescription, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             var datePattern = GetDateLongTimePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
             var timezonedescription = GetTimeZoneDescription(cultureInfo, zoneInfo);
 
             // The three values count the same span in different units and are not remainders. For
@@ -93,7 +93,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         protected override string FormatToShortDatePatternInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             var datePattern = GetDatePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
 
             return datetimestring;
         }
@@ -101,7 +101,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         protected override string FormatToShortTimePatternInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             var datePattern = GetDateShortTimePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
             var timezonedescription = GetTimeZoneDescription(cultureInfo, zoneInfo);
 
             return String.Format(DATETIME_HOW_LONG_AGO_DEFAULT_PATTERN, datetimestring, timezonedescription);
@@ -110,7 +110,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         protected override string FormatToShortUTCTimePatternInternal(DateTime zoneDateTime, TimeSpan utcOffSet, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             var datePattern = GetDateShortTimePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);            
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);            
             var timezonedescription = GetTimeZoneDescription(cultureInfo, zoneInfo);            
             // Only positive offsets get a plus sign because negative ones already carry a minus.
             // The Hours component drops minutes, so an offset of 5:30 prints as "UTC +5".
@@ -143,8 +143,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         {
             var datePattern = GetDateLongTimePattern(cultureInfo);
             // Uses the culture's formatting when one is given; otherwise it uses the thread's
-            // current culture. The other overrides here always use the current culture for
-            // ToString.
+            // current culture.
             var datetimestring = cultureInfo != null ? zoneDateTime.ToString(datePattern, cultureInfo) : zoneDateTime.ToString(datePattern);
             // This overload also receives the date, unlike the short and long variants above.
             var timezonedescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
@@ -155,7 +154,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Services
         protected override string FormatToDateOnlyPatternInternal(DateTime zoneDateTime, TimeZoneInfo zoneInfo, CultureInfo cultureInfo)
         {
             var datePattern = GetDateOnlyTimePattern(cultureInfo);
-            var datetimestring = zoneDateTime.ToString(datePattern);
+            var datetimestring = zoneDateTime.ToString(datePattern, cultureInfo);
             var timezonedescription = GetTimeZoneDescription(zoneDateTime, cultureInfo, zoneInfo);
 
             return String.Format(DATETIME_HOW_LONG_AGO_DEFAULT_PATTERN, datetimestring, timezonedescription);
