@@ -1,4 +1,4 @@
-// The ten common services that 010 hosts for issue 11 (Alerts, Archive, Businesscards, Certificatekb,
+// The ten common services that 010 hosts (Alerts, Archive, Businesscards, Certificatekb,
 // Events, Globalsearch, Indexing, Querybuilder, Signaturedetail, Taskscheduler) and the Translator's Common
 // service of 068, called in-process through their service classes the way the hosts call them, against
 // the PostgreSQL database of database/setup.sh (09_alerts.sql, 09_certificatekb.sql, 09_events.sql,
