@@ -122,7 +122,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public string UserCode { get; set; }
     }
 
-    public static class ProcedureProfileInstanceRepositoryPart066
+    public static partial class ProcedureProfileInstanceRepositoryExtensions
     {
         public static List<GetUsersFromWorkflowQueryResultSet> GetUsersFromOpeningWorkflowByPPIUniqueIdentifier(this ProcedureProfileInstanceRepository repository, string ppiUniqueIdentifier)
         {
@@ -151,7 +151,7 @@ namespace AlneDex.Entities.Marketplace.References
         }
     }
 
-    public static class UserRefRepositoryPart066
+    public static partial class UserRefRepositoryExtensions
     {
         public static GetSubmissionUserForProcedureRequestByUniqueIdentifierQueryResultSet GetSubmissionUserForProcedureRequestByUniqueIdentifier(this UserRefRepository repository, string procedureRequestUniqueIdentifier)
         {

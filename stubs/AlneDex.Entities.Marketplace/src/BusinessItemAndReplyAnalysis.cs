@@ -1,5 +1,5 @@
 // Stand-in for the AlneDex Marketplace members that part 054 (create counter proposal dispatcher
-// agent) reads: the business item repository (see BusinessItemRepository in Part054.cs) and the
+// agent) reads: the business item repository (see BusinessItemRepository in BusinessItemLine.cs) and the
 // reference of a reply analysis.
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {

@@ -171,7 +171,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
     }
 
-    public static class TenderingRepositoriesPart054
+    public static partial class TenderingRepositoriesExtensions
     {
         public static void Save(this ReplyAnalysisRepository repository, ReplyAnalysis replyAnalysis)
         {

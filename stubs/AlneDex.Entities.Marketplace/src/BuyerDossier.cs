@@ -65,7 +65,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     {
     }
 
-    public static class ProcedureProfileInstanceRepositoryPart049
+    public static partial class ProcedureProfileInstanceRepositoryExtensions
     {
         public static List<GetAllMessagesByPPIQueryResultSet> GetAllMessagesByPPI(this ProcedureProfileInstanceRepository repository, string ppi)
         {

@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Marketplace.References
         public string RequestName { get; set; }
     }
 
-    public static class CompanyRefRepositoryPart048
+    public static partial class CompanyRefRepositoryExtensions
     {
         public static List<CompanyRef> GetCompanyRefsByCode(this CompanyRefRepository repository, List<string> codes)
         {

@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public bool IsBuyerDossier { get; set; }
     }
 
-    public static class ProcedureProfileInstanceRepositoryPart056
+    public static partial class ProcedureProfileInstanceRepositoryExtensions
     {
         public static ProcedureDossier GetDossierByPPIUniqueIdentifier(this ProcedureProfileInstanceRepository repository, string ppiUniqueIdentifier)
         {

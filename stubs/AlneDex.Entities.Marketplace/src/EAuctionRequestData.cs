@@ -303,7 +303,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
     }
 
-    public static class ReplyAnalysisRepositoryPart069
+    public static partial class ReplyAnalysisRepositoryExtensions
     {
         public static EntityList<ReplyAnalysis> GetReplyAnalysisByRequestUniqueIdentifier(this ReplyAnalysisRepository repository, string requestUniqueIdentifier)
         {

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
-    public static class ProcedureRequestPart036
+    public static partial class ProcedureRequestExtensions
     {
         public static ProcedureRequest GetByUniqueIdentifier(this ProcedureRequestRepository repository, string uniqueIdentifier)
         {

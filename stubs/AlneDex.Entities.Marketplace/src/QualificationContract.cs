@@ -187,7 +187,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
     }
 
-    public static class BuyerDossierRepositoryPart064
+    public static partial class BuyerDossierRepositoryExtensions
     {
         public static BuyerDossier BuyerDossierByPPI(this BuyerDossierRepository repository, string ppi)
         {

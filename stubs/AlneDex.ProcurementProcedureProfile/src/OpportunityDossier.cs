@@ -9,7 +9,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     {
     }
 
-    public static class DocumentPart067
+    public static partial class DocumentExtensions
     {
         public static string GetLabelTranslatorKey(this Document document, ProcedureProfileMetaModel metaModel)
         {

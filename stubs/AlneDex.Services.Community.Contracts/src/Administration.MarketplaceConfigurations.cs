@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Administration
 {
-    public static class AdministrationServiceClientPart021
+    public static partial class AdministrationServiceClientExtensions
     {
         public static GetConfigurationsByCodesResponseMessage GetConfigurationsByCodes(this AdministrationServiceClient client, GetConfigurationsByCodesRequestMessage request)
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Administration
 {
-    public static class AdministrationServiceClientPart005
+    public static partial class AdministrationServiceClientExtensions
     {
         public static SendSystemNotificationResponseMessage SendSystemNotification(this AdministrationServiceClient client, SendSystemNotificationRequestMessage request)
         {

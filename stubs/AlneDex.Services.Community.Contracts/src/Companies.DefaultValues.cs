@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {
-    public static class CompaniesServiceClientPart038
+    public static partial class CompaniesServiceClientExtensions
     {
         public static GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCode(this CompaniesServiceClient client, GetCompanyDefaultValuesByCodeRequestMessage request)
         {

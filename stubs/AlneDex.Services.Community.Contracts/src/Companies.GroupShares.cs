@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {
-    public static class CompaniesServiceClientPart042
+    public static partial class CompaniesServiceClientExtensions
     {
         public static GetGroupShareByCompanyCodeResponseMessage GetGroupShareByCompanyCode(this CompaniesServiceClient client, GetGroupShareByCompanyCodeRequestMessage request)
         {
@@ -63,7 +63,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-    public static class SupportDataServiceClientPart042
+    public static partial class SupportDataServiceClientExtensions
     {
         public static GetBaseCompanyTypeItemMappingResponseMessage GetBaseCompanyTypeItemMapping(this SupportDataServiceClient client, GetBaseCompanyTypeItemMappingRequestMessage request)
         {

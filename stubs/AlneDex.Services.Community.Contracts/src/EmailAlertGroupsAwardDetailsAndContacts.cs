@@ -42,7 +42,7 @@ namespace AlneDex.Services.Community.Contracts.Events
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart066
+    public static partial class TenderingServiceClientExtensions
     {
         public static GetAwardDetailByAwardUniqueIdentifierResponseMessage GetAwardDetailByAwardUniqueIdentifier(this TenderingServiceClient client, GetAwardDetailByAwardUniqueIdentifierRequestMessage request)
         {
@@ -81,7 +81,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
 namespace AlneDex.Services.Community.Contracts.Users
 {
-    public static class UsersServiceClientPart066
+    public static partial class UsersServiceClientExtensions
     {
         public static GetContactsFromUsersResponseMessage GetContactsFromUsers(this UsersServiceClient client, GetContactsFromUsersRequestMessage request)
         {
@@ -113,7 +113,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {
-    public static class CompaniesServiceClientPart066
+    public static partial class CompaniesServiceClientExtensions
     {
         public static GetContactsFromCompaniesResponseMessage GetContactsFromCompanies(this CompaniesServiceClient client, GetContactsFromCompaniesRequestMessage request)
         {

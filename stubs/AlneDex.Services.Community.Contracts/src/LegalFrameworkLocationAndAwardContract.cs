@@ -57,7 +57,7 @@ namespace AlneDex.Services.Community.Contracts.Common
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart064
+    public static partial class TenderingServiceClientExtensions
     {
         public static SetAwardContractDetailStateByContractIdentifierResponseMessage SetAwardContractDetailStateByContractIdentifier(this TenderingServiceClient client, SetAwardContractDetailStateByContractIdentifierRequestMessage request)
         {

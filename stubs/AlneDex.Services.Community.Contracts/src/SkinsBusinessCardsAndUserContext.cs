@@ -12,7 +12,7 @@ using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Services.Community.Contracts.Administration
 {
-    public static class AdministrationServiceClientPart031
+    public static partial class AdministrationServiceClientExtensions
     {
         public static GetSkinDataByCodeResponseMessage GetSkinDataByCode(this AdministrationServiceClient client, GetSkinDataByCodeRequestMessage request)
         {
@@ -143,7 +143,7 @@ namespace AlneDex.Services.Community.Contracts.Administration
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {
-    public static class CompaniesServiceClientPart031
+    public static partial class CompaniesServiceClientExtensions
     {
         public static CompanySearchQueryInAdminModeResponseMessage CompanySearchQueryInAdminMode(this CompaniesServiceClient client, CompanySearchQueryInAdminModeRequestMessage request)
         {
@@ -241,7 +241,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
 namespace AlneDex.Services.Community.Contracts.Users
 {
-    public static class UsersServiceClientPart031
+    public static partial class UsersServiceClientExtensions
     {
         public static UserSearchResponseMessage UserSearch(this UsersServiceClient client, UserSearchRequestMessage request)
         {

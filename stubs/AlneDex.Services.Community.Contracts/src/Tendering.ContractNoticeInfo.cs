@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart036
+    public static partial class TenderingServiceClientExtensions
     {
         public static GetContractNoticeInfoByUniqueIdentifierResponseMessage GetContractNoticeInfoByUniqueIdentifier(this TenderingServiceClient client, GetContractNoticeInfoByUniqueIdentifierRequestMessage request)
         {

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart056
+    public static partial class TenderingServiceClientExtensions
     {
         public static ContractNoticeInfoByPPIResponseMessage ContractNoticeInfoByPPI(this TenderingServiceClient client, ContractNoticeInfoByPPIRequestMessage request)
         {

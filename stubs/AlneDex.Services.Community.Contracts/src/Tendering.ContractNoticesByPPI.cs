@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart049
+    public static partial class TenderingServiceClientExtensions
     {
         public static GetAllContractNoticesInfoByPPIResponseMessage GetAllContractNoticesInfoByPPI(this TenderingServiceClient client, GetAllContractNoticesInfoByPPIRequestMessage request)
         {

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart030
+    public static partial class TenderingServiceClientExtensions
     {
         public static FinnishPublishContractResponseMessage FinnishPublishContract(this TenderingServiceClient client, FinnishPublishContractRequestMessage request)
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart048
+    public static partial class TenderingServiceClientExtensions
     {
         public static PublishRepliesListResponseMessage PublishRepliesList(this TenderingServiceClient client, PublishRepliesListRequestMessage request)
         {

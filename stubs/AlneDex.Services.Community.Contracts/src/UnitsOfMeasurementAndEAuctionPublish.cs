@@ -33,7 +33,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-    public static class SupportDataServiceClientPart069
+    public static partial class SupportDataServiceClientExtensions
     {
         public static GetUnitOfMeasurementItemsByUniqueIdentifierResponseMessage GetUnitOfMeasurementItemsByUniqueIdentifier(this SupportDataServiceClient client, GetUnitOfMeasurementItemsByUniqueIdentifierRequestMessage request)
         {
@@ -68,7 +68,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    public static class TenderingServiceClientPart069
+    public static partial class TenderingServiceClientExtensions
     {
         public static PublishEAuctionResponseMessage PublishEAuction(this TenderingServiceClient client, PublishEAuctionRequestMessage request)
         {

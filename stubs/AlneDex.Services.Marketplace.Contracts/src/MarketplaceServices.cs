@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Marketplace.Contracts
 {
-    internal static class MarketplaceServiceUnavailable031
+    internal static class MarketplaceServiceUnavailable
     {
         internal static EndpointNotFoundException Error(string service, string operation)
         {
@@ -45,17 +45,17 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     {
         public UsersGroupsByUniqueIDsResponseMessage UsersGroupsByUniqueIDs(UsersGroupsByUniqueIDsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("procedure teams", "UsersGroupsByUniqueIDs");
+            throw MarketplaceServiceUnavailable.Error("procedure teams", "UsersGroupsByUniqueIDs");
         }
 
         public UsersGroupGetUsersGroupsByCompanyAndUserResponseMessage UsersGroupGetUsersGroupsByCompanyAndUser(UsersGroupGetUsersGroupsByCompanyAndUserRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("procedure teams", "UsersGroupGetUsersGroupsByCompanyAndUser");
+            throw MarketplaceServiceUnavailable.Error("procedure teams", "UsersGroupGetUsersGroupsByCompanyAndUser");
         }
 
         public UsersGroupsSelectSearchResponseMessage UsersGroupsSelectSearch(UsersGroupsSelectSearchRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("procedure teams", "UsersGroupsSelectSearch");
+            throw MarketplaceServiceUnavailable.Error("procedure teams", "UsersGroupsSelectSearch");
         }
 
         public void Dispose()
@@ -134,22 +134,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     {
         public BusinessUnitsByUniqueIDsResponseMessage BusinessUnitsByUniqueIDs(BusinessUnitsByUniqueIDsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("business units", "BusinessUnitsByUniqueIDs");
+            throw MarketplaceServiceUnavailable.Error("business units", "BusinessUnitsByUniqueIDs");
         }
 
         public BusinessUnitGetBusinessUnitsByCompanyAndUserResponseMessage BusinessUnitGetBusinessUnitsByCompanyAndUser(BusinessUnitGetBusinessUnitsByCompanyAndUserRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("business units", "BusinessUnitGetBusinessUnitsByCompanyAndUser");
+            throw MarketplaceServiceUnavailable.Error("business units", "BusinessUnitGetBusinessUnitsByCompanyAndUser");
         }
 
         public BusinessUnitsSelectSearchResponseMessage BusinessUnitsSelectSearch(BusinessUnitsSelectSearchRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("business units", "BusinessUnitsSelectSearch");
+            throw MarketplaceServiceUnavailable.Error("business units", "BusinessUnitsSelectSearch");
         }
 
         public BusinessUnitLastModifiedObjectsResponseMessage BusinessUnitLastModifiedObjects(BusinessUnitLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("business units", "BusinessUnitLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("business units", "BusinessUnitLastModifiedObjects");
         }
 
         public void Dispose()
@@ -247,7 +247,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     {
         public GetProcedureProfileInstanceByUniqueIdentifierResponseMessage GetProcedureProfileInstanceByUniqueIdentifier(GetProcedureProfileInstanceByUniqueIdentifierRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("procedure profile", "GetProcedureProfileInstanceByUniqueIdentifier");
+            throw MarketplaceServiceUnavailable.Error("procedure profile", "GetProcedureProfileInstanceByUniqueIdentifier");
         }
 
         public void Dispose()
@@ -280,47 +280,47 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         public GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "GetProcedureRequestByUniqueIdentifier");
+            throw MarketplaceServiceUnavailable.Error("tendering", "GetProcedureRequestByUniqueIdentifier");
         }
 
         public ProcedureReplyGetByUniqueIdentifierResponseMessage ProcedureReplyGetByUniqueIdentifier(ProcedureReplyGetByUniqueIdentifierRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "ProcedureReplyGetByUniqueIdentifier");
+            throw MarketplaceServiceUnavailable.Error("tendering", "ProcedureReplyGetByUniqueIdentifier");
         }
 
         public GetBuyerDossierByUniqueIdentifierWithNoLockResponseMessage GetBuyerDossierByUniqueIdentifierWithNoLock(GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "GetBuyerDossierByUniqueIdentifierWithNoLock");
+            throw MarketplaceServiceUnavailable.Error("tendering", "GetBuyerDossierByUniqueIdentifierWithNoLock");
         }
 
         public CopyMessageAttachmentsToReplyAnalysisResponseMessage CopyMessageAttachmentsToReplyAnalysis(CopyMessageAttachmentsToReplyAnalysisRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "CopyMessageAttachmentsToReplyAnalysis");
+            throw MarketplaceServiceUnavailable.Error("tendering", "CopyMessageAttachmentsToReplyAnalysis");
         }
 
         public CheckIfReplyAnalysisHasAttachmentsAddedByBuyerResponseMessage CheckIfReplyAnalysisHasAttachmentsAddedByBuyer(CheckIfReplyAnalysisHasAttachmentsAddedByBuyerRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "CheckIfReplyAnalysisHasAttachmentsAddedByBuyer");
+            throw MarketplaceServiceUnavailable.Error("tendering", "CheckIfReplyAnalysisHasAttachmentsAddedByBuyer");
         }
 
         public BuyerDossierLastModifiedObjectsResponseMessage BuyerDossierLastModifiedObjects(BuyerDossierLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "BuyerDossierLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("tendering", "BuyerDossierLastModifiedObjects");
         }
 
         public OpportunityDossierLastModifiedObjectsResponseMessage OpportunityDossierLastModifiedObjects(OpportunityDossierLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "OpportunityDossierLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("tendering", "OpportunityDossierLastModifiedObjects");
         }
 
         public ProcedureReplyLastModifiedObjectsResponseMessage ProcedureReplyLastModifiedObjects(ProcedureReplyLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "ProcedureReplyLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("tendering", "ProcedureReplyLastModifiedObjects");
         }
 
         public ProcedureRequestLastModifiedObjectsResponseMessage ProcedureRequestLastModifiedObjects(ProcedureRequestLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("tendering", "ProcedureRequestLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("tendering", "ProcedureRequestLastModifiedObjects");
         }
 
         public void Dispose()
@@ -521,7 +521,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
     {
         public LeadLastModifiedObjectsResponseMessage LeadLastModifiedObjects(LeadLastModifiedObjectsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("crm", "LeadLastModifiedObjects");
+            throw MarketplaceServiceUnavailable.Error("crm", "LeadLastModifiedObjects");
         }
     }
 
@@ -551,7 +551,7 @@ namespace AlneDex.Services.Marketplace.Contracts.AppProfiles
     {
         public GetUserContextUserApplicationProfileResponseMessage GetUserContextUserApplicationProfile(GetUserContextUserApplicationProfileRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("application profiles", "GetUserContextUserApplicationProfile");
+            throw MarketplaceServiceUnavailable.Error("application profiles", "GetUserContextUserApplicationProfile");
         }
 
         public void Dispose()
@@ -583,12 +583,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Messages
     {
         public GetMessageReceiversCompanyCodesResponseMessage GetMessageReceiversCompanyCodes(GetMessageReceiversCompanyCodesRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("messages", "GetMessageReceiversCompanyCodes");
+            throw MarketplaceServiceUnavailable.Error("messages", "GetMessageReceiversCompanyCodes");
         }
 
         public UpdateReplyMessageRecipientsResponseMessage UpdateReplyMessageRecipients(UpdateReplyMessageRecipientsRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("messages", "UpdateReplyMessageRecipients");
+            throw MarketplaceServiceUnavailable.Error("messages", "UpdateReplyMessageRecipients");
         }
 
         public void Dispose()
@@ -625,7 +625,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Users
     {
         public MembershipCancelResponseMessage MembershipCancel(MembershipCancelRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("users", "MembershipCancel");
+            throw MarketplaceServiceUnavailable.Error("users", "MembershipCancel");
         }
     }
 
@@ -647,7 +647,7 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     {
         public GetCompanyRefByCodeResponseMessage GetCompanyRefByCode(GetCompanyRefByCodeRequestMessage request)
         {
-            throw MarketplaceServiceUnavailable031.Error("references", "GetCompanyRefByCode");
+            throw MarketplaceServiceUnavailable.Error("references", "GetCompanyRefByCode");
         }
     }
 
