@@ -186,7 +186,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             using (var process = new Process())
             {
                 process.StartInfo.FileName = "bcp";
-                process.StartInfo.Arguments = String.Format("{0} in \"{1}\" {2}", table, importPath, bcpCredentials);
+                process.StartInfo.Arguments = String.Format("{0} in {1} {2}", table, QuoteArgument(importPath), bcpCredentials);
                 process.StartInfo.UseShellExecute = false;
                 process.StartInfo.RedirectStandardOutput = true;
                 process.StartInfo.RedirectStandardError = true;
@@ -316,6 +316,18 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             return value == null ? null : value.Replace("'", "''");
         }
 
+        // Login switches alone (-T, -U login, -P password); a value is quoted whole, or holds no space or quote and starts with no switch sign.
+        private static bool IsSafeCredentials(string credentials)
+        {
+            return string.IsNullOrEmpty(credentials) || Regex.IsMatch(credentials, @"^\s*((-T|-[UP]\s*(""[^""]*""|[^\s""\-][^\s""]*))(\s+|$))*$");
+        }
+
+        // Quotes one argument the way the Windows argument parser reads it back.
+        private static string QuoteArgument(string value)
+        {
+            return "\"" + Regex.Replace(Regex.Replace(value ?? string.Empty, @"(\\*)""", @"$1$1\"""), @"(\\+)\z", "$1$1") + "\"";
+        }
+
         private bool ExportBackup(string filename, string table, string source_database_name, string source_database_server, string source_database_credentials, string start_date, string end_date, string source_magicbucket, int source_database_timeout, List<ProcessReport> reports, CommunicationAddress recipient)
         {
             if (!IsSafeTableName(table))
@@ -324,8 +336,14 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                 return false;
             }
 
+            if (!IsSafeCredentials(source_database_credentials))
+            {
+                this.AddErrorsToProcessReportList(reports, recipient, string.Format("Invalid credentials on export to file <{0}>", filename));
+                return false;
+            }
+
             string bcpQuery = string.Format("exec {0}Export '{1}', '{2}', '{3}'", table, EscapeSqlLiteral(filename), EscapeSqlLiteral(start_date), EscapeSqlLiteral(end_date));
-            string bcpCredentials = string.Format(" -N -S {0} -d {1} {2} -k", source_database_server, source_database_name, source_database_credentials);
+            string bcpCredentials = string.Format(" -N -S {0} -d {1} {2} -k", QuoteArgument(source_database_server), QuoteArgument(source_database_name), source_database_credentials);
 
             var output = new StringBuilder();
             var error = new StringBuilder();
@@ -333,7 +351,7 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
             using (var process = new Process())
             {
                 process.StartInfo.FileName = "bcp";
-                process.StartInfo.Arguments = String.Format("\"{0}\" queryout {1} {2}", bcpQuery, source_magicbucket + filename, bcpCredentials);
+                process.StartInfo.Arguments = String.Format("{0} queryout {1} {2}", QuoteArgument(bcpQuery), QuoteArgument(source_magicbucket + filename), bcpCredentials);
                 process.StartInfo.UseShellExecute = false;
                 process.StartInfo.RedirectStandardOutput = true;
                 process.StartInfo.RedirectStandardError = true;
@@ -376,6 +394,14 @@ namespace Fenlalio.Communication.Library.POTServiceConsumerAgent
                     process.CancelErrorRead();
                     process.OutputDataReceived -= outputHandler;
                     process.ErrorDataReceived -= errorHandler;
+
+                    if (processExited && process.ExitCode != 0)
+                    {
+                        var exitReportText = string.Format("Error exporting table <{0}> in database <{1}> to file <{2}>. Exit code: {3}. Error: {4}", table, source_database_name, filename, process.ExitCode, this.Tail(output.ToString() + error.ToString()));
+                        this.AddErrorsToProcessReportList(reports, recipient, exitReportText);
+                        LogHelper.Instance.Error(exitReportText);
+                        return false;
+                    }
 
                     if (processExited)
                     {

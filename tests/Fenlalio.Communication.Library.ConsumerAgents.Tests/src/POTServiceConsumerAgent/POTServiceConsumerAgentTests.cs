@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using NUnit.Framework;
@@ -19,6 +21,70 @@ namespace Fenlalio.Communication.Library.ConsumerAgents.Tests.POTServiceConsumer
         private static string Content(string table)
         {
             return "<DataFields><fileName>pot.bak</fileName><table>" + table + "</table><HashSha1>aGFzaA==</HashSha1></DataFields>";
+        }
+
+        private static string ExportContent(string server, string credentials, string bucket)
+        {
+            return "<DataFields><fileName>pot.bak</fileName><table>dbo.Orders</table><source_database_name>POT</source_database_name><source_database_server>" + server
+                + "</source_database_server><source_database_credentials>" + credentials + "</source_database_credentials><source_magicbucket>" + bucket
+                + "</source_magicbucket><source_timeout>10000</source_timeout></DataFields>";
+        }
+
+        private string originalPath;
+        private string fakeBcpFolder;
+
+        // A stand-in bcp first on the PATH: it writes each argument it gets on a line of args.txt, creates the queryout file and exits with the given code.
+        private string FakeBcp(int exitCode)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(folder + "bcp", "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"$(dirname \"$0\")/args.txt\"\n: > \"$3\"\nexit " + exitCode + "\n");
+            Process.Start("chmod", "+x " + folder + "bcp").WaitForExit();
+            originalPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + originalPath);
+            return fakeBcpFolder = folder;
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            if (originalPath != null) { Environment.SetEnvironmentVariable("PATH", originalPath); originalPath = null; }
+            if (fakeBcpFolder != null) { Directory.Delete(fakeBcpFolder, true); fakeBcpFolder = null; }
+        }
+
+        [Test, Platform(Exclude = "Win")]
+        public void ProcessItem_ExportFromServerNameWithSpace_PassesServerAsOneArgument()
+        {
+            string folder = FakeBcp(0);
+            var recipient = Inbox.Recipient(Inbox.Field(AddressFieldNameEnum.Operation, (int)POT.ExportBackup));
+
+            CreateAgent().ProcessItem(Inbox.Item(ExportContent("my server", "-T", folder)), new[] { recipient }).ToList();
+
+            CollectionAssert.Contains(File.ReadAllLines(folder + "args.txt"), "my server");
+        }
+
+        [Test, Platform(Exclude = "Win")]
+        public void ProcessItem_ExportWithOtherSwitchInCredentials_ReportsInvalidCredentials()
+        {
+            string folder = FakeBcp(0);
+            var recipient = Inbox.Recipient(Inbox.Field(AddressFieldNameEnum.Operation, (int)POT.ExportBackup));
+
+            var reports = CreateAgent().ProcessItem(Inbox.Item(ExportContent("db01", "-T -b 10", folder)), new[] { recipient }).ToList();
+
+            StringAssert.Contains("Invalid credentials", reports[0].ErrorMessage);
+            Assert.IsFalse(File.Exists(folder + "args.txt"));
+        }
+
+        [Test, Platform(Exclude = "Win")]
+        public void ProcessItem_ExportThatBcpFails_ReportsExitCode()
+        {
+            string folder = FakeBcp(1);
+            var recipient = Inbox.Recipient(Inbox.Field(AddressFieldNameEnum.Operation, (int)POT.ExportBackup));
+
+            var reports = CreateAgent().ProcessItem(Inbox.Item(ExportContent("db01", "-T", folder)), new[] { recipient }).ToList();
+
+            Assert.IsTrue(reports.All(r => r.HasErrors));
+            StringAssert.Contains("Exit code: 1", reports[0].ErrorMessage);
         }
 
         [TestCase("")]
