@@ -677,11 +677,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             // Write recipients mail
             foreach (var mail in recipientsMailList)
             {
-                mailUrl += string.Format("'{0}',", mail);
+                mailUrl += string.Format("'{0}',", HttpUtility.JavaScriptStringEncode(mail));
             }
             mailUrl = mailUrl.Substring(0, mailUrl.Length - 1);
     
-            mailBody = mailBody.Replace("&nbsp;", "").Replace("<p>", "\"").Replace("</p>", "\\r\\n\"+");
+            mailBody = HttpUtility.JavaScriptStringEncode(mailBody.Replace("&nbsp;", "").Replace("<p>", "").Replace("</p>", "\r\n"), true);
             if (!mailBody.StartsWith("\""))
             {
                 mailBody = "\"" + mailBody;
@@ -696,7 +696,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
             writer.Write("<script language=\"javascript\">");
             writer.Write("function getNewSubmitForm(){var submitForm = document.createElement(\"FORM\");document.body.appendChild(submitForm);submitForm.method = \"GET\";submitForm.encType = \"text/plain\";submitForm.charset = \"utf-8\";return submitForm;}function createNewFormElement(inputForm, elementTag, elementName, elementValue){var newElement = document.createElement(elementTag);newElement.setAttribute(\"name\", elementName);newElement.setAttribute(\"type\", \"hidden\");newElement.style.visibility = \"hidden\";inputForm.appendChild(newElement);newElement.value = elementValue;return newElement;}");
-            writer.Write("function createFormAndSubmit(){var supplierMails = [" + mailUrl + "];var submitForm = getNewSubmitForm();var currentSuppliers = \"\";var mailSubject = \"" + messageSubject + "\";var mailBody = " + mailBody);
+            writer.Write("function createFormAndSubmit(){var supplierMails = [" + mailUrl + "];var submitForm = getNewSubmitForm();var currentSuppliers = \"\";var mailSubject = \"" + HttpUtility.JavaScriptStringEncode(messageSubject) + "\";var mailBody = " + mailBody);
             writer.Write(";var suppliersListInitialIndex = 0;var formActionLength = mailSubject.length + mailBody.length + 22;var formActionMaxLen = 1300;var iterator = suppliersListInitialIndex;for(iterator; iterator < supplierMails.length; iterator++) {   currentSuppliers += supplierMails[iterator] + \",\";   if (iterator + 1 < supplierMails.length) {       if ((formActionLength + currentSuppliers.length + supplierMails[iterator + 1].length) >= formActionMaxLen) {           createNewFormElement(submitForm, \"input\", \"Subject\", mailSubject);           createNewFormElement(submitForm, \"textarea\", \"body\", mailBody);           createNewFormElement(submitForm, \"input\", \"bcc\", currentSuppliers.substring(0, currentSuppliers.length - 1));           submitForm.action = \"mailto:\";           submitForm.submit();           submitForm = getNewSubmitForm();           currentSuppliers = \"\";           suppliersListInitialIndex = iterator;       }   }   else{       createNewFormElement(submitForm, \"input\", \"Subject\", mailSubject);       createNewFormElement(submitForm, \"textarea\", \"body\", mailBody);       createNewFormElement(submitForm, \"input\", \"bcc\", currentSuppliers.substring(0, currentSuppliers.length - 1));       submitForm.action = \"mailto:\";       submitForm.submit();       submitForm.action = \"\";       currentSuppliers = \"\";   }  }}");
             writer.Write("createFormAndSubmit();");
             writer.Write("</script>");
@@ -1975,7 +1975,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                             _messagesPanel.Messages.Add(new MVCViewMessage
                             {
                                 MessageType = MessageType.Error,
-                                Text = filterContext.Exception.GetAllMessagesAndStackTrace()
+                                Text = filterContext.HttpContext.IsCustomErrorEnabled
+                                    ? GetGlobalSentenceValue("CommonLibrary.Common.CommonMessages.ErrorPageErrorCodeGeneral", "An error has occurred. Please contact the support center.")
+                                    : filterContext.Exception.GetAllMessagesAndStackTrace()
                             });
                         }
 

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -64,6 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             // The preview shows the placeholder text while the text box is in placeholder mode,
             // and the chapter text otherwise.
             spanChapterText.Text = TextBox.UsePlaceHolder ? TextBoxPlaceHolder : ChapterText;
+            spanChapterText.TextMode = RenderValueMode.HtmlEncode;
             childElements.Add(spanChapterText);
         }
 

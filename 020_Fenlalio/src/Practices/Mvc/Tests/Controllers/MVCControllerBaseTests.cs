@@ -5,6 +5,11 @@ using Moq;
 using NUnit.Framework;
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
+using System.Reflection;
+using System.Web.Mvc;
+using System.Web.UI;
 
 namespace Fenlalio.Practices.Mvc.Tests.Controllers
 {
@@ -229,6 +234,39 @@ namespace Fenlalio.Practices.Mvc.Tests.Controllers
             var vie = controller.GetViewElementInstance<MVCViewSpan>("DummyId");
             Assert.IsNull(vie);
         }
+        #endregion
+        #region WriteMailToSubmitScript
+
+        [Test]
+        public void WriteMailToSubmitScript_QuotesInSubjectAndBody_StayInsideTheScriptStrings()
+        {
+            var controller = new DummyMVCControllerBase();
+            var output = new StringWriter();
+            typeof(DummyMVCControllerBase).GetMethod("WriteMailToSubmitScript", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(controller, new object[] { new HtmlTextWriter(output), new List<string> { "a@example.org" }, "Offer \"A\"", "<p>Say \"hi\"</p>" });
+
+            StringAssert.Contains("var mailSubject = \"Offer \\\"A\\\"\";var mailBody = \"Say \\\"hi\\\"\\r\\n\";", output.ToString());
+        }
+
+        #endregion
+        #region OnException
+
+        [Test]
+        public void OnException_AjaxRequestWithCustomErrorsOn_ShowsNoExceptionDetails()
+        {
+            var controller = new DummyMVCControllerBase();
+            var mocks = TestsHelper.MockForTesting(controller, "Dummy", "Index", null, new NameValueCollection());
+            var output = new StringWriter();
+            mocks.Request.SetupGet(x => x["X-Requested-With"]).Returns("XMLHttpRequest");
+            mocks.Response.SetupGet(x => x.Output).Returns(output);
+            mocks.HttpContext.SetupGet(x => x.IsCustomErrorEnabled).Returns(true);
+
+            ((IExceptionFilter)controller).OnException(new ExceptionContext(controller.ControllerContext, new InvalidOperationException("Internal detail")));
+
+            StringAssert.Contains("ErrorPageErrorCodeGeneral", output.ToString());
+            StringAssert.DoesNotContain("Internal detail", output.ToString());
+        }
+
         #endregion
     }
 }
