@@ -481,7 +481,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                         {
                             if (elements[i].Contains(".peldavel") && !elements[i].Contains("intranet.example"))
                             {
-                                Result = "http" + elements[i].Substring(0, elements[i].IndexOf(".peldavel") + 4);
+                                Result = "http" + elements[i].Substring(0, elements[i].IndexOf(".peldavel") + ".peldavel".Length);
                             }
                         }
                     }

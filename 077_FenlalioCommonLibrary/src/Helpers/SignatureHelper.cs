@@ -1313,6 +1313,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 				TimeStampToken tsToken = new TimeStampToken(new CmsSignedData(Convert.FromBase64String(tst)));
 				IX509Store certs = tsToken.GetCertificates("Collection");
 				ICollection coll = certs.GetMatches(null);
+				bool validated = false;
 
 				if (coll.Count > 0)
 				{
@@ -1321,6 +1322,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 						if (cert.SerialNumber.Equals(((X509CertStoreSelector)tsToken.SignerID).SerialNumber))
 						{
 							tsToken.Validate(cert);
+							validated = true;
 						}
 					}
 				}
@@ -1328,7 +1330,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 				TimeStampTokenInfo info = tsToken.TimeStampInfo;
 
 				var hashMessage = info.GetMessageImprintDigest();
-				result = true;
+				result = validated;
 			}
 			catch(Exception ex)
             {
