@@ -744,7 +744,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
                                             && this.Request.QueryString["CompanyCode"] != null
                                             && this.Request.QueryString["CompanyCode"] != "")
                                         {
-                                            url = url + "&RedirectCompanyCode=" + this.Request.QueryString["CompanyCode"];
+                                            url = url + "&RedirectCompanyCode=" + HttpUtility.UrlEncode(this.Request.QueryString["CompanyCode"]);
 
                                         }
                                         if (this.Request.QueryString != null
@@ -752,7 +752,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
                                             && this.Request.QueryString["CompanyName"] != null
                                             && this.Request.QueryString["CompanyName"] != "")
                                         {
-                                            url = url + "&RedirectCompanyName=" + this.Request.QueryString["CompanyName"];
+                                            url = url + "&RedirectCompanyName=" + HttpUtility.UrlEncode(this.Request.QueryString["CompanyName"]);
                                         }
                                     }
                                 }
@@ -819,7 +819,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
                     && this.Request.QueryString["CompanyCode"] != null
                     && this.Request.QueryString["CompanyCode"] != "")
                 {
-                    url = url + "?CompanyCode=" + this.Request.QueryString["CompanyCode"];
+                    url = url + "?CompanyCode=" + HttpUtility.UrlEncode(this.Request.QueryString["CompanyCode"]);
 
                 }
                 if (this.Request.QueryString != null
@@ -829,7 +829,7 @@ namespace Fenlalio.CommonLibrary.MvcBase
                 {
                     // A "?" is added only when CompanyCode was not already appended; otherwise the
                     // argument is joined with "&".
-                    url = url + ((url != null && url.Contains("?")) ? "&" : "?") + "CompanyName=" + this.Request.QueryString["CompanyName"];
+                    url = url + ((url != null && url.Contains("?")) ? "&" : "?") + "CompanyName=" + HttpUtility.UrlEncode(this.Request.QueryString["CompanyName"]);
                 }
             }
             return url;
