@@ -48,6 +48,7 @@ namespace Fenlalio.Receiver.Entities.Certificatekb.BusinessTransactions
       BusinessCertificateCreateBusinessTransaction createTransaction = new BusinessCertificateCreateBusinessTransaction(BusinessTransaction.CurrentContext);
       createTransaction.Input = new BusinessCertificateCreateBusinessTransactionInput();
       createTransaction.Input.CertificateData = Input.CertificateData;
+      createTransaction.Input.DeviceData = Input.DeviceData;
       // OCSPRequestData is optional; a null value is passed on unchanged.
       createTransaction.Input.OCSPRequestData = Input.OCSPRequestData;
       createTransaction.Execute();
