@@ -401,8 +401,7 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
                 // The streams are closed before conversion, because the HTML has already been
                 // copied into newScript. After this the instance cannot take more content.
                 Dispose();
-                HtmlToPdfConverter htmlToPdf = new NRecoConverter(null).PdfConverter;
-                outPdfBuffer = htmlToPdf.GeneratePdf(newScript);
+                outPdfBuffer = pdfConverter.GetPdfBytesFromHtmlString(newScript);
             }
             catch (Exception exc)
             {

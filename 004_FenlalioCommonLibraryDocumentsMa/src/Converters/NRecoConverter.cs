@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
         }
 
         /// <summary>
-        /// Exposed so Html2PdfConverter can call GeneratePdf directly.
+        /// The NReco (wkhtmltopdf) converter that this engine configures and runs.
         /// </summary>
         public HtmlToPdfConverter PdfConverter
         {

@@ -2,6 +2,7 @@
 // wkhtmltopdf (the NReco stand-in runs /usr/bin/wkhtmltopdf), as a controller prints a page.
 using System;
 using System.Configuration;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -51,6 +52,32 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Tests
                     + " document.body.innerHTML += '<div style=\"page-break-before:always\">second</div>'; };</script>");
                 string paths = withTranslations ? "[\"" + site.Url + "\"]" : null;
                 Assert.AreEqual(pages, PageCount(converter.getPDFByteArrayWithTranslations(paths)));
+            }
+        }
+
+        // A skin's print footer (page numbers, with wider page margins) is kept on the collected
+        // HTML's PDF: a block that just fits one page without it runs onto a second with it.
+        [TestCase(false, 1)]
+        [TestCase(true, 2)]
+        public void SkinFooterReachesThePdf(bool withFooter, int pages)
+        {
+            string footer = String.Format("{0}\\Skins\\{1}\\Resources\\print_footer.html", AppDomain.CurrentDomain.BaseDirectory, "PdfTest");
+            string skin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Skins", "PdfTest");
+            Directory.CreateDirectory(Path.Combine(skin, "Resources"));
+            File.WriteAllText(footer, "<html><body></body></html>");
+            try
+            {
+                using (var converter = new Html2PdfConverter())
+                {
+                    converter.LoadSkinHeaderAndFooter(withFooter ? "PdfTest" : "None");
+                    converter.AddToBody("<html><head></head><body style=\"margin:0\"><div style=\"height:1340px\"></div>");
+                    Assert.AreEqual(pages, PageCount(converter.getPDFByteArray()));
+                }
+            }
+            finally
+            {
+                File.Delete(footer);
+                Directory.Delete(skin, true);
             }
         }
 
