@@ -45,7 +45,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             List<FilterFieldInfo> FilterFieldInfos = new List<FilterFieldInfo>()
             {
                 FilterFieldInfo.NewFilterFieldInfoSQL("Year", "YEAR(fcr.CreateDate)",  FilterFieldInfo.SQLTreatment.NONE),
-                FilterFieldInfo.NewFilterFieldInfoSQL("_054_CategoriesGroups", "[dcat].[Code]", FilterFieldInfo.SQLTreatment.String),
+                FilterFieldInfo.NewFilterFieldInfoSQL("_054_CategoriesGroups", "[fci].[UNSPSCCode]", FilterFieldInfo.SQLTreatment.String),
                 FilterFieldInfo.NewFilterFieldInfoSQL("StateEntity", "[fci].[AccountType]", FilterFieldInfo.SQLTreatment.String),
             };
 

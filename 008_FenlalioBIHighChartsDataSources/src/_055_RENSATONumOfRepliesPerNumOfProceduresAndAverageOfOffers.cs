@@ -62,26 +62,36 @@ namespace Fenlalio.BI.HighChartsDataSources
                     {
                         _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(0).ToString(), null));
                     }
+                    else
+                        _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     if (dr.GetValue(4) is DBNull != true)
                     {
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(4).ToString(), null));
                     }
+                    else
+                        _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     if (dr.GetValue(1) is DBNull != true)
                     {
                         _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(1).ToString(), null));
                     }
+                    else
+                        _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     if (dr.GetValue(5) is DBNull != true)
                     {
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(5).ToString(), null));
                     }
+                    else
+                        _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     if (dr.GetValue(2) is DBNull != true)
                     {
                         numProc0 = (int)dr.GetValue(2);
                         _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(2).ToString(), null));
                     }
+                    else
+                        _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     if (dr.GetValue(6) is DBNull != true)
                     {
                         numReplies0 = (int)dr.GetValue(6);
@@ -89,6 +99,8 @@ namespace Fenlalio.BI.HighChartsDataSources
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(avgReplies0.ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     }
+                    else
+                        _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     numReplies0 = 0;
                     numProc0 = 0;
@@ -98,12 +110,16 @@ namespace Fenlalio.BI.HighChartsDataSources
                         numProc0 = (int)dr.GetValue(3);
                         _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>(dr.GetValue(3).ToString(), null));
                     }
+                    else
+                        _result[Series._055_NumOfProcedures.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     if (dr.GetValue(7) is DBNull != true)
                     {
                         numReplies0 = (int)dr.GetValue(7);
                         avgReplies0 = numProc0 == 0 ? 0 : decimal.Divide(numReplies0, numProc0);
                         _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>(avgReplies0.ToString(CultureInfo.GetCultureInfo("en-US")), null));
                     }
+                    else
+                        _result[Series._055_AverageNumOfReplies.ToString()].Add(new KeyValuePair<string, string>((0).ToString(CultureInfo.GetCultureInfo("en-US")), null));
 
                     numReplies0 = 0;
                     numProc0 = 0;

@@ -15,8 +15,7 @@ namespace Fenlalio.BI.HighChartsDataSources
     public class _061_PageControlAverageDaysOfTransition : FilteredDataSource, Fenlalio.BI.IDataSource.IDataSource
     {
         /// <summary>
-        /// Column ordinals in the procedure's result set; the reader also reads ordinal 3, which
-        /// has no name here.
+        /// Column ordinals in the procedure's result set.
         /// </summary>
         private enum QueryColumnsIndex : int
         {
@@ -86,20 +85,13 @@ namespace Fenlalio.BI.HighChartsDataSources
 		            if (!(_rdr.GetValue((int)QueryColumnsIndex.Type) is DBNull))
 		            {
 		                // Throws when the Type column holds a name outside the enum, aborting the
-		                // whole call; the parsed value is not kept.
-		                Enum.Parse(typeof(Type), _rdr.GetValue((int)QueryColumnsIndex.Type).ToString(), true);
+		                // whole call; the parsed type is the row's category.
+		                int category = (int)(Type)Enum.Parse(typeof(Type), _rdr.GetValue((int)QueryColumnsIndex.Type).ToString(), true);
 
-		                // Each row adds four values to both series in the same order: average,
-		                // count, type, column 3. Two rows give eight entries per series.
-		                _result[seriesNames[0]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.AverageOfDays).ToString(), null));
-		                _result[seriesNames[0]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.NumberOfProcedures).ToString(), null));
-		                _result[seriesNames[0]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.Type).ToString(), null));
-		                _result[seriesNames[0]].Add(new KeyValuePair<string, string>(_rdr.GetValue(3).ToString(), null));
-
-		                _result[seriesNames[1]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.AverageOfDays).ToString(), null));
-		                _result[seriesNames[1]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.NumberOfProcedures).ToString(), null));
-		                _result[seriesNames[1]].Add(new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.Type).ToString(), null));
-		                _result[seriesNames[1]].Add(new KeyValuePair<string, string>(_rdr.GetValue(3).ToString(), null));
+		                // Each row sets its transition's category in both series: the average of days
+		                // in the first, the number of procedures in the second.
+		                _result[seriesNames[0]][category] = new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.AverageOfDays).ToString(), null);
+		                _result[seriesNames[1]][category] = new KeyValuePair<string, string>(_rdr.GetValue((int)QueryColumnsIndex.NumberOfProcedures).ToString(), null);
 		            }
 		        }
 		
@@ -228,8 +220,8 @@ namespace Fenlalio.BI.HighChartsDataSources
         }
 
         /// <summary>
-        /// Series names fix the _result keys; XValues gets the four transition labels in enum
-        /// order.
+        /// Series names fix the _result keys; each series starts with a zero per transition, and
+        /// XValues gets the four transition labels in enum order.
         /// </summary>
         private void InitializeResult()
         {
@@ -243,7 +235,7 @@ namespace Fenlalio.BI.HighChartsDataSources
             foreach (string serieName in seriesNames)
             {
                 // Add throws if the key exists, so _result must be cleared before this runs.
-                _result.Add(serieName, new List<KeyValuePair<string, string>>());
+                _result.Add(serieName, Enum.GetNames(typeof(Type)).Select(t => new KeyValuePair<string, string>("0", null)).ToList());
             }
 
             //Intialize categories
