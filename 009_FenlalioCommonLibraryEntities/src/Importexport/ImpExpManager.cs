@@ -266,7 +266,7 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
         }
 
         /// <summary>
-        /// Imports every row below the header row as a new entity and persists each one. Failures
+        /// Imports every non-blank row below the header row as a new entity and persists each one. Failures
         /// are reported through errorList, not through exceptions.
         /// </summary>
         public static void Import(Stream fileStream, ImpExpConfig configuration, string worksheetName, bool insertDuplicatesAsNew, CustomList<string> errorList)
@@ -325,11 +325,16 @@ namespace Fenlalio.CommonLibrary.Entities.Importexport
                         {
                             startImportRow = columnsFoursHeadersRow + 1;
 
-                            // Every row up to the last data row makes an entity, including blank
-                            // rows in between. The do-while always tries at least one row after
-                            // the header.
+                            // Every row up to the last data row makes an entity, except blank rows
+                            // (no mapped cell filled), which are skipped. The do-while always looks
+                            // at one row after the header, which is blank when no data follows.
                             do
                             {
+                                if (!configuration.Mappings.Any(m => m.ExternalColumnFound == true && cells[startImportRow, m.ExternalColumnPosition.Value].Value != null))
+                                {
+                                    startImportRow++;
+                                    continue;
+                                }
 
                                 //Get object instance from type
                                 object obj = Activator.CreateInstance(gridType);

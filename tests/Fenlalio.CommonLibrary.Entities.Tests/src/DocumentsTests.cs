@@ -64,6 +64,22 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
             }
         }
 
+        // A document in error blocks the check: the output names that document's file.
+        [Test]
+        public void DocumentsAvailableNamesTheDocumentInError()
+        {
+            var document = new Document { Name = "offer 1.pdf", FileId = "F-" + Guid.NewGuid().ToString("N"), State = DocumentStateEnum.Error };
+            Run((a, s, p) => new CUDDocumentBusinessTransaction(a, s, p),
+                bt => bt.Input = new CUDDocumentBusinessTransactionInput { EntitiesToCreate = new CustomList<Document>(new[] { document }) });
+
+            var output = Run((a, s, p) => new DocumentsAvailableBusinessTransaction(a, s, p),
+                bt => bt.Input = new DocumentsAvailableBusinessTransactionInput { DocumentIds = new CustomList<long>(new[] { document.Id }) }).Output;
+
+            Assert.IsFalse(output.AllAvailable);
+            Assert.IsTrue(output.ContainCorruptedFiles);
+            Assert.AreEqual("offer 1.pdf", output.UnavailableFileName);
+        }
+
         // A contract notice's document with no confidential tag goes on to the owner check, which grants it.
         // Elasticsearch 7 answers hits.total as { "value": n, "relation": "eq" }.
         [Test]

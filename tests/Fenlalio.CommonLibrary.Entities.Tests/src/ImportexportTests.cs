@@ -3,8 +3,11 @@
 // (database/09_importexport.sql), after ImpExpConfigSaveBusinessTransaction (the service's
 // ImpExpConfigSave) has stored two configurations of one object.
 using System;
+using System.IO;
 using System.Linq;
+using Aspose.Cells;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Importexport;
@@ -37,6 +40,25 @@ namespace Fenlalio.CommonLibrary.Entities.Tests
             Assert.AreEqual(new[] { "bob", "alice" }, found.Select(r => r.KeyOwner).ToArray());
             Assert.AreEqual(new[] { false, true }, found.Select(r => r.IsPublic).ToArray());
             Assert.IsTrue(found.All(r => r.ObjectName == objectName));
+        }
+
+        // A sheet with its header row and no data makes and persists no record (the stand-in
+        // Award's Persist would fail).
+        [Test]
+        public void ImportOfASheetWithOnlyItsHeaderPersistsNothing()
+        {
+            var config = new ImpExpConfig { ObjectName = "Award", KeyOwner = "Tendering.Award" };
+            config.Mappings.Add(new ImpExpConfigMapping { EntityPropertyName = "PPI", ExternalColumnName = "PPI", IsMandatory = true });
+            var workbook = new Workbook();
+            workbook.Worksheets[0].Cells[0, 0].PutValue("PPI");
+            var file = new MemoryStream();
+            workbook.Save(file, SaveFormat.Xlsx);
+            file.Position = 0;
+            var errors = new CustomList<string>();
+
+            ImpExpManager.Import(file, config, "Sheet1", false, errors);
+
+            Assert.AreEqual(0, errors.Count);
         }
 
         private static ImpExpConfig Save(string objectName, string keyOwner, bool isPublic)

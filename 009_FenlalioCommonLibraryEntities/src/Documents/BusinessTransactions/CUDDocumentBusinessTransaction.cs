@@ -63,6 +63,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                 }               
                 // The save runs only after every lookup has succeeded.
                 base.ExecuteInternal();
+                // The entries are written once the save has succeeded.
+                if (documentsSignaturesRemoved)
+                {
+                    foreach (BTLog btLog in BTLogs)
+                    {
+                        this.CreateBTLogEntry(btLog);
+                    }
+                }
             }
             catch (Exception)
             { throw;}

@@ -107,8 +107,8 @@ using AlneDex.Services.Archive;
                             continue;
                         }
 
-                        // Receives the state of the blocking document as text.
-                        Output.UnavailableFileName = availableDoc.State.ToString();
+                        // Receives the name of the blocking document.
+                        Output.UnavailableFileName = DocumentGenerated.Repository.GetDocumentStateById(availableDoc.Id).Name;
                         Output.AllAvailable = false;
 
                         // Only Error marks the files as corrupted; other blocking states just
