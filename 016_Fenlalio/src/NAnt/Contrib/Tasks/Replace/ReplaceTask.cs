@@ -64,12 +64,12 @@ namespace NAnt.Contrib.Tasks.Replace {
             Encoding fileEncoding;
             StreamWriter fileWriter;
             foreach (string fileName in ReplaceFileSet.FileNames) {
-                fileReader = new StreamReader(fileName);
-                // The encoding is read before ReadToEnd, so it is the reader's default and not one
-                // detected from a byte order mark.
-                fileEncoding = fileReader.CurrentEncoding;
+                fileReader = new StreamReader(fileName, new UTF8Encoding(false));
                 try {
                     fileContent = fileReader.ReadToEnd();
+                    // Read after ReadToEnd, so it is the encoding detected from a byte order mark,
+                    // or UTF-8 without one for unmarked files.
+                    fileEncoding = fileReader.CurrentEncoding;
                 } finally {
                     fileReader.Close();
                 }
