@@ -111,7 +111,7 @@ namespace Fenlalio.Communication.Library.RepublishNoticeDispatcherAgent
                                 // before any ids were cleared. Without that map, nothing would be
                                 // left to rebuild from.
                                 item.Key.ProcedureRequestOpeningPhasesConfiguration = newRequest;
-                                item.Key.EnvelopesToOpenIds.Clear();
+                                item.Key.EnvelopesToOpenIds = new CustomList<long>();
                                 item.Key.EnvelopesToOpenIds.AddRange(item.Value.ConvertAll(o => o.Id));
                             }
                             AlneDex.Entities.Marketplace.Tendering.OpeningPhaseConfig.Repository.Save(phases);
