@@ -80,19 +80,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Models
                 model.Id.OriginalValue = model.Id.Value;
                 model.Description.Value = dc.Description;
                 model.Description.OriginalValue = model.Description.Value;
-                // IsDefaultProfile and IsDefaultProfileText are copied only when the service sent
-                // them, so an existing model keeps its previous value; the other fields are always
-                // overwritten, even with null.
-                if (dc.IsDefaultProfile.HasValue)
-                {
-                    model.IsDefaultProfile.Value = dc.IsDefaultProfile;
-                    model.IsDefaultProfile.OriginalValue = model.IsDefaultProfile.Value;
-                }
-                if (dc.IsDefaultProfileText != null)
-                {
-                    model.IsDefaultProfileText.Value = dc.IsDefaultProfileText;
-                    model.IsDefaultProfileText.OriginalValue = model.IsDefaultProfileText.Value;
-                }
+                // Every field is overwritten, even with null, so an existing model follows the
+                // service data.
+                model.IsDefaultProfile.Value = dc.IsDefaultProfile;
+                model.IsDefaultProfile.OriginalValue = model.IsDefaultProfile.Value;
+                model.IsDefaultProfileText.Value = dc.IsDefaultProfileText;
+                model.IsDefaultProfileText.OriginalValue = model.IsDefaultProfileText.Value;
                 model.MainApplicationProfileName.Value = dc.MainApplicationProfileName;
                 model.MainApplicationProfileName.OriginalValue = model.MainApplicationProfileName.Value;
             }

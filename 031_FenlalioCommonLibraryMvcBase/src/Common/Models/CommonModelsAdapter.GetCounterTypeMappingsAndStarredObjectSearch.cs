@@ -26,14 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 model.Key.OriginalValue = model.Key.Value;
                 model.Label.Value = dc.Label;
                 model.Label.OriginalValue = model.Label.Value;
-                // LovMasterItemsId is copied only when the record carries it. When an existing
-                // model is updated with a record that lacks it, the model's current value and
-                // original value are both kept.
-                if (dc.LovMasterItemsId.HasValue)
-                {
-                    model.LovMasterItemsId.Value = dc.LovMasterItemsId;
-                    model.LovMasterItemsId.OriginalValue = model.LovMasterItemsId.Value;
-                }
+                model.LovMasterItemsId.Value = dc.LovMasterItemsId;
+                model.LovMasterItemsId.OriginalValue = model.LovMasterItemsId.Value;
                 model.VersionNumber.Value = dc.VersionNumber;
                 model.VersionNumber.OriginalValue = model.VersionNumber.Value;
             }

@@ -122,20 +122,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     model.RetryCounter.Value = dc.RetryCounter;
                     model.RetryCounter.OriginalValue = model.RetryCounter.Value;
                 }
-                // Nullable fields are copied only when the contract holds a value, so a null from
-                // the service keeps whatever the reused model already held, including its
-                // OriginalValue.
-                if (dc.ErrorMessage != null)
                 {
                     model.ErrorMessage.Value = dc.ErrorMessage;
                     model.ErrorMessage.OriginalValue = model.ErrorMessage.Value;
                 }
-                if (dc.AcknowledgeTimestamp.HasValue)
                 {
                     model.AcknowledgeTimestamp.Value = dc.AcknowledgeTimestamp;
                     model.AcknowledgeTimestamp.OriginalValue = model.AcknowledgeTimestamp.Value;
                 }
-                if (dc.ContentFilename != null)
                 {
                     model.ContentFilename.Value = dc.ContentFilename;
                     model.ContentFilename.OriginalValue = model.ContentFilename.Value;
@@ -149,8 +143,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Communications.Models
                     model.UniqueIdentifier.OriginalValue = model.UniqueIdentifier.Value;
                 }
                 {
-                    // The four mailbox link ids follow the same rule: a missing id does not clear
-                    // the one already on the model.
+                    // The four mailbox link ids are copied only when present: a missing id does
+                    // not clear the one already on the model.
                     if (dc.OutboxItemRecipientsId != null && dc.OutboxItemRecipientsId.HasValue)
                     {
                         model.OutboxItemRecipientsId.Value = dc.OutboxItemRecipientsId;

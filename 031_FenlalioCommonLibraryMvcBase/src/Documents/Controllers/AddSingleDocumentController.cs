@@ -19,7 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
 	public class AddSingleDocumentController : Generated.AddSingleDocumentControllerGenerated
 	{
-	    private StringListDataRecord FinalBUList;
+	    // Read from the model, so the limit set by Index also holds for the later search and paging
+	    // requests, which are served by new controller instances.
+	    private StringListDataRecord FinalBUList
+	    {
+	        get { return string.IsNullOrEmpty(Model.AttachementsFileId.Value) ? null : new StringListDataRecord(Model.AttachementsFileId.Value.Split(',')); }
+	    }
 
         protected override ActionResult IndexInternal()
 		{
@@ -68,12 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
             // FinalBUList unset, so the search is not limited.
             if (!string.IsNullOrEmpty(_fileId))
             {
-                FinalBUList = new StringListDataRecord();
-                var fileIdArray = _fileId.Split(',');
-                foreach (var fileId in fileIdArray)
-                {
-                    FinalBUList.Add(fileId);
-                }
+                Model.AttachementsFileId.Value = _fileId;
             }
 
 

@@ -12,10 +12,18 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 	[Serializable]
 	public class AddSingleDocumentModel : AddSingleDocumentModelGenerated
 	{
+		/// <summary>
+		/// The comma-separated attachment ids the screen was opened with. Kept in the model so the
+		/// searches and page fetches after Index stay limited to them.
+		/// </summary>
+		public virtual StringValueNode AttachementsFileId { get; protected set; }
+
 		#region Constructors
 		public AddSingleDocumentModel(AddSingleDocumentInitActionEnum? initAction, AddSingleDocumentPerspectiveEnum? initPerspective) 
 			: base(initAction,initPerspective)
 		{
+			AttachementsFileId = new StringValueNode();
+			this.AddChildNode(AttachementsFileId);
 		}
 		#endregion		
 	}	

@@ -53,6 +53,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppProfiles.Controllers.Generated
                 ProcessDeleteApplicationUserProfileApplicationUserProfilesSelectionArguments(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
                 UpdateCurrentContextUrl();
             }
+            // Without model storage, the selection is applied to the new model as part of its
+            // initialization.
+            if (!ModelStorageEnabled && Model == null)
+            {
+                InitializeModel(false, null, ProcessDeleteApplicationUserProfileApplicationUserProfilesSelectionArguments, tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection);
+                Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "ApplicationUserProfile Bulk Action"));
+            }
             
 			ActionResult result = new EmptyResult();
 

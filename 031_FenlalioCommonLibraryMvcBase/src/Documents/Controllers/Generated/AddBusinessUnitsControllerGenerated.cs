@@ -1802,7 +1802,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 		[HttpPost]
 		public ActionResult ResultsGoToPage(int startIdx, int endIdx, int pageNumber, AddBusinessUnitsPerspectiveEnum? currentPerspective, AddBusinessUnitsInitActionEnum? currentInitAction, string grdResultsSelection)
 		{
-			this.Model.SelectedIds.SetValueFromSelectionList(this.ParseGridSelection(grdResultsSelection));
             //tries to load models from memcache
             if (!this.ModelStorageEnabled && this.Model == null)
             {
@@ -1810,6 +1809,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 this.AvoidCallingInitTransaction = true;
                 this.InitializeModel(false, null, null, null);
             }
+			this.Model.SelectedIds.SetValueFromSelectionList(this.ParseGridSelection(grdResultsSelection));
             return ResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 

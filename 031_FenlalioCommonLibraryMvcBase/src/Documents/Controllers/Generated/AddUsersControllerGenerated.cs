@@ -1302,10 +1302,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult ResultsGoToPage(int startIdx, int endIdx, int pageNumber, Nullable<AddUsersPerspectiveEnum> currentPerspective, Nullable<AddUsersInitActionEnum> currentInitAction, string grdResultsSelection)
         {
-            // The selection posted with the page change is written into SelectedIds before the
-            // page is rebuilt, so boxes ticked on the current page are still ticked when the user
-            // comes back to it.
-            Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdResultsSelection));
             if (ModelStorageEnabled == false)
             {
                 // The model is rebuilt only when model storage is off and no model exists. The
@@ -1319,6 +1315,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                     InitializeModel(false, null, null, null);
                 }
             }
+            // The selection posted with the page change is written into SelectedIds before the
+            // page changes, so boxes ticked on the current page are still ticked when the user
+            // comes back to it.
+            Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdResultsSelection));
             return ResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 

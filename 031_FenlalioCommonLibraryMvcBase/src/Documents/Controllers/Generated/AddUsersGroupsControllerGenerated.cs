@@ -1723,7 +1723,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult ResultsGoToPage(int startIdx, int endIdx, int pageNumber, AddUsersGroupsPerspectiveEnum? currentPerspective, AddUsersGroupsInitActionEnum? currentInitAction, string grdResultsSelection)
 		{
-            this.Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdResultsSelection));
 			// This branch runs only when model storage is off and no model exists. It rebuilds the
 			// model from the posted perspective instead of a stored one, so the page keeps the
 			// perspective the client was on.
@@ -1735,6 +1734,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				this.AvoidCallingInitTransaction = true;
 				this.InitializeModel(false);
 			}
+            this.Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdResultsSelection));
 			return this.ResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 

@@ -88,10 +88,9 @@ _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2.Cells.Add(_td
 		if(_divDivUsersAccessString == null)
 			{
 		// Visibility is re-evaluated through a delegate on each read, so the allowed-users block
-		// hides whenever AllUsersHaveAccess is true. The delegate reads
-		// Model.AllUsersHaveAccess.Value.Value directly, so it requires that wrapper and its value
-		// to be non-null at render time.
-		_divDivUsersAccessString =	new MVCViewDiv(sentenceCode: null){Controller =  this,  Id="divDivUsersAccessString", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1, CssClass = "PaddingBottom10", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.AllUsersHaveAccess.Value.Value;})};
+		// hides whenever AllUsersHaveAccess is true. An unset AllUsersHaveAccess counts as false,
+		// so the block shows.
+		_divDivUsersAccessString =	new MVCViewDiv(sentenceCode: null){Controller =  this,  Id="divDivUsersAccessString", ParentElement = _tdCTC1FdsDocAccessSettingsFieldSetTblDocAccessSettingsTableTrRow2TdCell1, CssClass = "PaddingBottom10", IsVisible = new DelegateValueWrapper<bool?>(()=>{return !Model.AllUsersHaveAccess.Value.GetValueOrDefault();})};
             _divDivUsersAccessString.ChildElements = new MVCViewElementCollection();
                     InitializeLabelUsersAccessStringElement();		_divDivUsersAccessString.ChildElements.Add(_lblLabelUsersAccessString);
 		}

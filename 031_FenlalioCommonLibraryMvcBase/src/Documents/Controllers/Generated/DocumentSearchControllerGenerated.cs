@@ -448,7 +448,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 btnAdvancedSearchActionTrigger.UseAjax = true;
                 btnAdvancedSearchActionTrigger.BlockForm = true;
                 btnAdvancedSearchActionTrigger.Method = HttpVerbs.Get;
-                btnAdvancedSearchActionTrigger.Arguments = new MVCViewArgumentCollection(new []{new MVCViewArgument() {Name = "description", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtDescription, AddEncodeUri = true}}, new MVCViewArgument() {Name = "name", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtName, AddEncodeUri = true}}, new MVCViewArgument() {Name = "userName", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtUserCode, AddEncodeUri = true}}, new MVCViewArgument() {Name = "createDateFrom", Value = new MVCViewFormElementArgumentValue() {Element = () => _dtbCreateDateFrom, AddEncodeUri = true}}, new MVCViewArgument() {Name = "createDateTo", Value = new MVCViewFormElementArgumentValue() {Element = () => _dtbCreateDateTo, AddEncodeUri = true}}});
+                btnAdvancedSearchActionTrigger.Arguments = new MVCViewArgumentCollection(new []{new MVCViewArgument() {Name = "description", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtDescription, AddEncodeUri = true}}, new MVCViewArgument() {Name = "name", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtName, AddEncodeUri = true}}, new MVCViewArgument() {Name = "userCode", Value = new MVCViewFormElementArgumentValue() {Element = () => _txtUserCode, AddEncodeUri = true}}, new MVCViewArgument() {Name = "createDateFrom", Value = new MVCViewFormElementArgumentValue() {Element = () => _dtbCreateDateFrom, AddEncodeUri = true}}, new MVCViewArgument() {Name = "createDateTo", Value = new MVCViewFormElementArgumentValue() {Element = () => _dtbCreateDateTo, AddEncodeUri = true}}});
 
                 _btnAdvancedSearch.OnClick.Add(btnAdvancedSearchActionTrigger);
                 ViewData["btnAdvancedSearch"] = _btnAdvancedSearch;
@@ -1587,7 +1587,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         				           [AcceptVerbs (HttpVerbs.Post)]
 			public ActionResult DocumentListGoToPage(int startIdx, int endIdx, int pageNumber, System.Nullable<DocumentSearchPerspectiveEnum> currentPerspective, System.Nullable<DocumentSearchInitActionEnum> currentInitAction, string grdDocumentListSelection)
             {
-                Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdDocumentListSelection));
                 if (!ModelStorageEnabled && Model == null)
 				{
 					_currentPerspective = currentPerspective;
@@ -1597,6 +1596,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
 				{
  					InitializeModel();
  				}
+                Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdDocumentListSelection));
                 return DocumentListGoToPageInternal(startIdx, endIdx, pageNumber);
             }			
 

@@ -598,9 +598,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult GridAddCompanyDocumentsGoToPage(int startIdx, int endIdx, int pageNumber, SelectCompanyDocsPerspectiveEnum? currentPerspective, SelectCompanyDocsInitActionEnum? currentInitAction, string grdGridAddCompanyDocumentsSelection)
         {
-            // The posted grid selection is copied into SelectedDocs before the model-storage check
-            // below, so the ticked documents are carried to the page that is rendered next.
-            this.Model.SelectedDocs.SetValueFromSelectionList(this.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
             // A model is built here only when model storage is off and no model exists; the
             // perspective comes from the request, and the init transaction is skipped so paging
             // does not call the documents service again.
@@ -610,6 +607,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated
                 this.AvoidCallingInitTransaction = true;
                 this.InitializeModel(false, null, null, null);
             }
+            // The posted grid selection is copied into SelectedDocs after the model-storage check
+            // above, so the ticked documents are carried to the page that is rendered next.
+            this.Model.SelectedDocs.SetValueFromSelectionList(this.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
             return this.GridAddCompanyDocumentsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 

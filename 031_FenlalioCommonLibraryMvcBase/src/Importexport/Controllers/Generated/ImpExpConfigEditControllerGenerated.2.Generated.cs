@@ -467,11 +467,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 		[AcceptVerbsAttribute(HttpVerbs.Post)]
 		public ActionResult MappingsGridGoToPage(int startIdx, int endIdx, int pageNumber, ImpExpConfigEditPerspectiveEnum? currentPerspective, ImpExpConfigEditInitActionEnum? currentInitAction, string grdMappingsGridSelection)
 		{
-			// The selection is applied to Model before the null check below, so when model storage
-			// is off and Model has not been rebuilt yet this line runs against a null Model; the
-			// perspective and init action posted with the page are what let InitializeModel
-			// rebuild it.
-			this.Model.SelectedMappings.SetValueFromSelectionList(ParseGridSelection(grdMappingsGridSelection));
+			// When model storage is off and Model has not been rebuilt yet, the perspective and
+			// init action posted with the page are what let InitializeModel rebuild it; the
+			// selection is applied to Model after that.
 			if(!ModelStorageEnabled && this.Model == null)
 			{
 				_currentPerspective = currentPerspective;
@@ -482,6 +480,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Importexport.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				this.InitializeModel();
 			}
+			this.Model.SelectedMappings.SetValueFromSelectionList(ParseGridSelection(grdMappingsGridSelection));
 			return MappingsGridGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
