@@ -31,8 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Tests
     [TestFixture]
     public class DocumentsControllersTests
     {
-        // Once System.Web's runtime starts under Mono, the settings are the web root's; App.config's
-        // (the grid sizes) are copied over to them.
+        // Once System.Web's runtime starts under Mono (reading HttpRuntime starts it), the settings
+        // are the web root's; App.config's (the grid sizes) are copied over to them.
         [TestFixtureSetUp]
         public void UseAppConfigSettings()
         {
