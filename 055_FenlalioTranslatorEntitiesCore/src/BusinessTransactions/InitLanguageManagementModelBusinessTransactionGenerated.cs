@@ -93,11 +93,12 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                 }
                 
 
-                // The order here is only set to name ascending; the shown code adds no state
-                // filter for the active and inactive perspectives.
+                // The active and inactive perspectives sort by name and keep only the languages
+                // in that state.
                 if(Input.PerpectiveName.Equals("ActiveLanguages"))
                 {
                     Input.InitialSearchParameters.OrderParam = LanguageIndexedSearchOrderParamEnum.NameASC;
+                    Input.InitialSearchParameters.State = BaseStateEnum.Active;
                     Output.SelectedFolder = new Folder();
                     Output.SelectedFolder.Name = "ActiveLanguages";
                     Output.SelectedFolder.Label = "ActiveLanguages";
@@ -108,6 +109,7 @@ namespace Fenlalio.Translator.Entities.Core.BusinessTransactions
                 if(Input.PerpectiveName.Equals("InactiveLanguages"))
                 {
                     Input.InitialSearchParameters.OrderParam = LanguageIndexedSearchOrderParamEnum.NameASC;
+                    Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
                     Output.SelectedFolder = new Folder();
                     Output.SelectedFolder.Name = "InactiveLanguages";
                     Output.SelectedFolder.Label = "InactiveLanguages";

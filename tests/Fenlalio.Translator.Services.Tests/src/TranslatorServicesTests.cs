@@ -9,6 +9,7 @@ using System.Linq;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Globalsearch;
 using Fenlalio.Translator.Services.Implementation.Core;
@@ -61,6 +62,27 @@ namespace Fenlalio.Translator.Services.Tests
             var request = new LanguageIndexedSearchRequestMessage(Info()) { QueryParameters = new LanguageIndexedSearchQueryParametersDataContract
                 { Name = run, OrderParam = order, StartIdx = start, EndIdx = end } };
             return new CoreService().LanguageIndexedSearch(request).QueryResult.Items.Select(l => l.Code).ToArray();
+        }
+
+        // The language management model's ActiveLanguages and InactiveLanguages perspectives list only
+        // the languages in that state.
+        [Test]
+        public void TheActiveAndInactiveLanguagesPerspectivesListOnlyTheLanguagesInThatState()
+        {
+            var request = new CUDLanguageRequestMessage(Info()) { EntitiesToCreate = new CustomListDataContract<LanguageCreateDataContract>() };
+            request.EntitiesToCreate.Add(new LanguageCreateDataContract { Code = "on-" + run, Name = "Language on-" + run, ActivationState = BaseStateDataContract.Active });
+            request.EntitiesToCreate.Add(new LanguageCreateDataContract { Code = "off-" + run, Name = "Language off-" + run, ActivationState = BaseStateDataContract.Inactive });
+            new CoreService().CUDLanguage(request);
+
+            Assert.AreEqual(new[] { "on-" + run }, LanguagesOfPerspective("ActiveLanguages"));
+            Assert.AreEqual(new[] { "off-" + run }, LanguagesOfPerspective("InactiveLanguages"));
+        }
+
+        private string[] LanguagesOfPerspective(string perspective)
+        {
+            var request = new InitLanguageManagementModelRequestMessage(Info()) { PerpectiveName = perspective,
+                InitialSearchParameters = new LanguageIndexedSearchQueryParametersDataContract { Name = run, StartIdx = 1, EndIdx = 10 } };
+            return new CoreService().InitLanguageManagementModel(request).MatchingResult.Items.Select(l => l.Code).ToArray();
         }
 
         // The Code column refuses an empty code, as the language's own validation checks only for none.
