@@ -197,10 +197,12 @@ namespace Fenlalio.Communication.Library.QualificationContractDispatcherAgent
 
                         // Only the first new reply is turned into a contract per message. When
                         // exactly one was new, the run moves on to award creation; when more
-                        // remain, the same reply list is requeued and the next delivery skips the
-                        // reply just handled, so one contract is created per pass until none are
-                        // left.
+                        // remain, the reply list is requeued and the next delivery skips the reply
+                        // just handled (it has a contract now, or it gave none and is dropped from
+                        // the list), so one reply is handled per pass until none are left.
                         anyToCreate = newReplies.Count() == 1;
+                        if (!anyNewReplies)
+                            replyList.Remove(replyAnalyisId);
                     }
                     else
                     {
