@@ -247,9 +247,8 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                 CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.Code, belong_to_events, ContentTypeEnum.Xml,
                 businessEvent.ClassName, contentData, AcknowledgeTypeEnum.ReliableAcknowledgement));
 
-            // The source fields change only on the deserialized object. Every item passes the
-            // original contentData, so these changes and the per-PPI SourceIdentifier do not reach
-            // the saved items.
+            // The items of the related PPIs carry the event serialized again, with these source
+            // fields and each PPI's SourceIdentifier.
             businessEvent.SourceClassName = "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier";
             businessEvent.SourceTranslatorKey = ppi.Catalog.MetaModel.Documents.Find(o => o is OpportunityDossier).GetLabelTranslatorKey(ppi.Catalog.MetaModel);
 
@@ -266,7 +265,7 @@ namespace Fenlalio.Communication.Library.RelatedPPIDispatcherAgent
                     };
                     outBoxList.Add(CreateOutBox(CommunicationAddressTypeEnum.EventBox, AddressFieldNameEnum.Code, businessEvent.AuthorCompanyCode,
                 CommunicationAddressTypeEnum.Company, AddressFieldNameEnum.Code, belong_to_events, ContentTypeEnum.Xml,
-                businessEvent.ClassName, contentData, AcknowledgeTypeEnum.ReliableAcknowledgement));
+                businessEvent.ClassName, businessEvent.SerializeToXml(), AcknowledgeTypeEnum.ReliableAcknowledgement));
 
                     // Saves in chunks of BulkInsertListSize, so at most that many items are held
                     // before a bulk save. With 500, 1,200 active related PPIs plus the initial

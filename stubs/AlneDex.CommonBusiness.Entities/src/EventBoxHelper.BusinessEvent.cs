@@ -45,6 +45,11 @@ namespace AlneDex.CommonBusiness.Entities.Events
             throw new NotSupportedException("BusinessEvent is not serialized in this deployment.");
         }
 
+        public string SerializeToXml()
+        {
+            throw new NotSupportedException("BusinessEvent is not serialized in this deployment.");
+        }
+
         public void SerializeToXml(XmlWriter writer, XmlSerializationConfig config)
         {
             throw new NotSupportedException("BusinessEvent is not serialized in this deployment.");
