@@ -30,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers
 
         #region AstRelated
         /// <summary>
-        /// Walks the attributes of mainBom and collects reachable paths. With Conditions, each
+        /// Walks the attributes of mainBom and collects reachable paths. With Associations, each
         /// attribute that points to another BOM adds a where-clause path. With Fields, each plain
         /// attribute adds a field path. It only recurses into a related BOM when some rule already
         /// uses that BOM's label path, so the walk stays bounded by the current rules rather than

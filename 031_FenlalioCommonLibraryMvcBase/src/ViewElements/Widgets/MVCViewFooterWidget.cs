@@ -217,6 +217,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets
                 case FooterItemType.LogMeIn:
                     this.InsertLink(li, footerBarItem);
                     break;
+                case FooterItemType.PublicHelp:
+                    this.InsertLink(li, footerBarItem);
+                    break;
                 case FooterItemType.LanguageSelection:
                     if (Controller.RunTranslator)
                     {
