@@ -158,11 +158,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                 {
                     if (this.originalWidgets.ContainsKey(quick.Name.ToString()))
                     {
-                        // These values are written onto the shared cached widget objects, so they
-                        // stay there for other callers until another profile overwrites them.
-                        this.originalWidgets[quick.Name.ToString()].DefaultAreaSideType = quick.DefaultAreaSideType.ToString();
-                        this.originalWidgets[quick.Name.ToString()].DefaultAreaType = quick.DefaultAreaType.ToString();
-                        returnValue.Add(quick.Name.ToString(), this.originalWidgets[quick.Name.ToString()]);
+                        // Each caller gets its own copy with this profile's areas; the shared
+                        // cached widget objects are left as they are.
+                        DynamicItemDataContract widget = this.originalWidgets[quick.Name.ToString()];
+                        returnValue.Add(quick.Name.ToString(), new DynamicItemDataContract()
+                            {
+                                Name = widget.Name,
+                                Id = widget.Id,
+                                Description = widget.Description,
+                                ScreenCode = widget.ScreenCode,
+                                Order = widget.Order,
+                                ActivationState = widget.ActivationState,
+                                DefaultAreaSideType = quick.DefaultAreaSideType.ToString(),
+                                DefaultAreaType = quick.DefaultAreaType.ToString()
+                            });
                     }
                 }
             }

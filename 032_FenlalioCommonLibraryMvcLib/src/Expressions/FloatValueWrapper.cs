@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        public FloatValueWrapper(float value)
+            :
+                base(value)
+        {
+        }
+
         #region INumericValueWrapper Members
 
         public string ToNumericString(IFormatProvider provider)

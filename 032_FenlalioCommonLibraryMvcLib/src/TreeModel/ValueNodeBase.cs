@@ -422,7 +422,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// </summary>
         protected virtual void OnValueChanged(object value, object oldValue)
         {
-            // Only the typed event is raised here.
+            // The typed event is raised first, then the untyped one.
             if (_typedValueChanged != null)
             {
                 _typedValueChanged(new ValueNodeValueChangedEventArguments<T, CT>()
@@ -430,6 +430,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                     Attribute = this,
                     NewValue = (T)value,
                     OldValue = (T)oldValue,
+                });
+            }
+            if (_valueChanged != null)
+            {
+                _valueChanged(new ValueNodeValueChangedEventArguments()
+                {
+                    Attribute = this,
+                    NewValue = value,
+                    OldValue = oldValue,
                 });
             }
         }

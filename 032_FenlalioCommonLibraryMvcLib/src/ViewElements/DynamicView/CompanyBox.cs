@@ -188,6 +188,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicView
                 lk.OpenViewButton = btn;
                 lk.OpenViewButton.Controller =  controller;
                 lk.DisplayButton = true;
+                if (trigger != null && metaEventAction.HasValue)
+                {
+                    switch (metaEventAction.Value)
+                    {
+                        case Fenlalio.CommonLibrary.Entities.Common.EventActionEnum.Change:
+                            lk.OnChange.Add(trigger);
+                            break;
+                        case Fenlalio.CommonLibrary.Entities.Common.EventActionEnum.Selection:
+                            lk.OnClick.Add(trigger);
+                            break;
+                        default:
+                            break;
+                    }
+                }
                 fieldCell.ChildElements.Add(lk);
             
 

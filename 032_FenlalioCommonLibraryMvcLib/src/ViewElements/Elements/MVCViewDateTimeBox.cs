@@ -104,28 +104,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements {
             ));
             writer.WriteLine("{");
             Boolean addedInside = false;
-            // Because addedInside is set before the format call, even the first option gets a
+            // addedInside is set after each option is written, so only later options get a
             // leading comma.
             if (MaxDate != null && MaxDate.HasValue && MaxDate.Value.HasValue) {
-                addedInside = true;
                 writer.Write(string.Format("{1}maxDate : '{0}'",
                     MaxDate.Value.Value.ToStringExtended(MvcCultureHelper.GetDateTimePattern()),
                     addedInside ? "," : ""
                 ));
+                addedInside = true;
             }
             if (MinDate != null && MinDate.HasValue && MinDate.Value.HasValue) {
-                addedInside = true;
                 writer.Write(string.Format("{1}minDate : '{0}'",
                     MinDate.Value.Value.ToStringExtended(MvcCultureHelper.GetDateTimePattern()),
                     addedInside ? "," : ""
                 ));
+                addedInside = true;
             }
             if (DefaultDate != null && DefaultDate.HasValue && DefaultDate.Value.HasValue) {
-                addedInside = true;
                 writer.Write(string.Format("{1}defaultDate : '{0}'",
                     DefaultDate.Value.Value.ToStringExtended(MvcCultureHelper.GetDateTimePattern()),
                     addedInside ? "," : ""
                 ));
+                addedInside = true;
             } else {
                 // With no explicit default date, the default is today's date in the user's time
                 // zone combined with DefaultTime, e.g. a user at UTC+2 at 23:30 UTC with "08:00"

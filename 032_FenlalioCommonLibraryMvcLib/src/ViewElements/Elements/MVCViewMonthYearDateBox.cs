@@ -109,16 +109,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 monthSelect.OnChange.Add(new MVCViewElementJavascriptTrigger() { Javascript = string.Format("javascript:$('#{0}').val($(this).val());", monthValue.Id) });
                 foreach (string monthName in monthsNames)
                 {
-                    // The option value is the global sentence "Global.Calendar.MonthName_<English
-                    // name>", falling back to the English name, while the visible text stays
+                    // The visible text is the global sentence "Global.Calendar.MonthName_<English
+                    // name>", falling back to the English name, while the option value stays
                     // English.
                     string value = Controller.GetGlobalSentenceValue(globSentCodePrefix + monthValuePrefix + monthName, monthName);
                     // The preselected month is always the current UTC month, not the bound Value;
-                    // the hidden field is seeded with that month's sentence value so it matches
+                    // the hidden field is seeded with that month's English name so it matches
                     // the select before any change.
-                    MVCViewOption monthOption = new MVCViewOption() { Text = new StringValueWrapper(monthName), Value = new StringValueWrapper(value), Selected = monthsNames[DateTime.UtcNow.Month - 1].Equals(monthName) };
+                    MVCViewOption monthOption = new MVCViewOption() { Text = new StringValueWrapper(value), Value = new StringValueWrapper(monthName), Selected = monthsNames[DateTime.UtcNow.Month - 1].Equals(monthName) };
                     if (monthOption.Selected)
-                        monthValue.Value = new StringValueWrapper(value);
+                        monthValue.Value = new StringValueWrapper(monthName);
                     monthSelect.Options.Add(monthOption);
                 }
                 monthCell.ChildElements.Add(monthValue);

@@ -396,9 +396,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     {
       using ( HtmlTextWriter writer = ctrl.CreateHtmlTextWriter() )
       {
-        // The flag is inverted here and inverted again inside the overload, so child rows are
-        // built with the caller's forceExpand value.
-        RenderChildRows( ctrl, writer, !forceExpand );
+        // The overload builds the child rows with the caller's forceExpand value.
+        RenderChildRows( ctrl, writer, forceExpand );
       }
     }
 

@@ -29,11 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             {
                 MVCHelper.WriteArgumentName(writer, arg, method, true);
             }
-            if (writeArgumentName)
-            {
-                // The value expression is written only when writeArgumentName is true.
-                writer.Write(string.Format("getAllTableSelectionValues('{0}', '{1}')", TableId, arg.Name));
-            }
+            // The value expression is written whether or not the argument name was requested.
+            writer.Write(string.Format("getAllTableSelectionValues('{0}', '{1}')", TableId, arg.Name));
         }
 
         /// <summary>

@@ -27,8 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery {
 
         protected override void RenderInternal(HtmlTextWriter writer)
         {
-            // Writes "$('#id').methodName();" with an empty argument list.
+            // Writes "$('#id').methodName(arguments);"; an empty collection gives "methodName();".
             writer.Write("$('#{0}').{1}(", ElementId, MethodName);
+            WriteArguments(this.Arguments, writer);
             writer.Write(");");
         }
     }
