@@ -118,9 +118,9 @@ namespace Fenlalio.Communication.Library.CustomMailMessageConsumerAgent
                 {
                     // User Code
                     case CustomMailContactOwnerTypeEnum.UserCode:
-                        // A UserCode contact is put on the company list, not the user list, so its
-                        // address is resolved through GetContactsFromCompanies.
-                        recipientCompanyCustomList.Add(customMailContact.Code);
+                        // A UserCode contact is put on the user list, so its address is resolved
+                        // through GetContactsFromUsers.
+                        recipientUserCodeCustomList.Add(customMailContact.Code);
                         break;
                     // PPI Opening Workflow
                     case CustomMailContactOwnerTypeEnum.PPIOpeningWorkflow:

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using NUnit.Framework;
 
@@ -31,6 +33,22 @@ namespace Fenlalio.Communication.Library.ContractConsumerAgents.Tests.CustomMail
             StringAssert.Contains("SendMail", ex.Message);
             Assert.AreEqual("Contract signed", item.EventDescription);
             Assert.AreEqual(PETEventTypeEnum.Communication, item.EventType);
+        }
+
+        // The contact lookups are asked inside the dispatcher's business transaction; the Community
+        // services are not reachable here, so the lookup the agent goes to names itself in the error.
+        [Test]
+        public void ProcessItem_UserCodeContact_IsLookedUpAmongTheUsersContacts()
+        {
+            var item = Item(MailOwnerSideEnum.Supplier, CustomMailContactOwnerTypeEnum.UserCode, "user2");
+
+            using (new BusinessTransaction("CommunicationDispatcher", new ApplicationInfo { ClientApplicationName = ApplicationNamesEnum.CommunicationDispatcher, ClientApplicationDateTime = DateTime.UtcNow },
+                new SessionInfo { ResponsibleUser = "tester", LoggedCompanyCode = "SYSTEM" }, new ProcessInfo()))
+            {
+                var ex = Assert.Throws<EndpointNotFoundException>(() => new Library.CustomMailMessageConsumerAgent.CustomMailMessageConsumerAgent().ProcessItem(item, Recipients));
+
+                StringAssert.Contains("GetContactsFromUsers", ex.Message);
+            }
         }
 
         [Test]
