@@ -64,8 +64,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                                     // document is unavailable.
                                     Output.UnavailableFileName = doc.Name;
 
-                                    // On the document path, Archived also counts as available. The
-                                    // file path below accepts only Available.
+                                    // Archived also counts as available, here and on the file path
+                                    // below.
                                     if (doc.State == DocumentStateEnum.Available || doc.State == DocumentStateEnum.Archived)
                                     {
                                         Output.IsAvailable = true;
@@ -121,7 +121,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
                                     Output.DocumentState = fileState.Value;
                                     Output.UnavailableFileName = fileName;
 
-                                    if (fileState == DocumentStateEnum.Available)
+                                    if (fileState == DocumentStateEnum.Available || fileState == DocumentStateEnum.Archived)
                                     {
                                         Output.IsAvailable = true;
                                     }
