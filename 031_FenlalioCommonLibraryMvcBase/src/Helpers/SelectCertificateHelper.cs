@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
 using Fenlalio.CommonLibrary.Resources;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
@@ -142,71 +144,71 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
       // depend on these exact variable names.
       generatedJs.AppendLine("<script type=\"text/javascript\">");
       generatedJs.Append("    var tokenMessage = '");
-      // Values are appended exactly as they are in the dictionary, inside single quotes.
-      generatedJs.Append(translatorValues["TokenMessage"]);
+      // Values are escaped for a single-quoted script string, so quotes and line breaks stay inside it.
+      generatedJs.Append(EncodeMessage(translatorValues["TokenMessage"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var selDefaultOption = '");
-      generatedJs.Append(translatorValues["SELDefaultOption"]);
+      generatedJs.Append(EncodeMessage(translatorValues["SELDefaultOption"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var noCertificates = '");
-      generatedJs.Append(translatorValues["NoCertificates"]);
+      generatedJs.Append(EncodeMessage(translatorValues["NoCertificates"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var notValidSign = '");
-      generatedJs.Append(translatorValues["NotValidSign"]);
+      generatedJs.Append(EncodeMessage(translatorValues["NotValidSign"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var notValidAuthenticate = '");
-      generatedJs.Append(translatorValues["NotValidAuthenticate"]);
+      generatedJs.Append(EncodeMessage(translatorValues["NotValidAuthenticate"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var notValidCompanyRegister = '");
-      generatedJs.Append(translatorValues["NotValidCompanyRegister"]);
+      generatedJs.Append(EncodeMessage(translatorValues["NotValidCompanyRegister"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var unable = '");
-      generatedJs.Append(translatorValues["Unable"]);
+      generatedJs.Append(EncodeMessage(translatorValues["Unable"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var revoked = '");
-      generatedJs.Append(translatorValues["Revoked"]);
+      generatedJs.Append(EncodeMessage(translatorValues["Revoked"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var expired = '");
-      generatedJs.Append(translatorValues["Expired"]);
+      generatedJs.Append(EncodeMessage(translatorValues["Expired"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var unknownSign = '");
-      generatedJs.Append(translatorValues["UnknownSign"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UnknownSign"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var unknownAuthenticate = '");
-      generatedJs.Append(translatorValues["UnknownAuthenticate"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UnknownAuthenticate"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var unknownCompanyRegister = '");
-      generatedJs.Append(translatorValues["UnknownCompanyRegister"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UnknownCompanyRegister"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var wrongPassword = '");
-      generatedJs.Append(translatorValues["WrongPassword"]);
+      generatedJs.Append(EncodeMessage(translatorValues["WrongPassword"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadingP1 = '");
-      generatedJs.Append(translatorValues["UploadingP1"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadingP1"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadingP2 = '");
-      generatedJs.Append(translatorValues["UploadingP2"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadingP2"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadingP3 = '");
-      generatedJs.Append(translatorValues["UploadingP3"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadingP3"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadingP4 = '");
-      generatedJs.Append(translatorValues["UploadingP4"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadingP4"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadingP5 = '");
-      generatedJs.Append(translatorValues["UploadingP5"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadingP5"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var signing = '");
-      generatedJs.Append(translatorValues["Signing"]);
+      generatedJs.Append(EncodeMessage(translatorValues["Signing"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var chunkError = '");
-      generatedJs.Append(translatorValues["ChunkError"]);
+      generatedJs.Append(EncodeMessage(translatorValues["ChunkError"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var calcHashP1 = '");
-      generatedJs.Append(translatorValues["CalcHashP1"]);
+      generatedJs.Append(EncodeMessage(translatorValues["CalcHashP1"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var calcHashP2 = '");
-      generatedJs.Append(translatorValues["CalcHashP2"]);
+      generatedJs.Append(EncodeMessage(translatorValues["CalcHashP2"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var certificateWikiLocation = '");
       // This URL is read from configuration, not from translatorValues. Changing
@@ -214,10 +216,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
       generatedJs.Append(String.Format("{0}/index.php/Certificados_Digitais", ConfigurationManager.AppSettings["FenlalioHelpPublicBaseURL"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var needsJava = '");
-      generatedJs.Append(translatorValues["NeedsJava"]);
+      generatedJs.Append(EncodeMessage(translatorValues["NeedsJava"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var uploadNeedsJava = '");
-      generatedJs.Append(translatorValues["UploadNeedsJava"]);
+      generatedJs.Append(EncodeMessage(translatorValues["UploadNeedsJava"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var javaWikiLocation = '");
       // Like the certificate link, this URL comes straight from the app setting and ignores
@@ -227,16 +229,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
       // These last two variable names start with a capital letter, unlike the others, and scripts
       // must use them exactly as written.
       generatedJs.Append("    var SigningDocumentsFailed = '");
-      generatedJs.Append(translatorValues["SigningDocumentsFailed"]);
+      generatedJs.Append(EncodeMessage(translatorValues["SigningDocumentsFailed"]));
       generatedJs.AppendLine("';");
       generatedJs.Append("    var SigningFailed = '");
-      generatedJs.Append(translatorValues["SigningFailed"]);
+      generatedJs.Append(EncodeMessage(translatorValues["SigningFailed"]));
       generatedJs.AppendLine("';");
       generatedJs.AppendLine("</script>");
 
       // The result already includes the opening and closing script tags, so callers insert it
       // as-is.
       return generatedJs.ToString();
+    }
+
+    /// <summary>
+    /// Escapes a message for a single-quoted script string. The messages already carry script
+    /// escapes such as "\n" for their line breaks, so a backslash and the character after it are
+    /// kept as they are.
+    /// </summary>
+    private static string EncodeMessage(string value)
+    {
+      return Regex.Replace(value ?? string.Empty, @"\\.|[^\\]+|\\", m => m.Value.Length == 2 && m.Value[0] == '\\' ? m.Value : HttpUtility.JavaScriptStringEncode(m.Value));
     }
   }
 }

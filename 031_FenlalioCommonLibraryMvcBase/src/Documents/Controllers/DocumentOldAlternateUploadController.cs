@@ -378,6 +378,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     }
                 }
 
+                DocumentModel docOLD = null;
                 if (Model.OverrideFile.Value ?? false)
                 {
                     using (DocumentsServiceClient docSvcClient = new DocumentsServiceClient())
@@ -392,9 +393,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 
                         if (response.QueryResult != null && response.QueryResult.Items.Any())
                         {
-                            var docOLD = (DocumentModel.GetById(response.QueryResult.Items[0].Id));
-
-                            docOLD.Delete();
+                            docOLD = (DocumentModel.GetById(response.QueryResult.Items[0].Id));
                         }
                     }
                 }
@@ -402,6 +401,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                 var doc = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper.PersistDocument(docToSave, GetDocOwners(docToSave), false, null, true, null, null);
                 if (doc != null)
                 {
+                    // The replaced document is deleted only once the new one is saved.
+                    if (docOLD != null)
+                    {
+                        docOLD.Delete();
+                    }
+
                     Model.Document.Value = doc;
 
                     AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, DocumentsMessages.DocumentUploadFileSuccess.Value);
