@@ -113,7 +113,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
                         //Removes the options from static configurations
                         if (item.MenuGroups[j].View == null || !item.MenuGroups[j].View.Name.Equals(homeMenuItem.ScreenCode) && !item.MenuGroups[j].View.Name.Equals(moreOptionsMenuItem.ScreenCode))
                         {
-                            MenuItemDataContract menuGroupItem = resourcesMenuItems[itemSentenceCode].FirstOrDefault(f => f.SentenceCode == string.Format("{0}.{1}.{2}", genericResourceMainItem, mavItem.Name, item.MenuGroups[j].Name));
+                            // A group is found by the code it was stored under and by its area's
+                            // name, so each area keeps its own copy of a static group.
+                            MenuItemDataContract menuGroupItem = resourcesMenuItems[itemSentenceCode].FirstOrDefault(f => f.SentenceCode == string.Format("{0}.{1}.{2}", genericResourceMainItem, item.MenuGroups[j].IsStaticConfigurationMenuGroup ? staticConfigurationMenuItem.Name : mavItem.Name, item.MenuGroups[j].Name) && f.Name == string.Format("{0}.{1}", item.Name, item.MenuGroups[j].Name));
 
                             if (menuGroupItem == null)
                             {

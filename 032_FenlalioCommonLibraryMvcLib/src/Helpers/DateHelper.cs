@@ -117,13 +117,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
         /// <summary>
         /// Returns fractional days. For example, 36 hours is 1.5. In working-day mode, every
-        /// Saturday or Sunday start point passed before secondDate takes 1 from the result. Friday
-        /// 00:00 to Monday 00:00 gives 3 - 2 = 1.
+        /// Saturday or Sunday start point passed before secondDate takes 1 from the result, or only
+        /// the part of that day before secondDate. Friday 00:00 to Monday 00:00 gives 3 - 2 = 1.
         /// </summary>
         public static double GetNumberOfDaysBetweenDates(DateTime firstDate, DateTime secondDate, bool WorkingDays = false)
         {
             DateTime tempOperationDate = firstDate;
-            int nonWorkingDays = 0;
+            double nonWorkingDays = 0;
 
             // Equal dates give 0. When secondDate is earlier, the loop does not run and the result
             // is negative.
@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 {
                     if (tempOperationDate.DayOfWeek == DayOfWeek.Saturday || tempOperationDate.DayOfWeek == DayOfWeek.Sunday)
                     {
-                        nonWorkingDays++;
+                        nonWorkingDays += Math.Min(1, secondDate.Subtract(tempOperationDate).TotalHours / 24);
                     }
                     tempOperationDate = tempOperationDate.AddDays(1);
                 }

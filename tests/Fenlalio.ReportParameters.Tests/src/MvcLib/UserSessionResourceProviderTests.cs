@@ -40,6 +40,41 @@ namespace Fenlalio.ReportParameters.Tests
             Assert.AreEqual("TopContainer", provider.Widgets["Calendar"].DefaultAreaSideType);
         }
 
+        // A static group merged a second time is found under the static configuration list and
+        // reused, so neither it nor its item is added again.
+        [Test]
+        public void AStaticGroupMergedTwiceIsNotDuplicated()
+        {
+            var provider = new UserSessionResourceProvider("ACME");
+            for (int i = 0; i < 2; i++)
+            {
+                provider.Add(new Resource
+                {
+                    ResourceItems = new ResourceItemsElement
+                    {
+                        MenuAreas = new List<MenuAreaElement>
+                        {
+                            new MenuAreaElement
+                            {
+                                Name = "Sales",
+                                MenuGroups = new List<MenuElement>
+                                {
+                                    new MenuElement
+                                    {
+                                        Name = "Setup",
+                                        IsStaticConfigurationMenuGroup = true,
+                                        Items = new List<ItemElement> { new ItemElement { Name = "Taxes", View = new MenuViewElement { Name = "Sales.Taxes", EntryAction = "Index" } } }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                });
+            }
+
+            Assert.AreEqual(2, provider.MenuConfigurations[provider.Staticeconfiguration.Name].Count);
+        }
+
         private static ApplicationProfileDefinition Profile(ProfileSide side)
         {
             return new ApplicationProfileDefinition
