@@ -308,7 +308,7 @@ namespace Fenlalio.Communication.Library.EAuctionDispatcherAgent
                 List<CommunicationAddress> commAddress = GetCommunicationAddressesFromContentData(communityData);
                 // The community message is queued as a Postpone operation, which SendItem
                 // publishes with isUpdate false.
-                communityDispatcher.SendToEAuction(eAuctionRequest.OwnerCode, eAuctionRequest.OriginatorParty.CompanyCode, CommunicationsHelper.EAuctionOperationEnum.PublishEAuctionToCommunity,
+                communityDispatcher.SendToEAuction(eAuctionRequest.OriginatorParty.CompanyCode, eAuctionRequest.OwnerCode, CommunicationsHelper.EAuctionOperationEnum.PublishEAuctionToCommunity,
                 communityData, true, commAddress);
 
                 this.AddSuccessToDeliveryReportList(reports, targetRecipients, AcknowledgeTypeEnum.Delivery);
