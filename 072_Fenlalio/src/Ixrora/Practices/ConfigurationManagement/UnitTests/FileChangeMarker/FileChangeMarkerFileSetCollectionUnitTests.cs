@@ -128,9 +128,8 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
             {
                 new FileChangeMarkerFileSet
                 {
-                    // Note the pairing: the CheckForUpdate set watches *.create and the
-                    // CheckForCreate set watches *.change, so the assertions below depend on these
-                    // exact mode and pattern pairs.
+                    // Each set watches the files named for its own mode: the Change set *.change,
+                    // the Create set *.create and the Delete set *.delete.
                     BaseDir = TEST_FOLDER_PATH,
                     Mode = FileChangeMarkerFileSetMode.Change,
                     Entries = new SimpleFileSetEntryCollection
@@ -138,7 +137,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
                         new SimpleFileSetEntry
                         {
                             Mode = FileSetEntryMode.Include,
-                            Name = "*.create"
+                            Name = "*.change"
                         }
                     }
                 },
@@ -151,7 +150,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
                         new SimpleFileSetEntry
                         {
                             Mode = FileSetEntryMode.Include,
-                            Name = "*.change"
+                            Name = "*.create"
                         }
                     }
                 },
@@ -178,8 +177,7 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
             // Both files exist when the snapshot is taken, so nothing has changed yet.
             Assert.IsFalse(fm.FileSets.HasChanges(info), "After creating change and delete files");
             File.Create(fwCreate).Close();
-            // File.create is new and falls under the CheckForUpdate set, which reports it as a
-            // change.
+            // File.create is new and falls under the Create set, which reports it as a change.
             Assert.IsTrue(fm.FileSets.HasChanges(info), "After creating create file");
             info = fm.FileSets.CreateInfo();
             Assert.IsFalse(fm.FileSets.HasChanges(info), "After recreating info with all files");
@@ -189,12 +187,12 @@ namespace Ixrora.Practices.ConfigurationManagement.UnitTests.FileChangeMarker
             }
 
             // The content of File.change no longer matches its snapshot, and this is reported
-            // through the CheckForCreate set.
+            // through the Change set.
             Assert.IsTrue(fm.FileSets.HasChanges(info), "After changing change file");
             File.Create(fwChange).Close();
             Assert.IsFalse(fm.FileSets.HasChanges(info), "After recreating change file");
             File.Delete(fwDelete);
-            // Removing File.delete is caught by the CheckForDelete set.
+            // Removing File.delete is caught by the Delete set.
             Assert.IsTrue(fm.FileSets.HasChanges(info), "After deleting delete file");
             File.Create(fwDelete).Close();
             Assert.IsFalse(fm.FileSets.HasChanges(info), "After recreating delete  file");
