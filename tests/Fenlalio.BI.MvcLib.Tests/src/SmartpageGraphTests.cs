@@ -7,6 +7,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Web.UI;
 using Fenlalio.BI.MvcLib.Graphs;
+using Fenlalio.BI.MvcLib.Graphs.MetaModel;
+using Fenlalio.BI.MvcLib.Graphs.Values;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using NUnit.Framework;
@@ -61,6 +64,34 @@ namespace Fenlalio.BI.MvcLib.Tests
             StringAssert.StartsWith("<!--", html.ToString());
             StringAssert.EndsWith("-->Chart unavailable at the moment.", html.ToString());
             StringAssert.DoesNotContain("<script", html.ToString());
+        }
+
+        // The series' data as the BI common service returns it for one month.
+        private class OneMonthDataSource : GraphDatasourceReference
+        {
+            public override Data GetData(Dictionary<string, object> args)
+            {
+                var serie = new Serie<StringSerieValue>(null, Series[0]) { Values = new CustomList<StringSerieValue> { new StringSerieValue("1") } };
+                return new Data { XValues = new CustomList<string> { "Jan" }, Series = new CustomList<Serie> { serie } };
+            }
+        }
+
+        [Test]
+        public void ChartWithASeriesWithoutRenderOptionsWritesBalancedSeriesObject()
+        {
+            Graph graph = _element.GraphDefinition;
+            graph.DataSources[0].Series[0].YAxe = "Volume";
+            graph.YAxes = new List<Axe> { new Axe { Name = "Volume", Label = "Volume" } };
+            graph.DataSources[0] = new OneMonthDataSource { Name = graph.DataSources[0].Name, Series = graph.DataSources[0].Series };
+
+            var html = new StringWriter();
+            using (var writer = new HtmlTextWriter(html))
+            {
+                _element.GetGraphDiv();
+                _element.RenderScript(writer);
+            }
+
+            StringAssert.Contains("series: [{}],", html.ToString());
         }
 
         [Test]

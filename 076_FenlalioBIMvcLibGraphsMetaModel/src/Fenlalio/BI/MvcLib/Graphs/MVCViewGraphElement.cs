@@ -1428,9 +1428,9 @@ namespace Fenlalio.BI.MvcLib.Graphs
                     // object so that the tooltip can read it as this.series.options.allowDecimals.
                     serie.AllowDecimals = _graphDefinition.GetYAxe(graphDataSourceSerieConfig.YAxe).AllowDecimals;
 
+                    writer.Write("{");
                     if (graphDataSourceSerieConfig.RenderOptions != null && graphDataSourceSerieConfig.RenderOptions.Item != null)
                     {
-                        writer.Write("{");
                         writer.Write("allowDecimals: {0},", serie.AllowDecimals.ToString().ToLower());
                         writer.Write("color: '{0}', ", color);
                         writer.Write("type: '{0}',", graphDataSourceSerieConfig.RenderOptions.Item.GetHighChartsType());
