@@ -1722,13 +1722,8 @@ namespace Fenlalio.Translator.Mvc.Core.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult MultipleSelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, LanguageSearchViewPerspectiveEnum? currentPerspective, LanguageSearchViewInitActionEnum? currentInitAction, string grdMultipleSelectResultsSelection)
 		{
-// The selection posted with the page request is written into SelectedItems before the page
-// changes, so ticks made on the current page are kept when the grid re-renders another page. This
-// line reads this.Model before the null check below, so it needs a model to exist already; when
-// storage is off and no model is present, this line runs first against a null model.
-this.Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
-			// The same rebuild happens as for the single-select grid. It comes after the selection
-			// has been applied, though, so it cannot supply the model that the line above uses.
+			// The same rebuild happens as for the single-select grid, before the selection below
+			// reads this.Model.
 			if(!this.ModelStorageEnabled && (this.Model == null))
 			{
 				_currentPerspective = currentPerspective;
@@ -1736,6 +1731,10 @@ this.Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipl
 				AvoidCallingInitTransaction = true;
 				InitializeModel(false, null, null, null);
 			}
+			// The selection posted with the page request is written into SelectedItems before the
+			// page changes, so ticks made on the current page are kept when the grid re-renders
+			// another page.
+			this.Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
 
 			return MultipleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
